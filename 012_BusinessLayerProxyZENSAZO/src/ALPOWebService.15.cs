@@ -1,0 +1,95 @@
+#pragma warning disable 1591
+
+namespace BusinessLayerProxy.ZENSAZO {
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    using DTO;
+    using System.Xml;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://mivirex.de/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
+    public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public event GetlastStatuskopf_byAuftragIdCompletedEventHandler GetlastStatuskopf_byAuftragIdCompleted;
+        
+        /// <remarks/>
+        public event GetStatuskopf_byRefIDAndKopfNrCompletedEventHandler GetStatuskopf_byRefIDAndKopfNrCompleted;
+        
+        /// <remarks/>
+        public event SpeichereTransfersatzCompletedEventHandler SpeichereTransfersatzCompleted;
+        
+        /// <remarks/>
+        public event GetDataSetCompletedEventHandler GetDataSetCompleted;
+        
+        /// <remarks/>
+        public event SpeichereEmailbenachrichtigungCompletedEventHandler SpeichereEmailbenachrichtigungCompleted;
+        
+        /// <remarks/>
+        public event GetEmailbenachrichtigungKomplettByBenutzerCompletedEventHandler GetEmailbenachrichtigungKomplettByBenutzerCompleted;
+        
+        /// <remarks/>
+        public event GetTransfereinstellungDTOByMandantAndNameCompletedEventHandler GetTransfereinstellungDTOByMandantAndNameCompleted;
+        
+        /// <remarks/>
+        public event GetTransfereinstellungDTOByStandortIdAndNameCompletedEventHandler GetTransfereinstellungDTOByStandortIdAndNameCompleted;
+        
+        /// <remarks/>
+        public event SpeichereTransfereinstellungDTOCompletedEventHandler SpeichereTransfereinstellungDTOCompleted;
+        
+        /// <remarks/>
+        public event LoescheTransfereinstellungCompletedEventHandler LoescheTransfereinstellungCompleted;
+        
+        /// <remarks/>
+        public event SucheTransferEinstellungenDSCompletedEventHandler SucheTransferEinstellungenDSCompleted;
+        
+        /// <remarks/>
+        public event GetZoll_stat_WarennummerListeCompletedEventHandler GetZoll_stat_WarennummerListeCompleted;
+        
+        /// <remarks/>
+        public event GetIMDGbyIMDGUNCompletedEventHandler GetIMDGbyIMDGUNCompleted;
+        
+        /// <remarks/>
+        public event GetVerpackungscodeListeCompletedEventHandler GetVerpackungscodeListeCompleted;
+        
+        /// <remarks/>
+        public event GetUSPcodeListeCompletedEventHandler GetUSPcodeListeCompleted;
+        
+        /// <remarks/>
+        public event GetUmschlaghinweiscodeListeCompletedEventHandler GetUmschlaghinweiscodeListeCompleted;
+        
+        /// <remarks/>
+        public event GetBHTZollversandstatusListeCompletedEventHandler GetBHTZollversandstatusListeCompleted;
+        
+        /// <remarks/>
+        public event GetLanbeViasartKonventionellCompletedEventHandler GetLanbeViasartKonventionellCompleted;
+
+        /// <remarks/>
+        public event CountAuftragskopfCompletedEventHandler CountAuftragskopfCompleted;
+
+        /// <remarks/>
+        public event GetLCLVerweisCompletedEventHandler GetLCLVerweisCompleted;
+
+        /// <remarks/>
+        public event ExistiertLCLVerweisOhneStornoCompletedEventHandler ExistiertLCLVerweisOhneStornoCompleted;
+
+        /// <remarks/>
+        public event SpeichereLCLVerweisCompletedEventHandler SpeichereLCLVerweisCompleted;
+
+        /// <remarks/>
+        public event speichereLCLVerweisCompletedEventHandler speichereLCLVerweisCompleted;
+
+        /// <remarks/>
+        public event LoescheLCLVerweisCompletedEventHandler LoescheLCLVerweisCompleted;
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,96 @@
+#pragma warning disable 1591
+
+namespace BusinessLayerProxy.ZENSAZO {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3394.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://mivirex.de/")]
+    public class IXLERIAAuftragRefDTO : ObjectDTO {
+        
+        private string refIDField;
+        
+        private string ixleRiaRefField;
+        
+        private string mandantIDField;
+        
+        private string standortIDField;
+        
+        private System.DateTime anlageAmField;
+        
+        private bool archiviertField;
+        
+        private int auftragNrField;
+        
+        public string RefID {
+            get {
+                return this.refIDField;
+            }
+            set {
+                this.refIDField = value;
+            }
+        }
+        
+        public string IXLERIARef {
+            get {
+                return this.ixleRiaRefField;
+            }
+            set {
+                this.ixleRiaRefField = value;
+            }
+        }
+        
+        public string MandantID {
+            get {
+                return this.mandantIDField;
+            }
+            set {
+                this.mandantIDField = value;
+            }
+        }
+        
+        public string StandortID {
+            get {
+                return this.standortIDField;
+            }
+            set {
+                this.standortIDField = value;
+            }
+        }
+        
+        public System.DateTime AnlageAm {
+            get {
+                return this.anlageAmField;
+            }
+            set {
+                this.anlageAmField = value;
+            }
+        }
+        
+        public bool Archiviert {
+            get {
+                return this.archiviertField;
+            }
+            set {
+                this.archiviertField = value;
+            }
+        }
+        
+        public int AuftragNr {
+            get {
+                return this.auftragNrField;
+            }
+            set {
+                this.auftragNrField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

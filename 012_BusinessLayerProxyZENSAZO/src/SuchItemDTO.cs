@@ -1,0 +1,50 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace BusinessLayerProxy.ZENSAZO {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3394.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://mivirex.de/")]
+    public class SuchItemDTO {
+        
+        private string suchbegriffField;
+        
+        private string kriteriumField;
+        
+        private bool sortierKriteriumField;
+        
+        public string Suchbegriff {
+            get {
+                return this.suchbegriffField;
+            }
+            set {
+                this.suchbegriffField = value;
+            }
+        }
+        
+        public string Kriterium {
+            get {
+                return this.kriteriumField;
+            }
+            set {
+                this.kriteriumField = value;
+            }
+        }
+        
+        public bool SortierKriterium {
+            get {
+                return this.sortierKriteriumField;
+            }
+            set {
+                this.sortierKriteriumField = value;
+            }
+        }
+    }
+}

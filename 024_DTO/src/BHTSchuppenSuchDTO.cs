@@ -1,0 +1,23 @@
+using System.Data.Common;
+
+namespace DTO
+{
+    /// <summary>
+    /// Adds no members; the search term and criterion live in SuchObjektDTO.
+    /// </summary>
+    public class BHTSchuppenSuchDTO : DTO.SuchObjektDTO
+    {
+        public BHTSchuppenSuchDTO()
+        {
+        }
+
+        /// <summary>
+        /// Both arguments are strings, so swapping the search term and criterion still compiles.
+        /// </summary>
+        public BHTSchuppenSuchDTO(string suchBegriff,string kriterium)
+            : base(suchBegriff,kriterium)
+        {
+        }
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace Interfaces
+{
+    /// <summary>
+    /// Empty class with no members; the shown code never refers to it.
+    /// </summary>
+    public class PlaceholderContent
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using ZAPP_Services;
+using ZAPP_DAO;
+using NHibernate;
+using Mivirex.Zensazo.Zapp.BusinessObject;
+using CORE_Base.BusinessObject;
+
+namespace ZAPP_Proxy
+{
+    /// <summary>
+    /// Proxy for voyage ports; it relies only on the inherited members.
+    /// </summary>
+    public class ZAPPReisehafenProxy : DefaultProxy<ZAPPReisehafen, System.Guid>, IZAPPReisehafenProxy 
+    {
+    }
+}

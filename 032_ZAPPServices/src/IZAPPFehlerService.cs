@@ -1,0 +1,19 @@
+using System;
+using Mivirex.Zensazo.Zapp.BusinessObject;
+using ZAPP_DAO;
+using Mivirex.LDOS.BusinessObjectFramework.Exception;
+
+namespace ZAPP_Services
+{
+    /// <summary>
+    /// Error text lookup contract.
+    /// </summary>
+    public interface IZAPPFehlerService : IBasisService<ZAPPFehler, System.Guid>
+    {
+        /// <summary>
+        /// Looks up a single entry by both code and language id.
+        /// </summary>
+        ByteArrayWrapper<ZAPPFehler> GetFehlerByCodeAndSprachID(string code, string sprach_id);
+
+    }
+    }

@@ -1,0 +1,10 @@
+using System;
+using ZAPP_DAO;
+using Mivirex.Zensazo.Zapp.BusinessObject;
+
+namespace ZAPP_Services
+{
+    public class ZAPPAuftraguebersichtService : DefaultService<ZAPPAuftraguebersicht, Guid>, IZAPPAuftraguebersichtService
+    {
+    }
+}
