@@ -9,7 +9,7 @@ namespace VELRALIN
     /// </summary>
     [Serializable]
     [DTO.DTOInfo("LANRIREN_Gefahrgutposition")]
-    public class LANRIRENGefahrgutpositionDTO : DTO.ObjectDTO
+    public class BHTGefahrgutpositionDTO : DTO.ObjectDTO
     {
 		private DateTime anlageAm;
         private DateTime aenderungAm;
@@ -73,7 +73,7 @@ namespace VELRALIN
         /// Leaves every field at its initializer. The dates stay DateTime.MinValue until they are
         /// assigned.
         /// </summary>
-        public LANRIRENGefahrgutpositionDTO()
+        public BHTGefahrgutpositionDTO()
         {
         }
 
@@ -82,14 +82,14 @@ namespace VELRALIN
 		/// Field values come from the row through the base class. Which initializers survive
 		/// depends on how the base fills the properties.
 		/// </summary>
-		public LANRIRENGefahrgutpositionDTO(DataRow row) : base(row){}
+		public BHTGefahrgutpositionDTO(DataRow row) : base(row){}
 		
 		/// <summary>
 		/// Stamps a new item with its ID and the change time and user, and marks it not archived.
 		/// AnlageAm is not set here and must be assigned separately if the column needs a real
 		/// value.
 		/// </summary>
-		public LANRIRENGefahrgutpositionDTO(string gefahrgutPositionId, DateTime aenderungAm, string aenderungVon)
+		public BHTGefahrgutpositionDTO(string gefahrgutPositionId, DateTime aenderungAm, string aenderungVon)
 		{
 			this.gefahrgutpositionID = gefahrgutPositionId;
 			this.aenderungAm = aenderungAm;
@@ -114,7 +114,7 @@ namespace VELRALIN
 		}
 
 		/// <summary>
-		/// Position_Nr is an Int32 here, while LANRIRENStatuskopfDTO maps a column of the same name
+		/// Position_Nr is an Int32 here, while BHTStatuskopfDTO maps a column of the same name
 		/// as a string.
 		/// </summary>
 		[DTO.DTOPropertyInfo("Position_Nr", DbType.Int32)]

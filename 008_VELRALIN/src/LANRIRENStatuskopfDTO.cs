@@ -6,12 +6,12 @@ namespace VELRALIN
 {
     // DTO für Tabelle: LANRIREN_Statuskopf
     [DTO.DTOInfo("LANRIREN_Statuskopf")]
-    public class LANRIRENStatuskopfDTO : DTO.ObjectDTO
+    public class BHTStatuskopfDTO : DTO.ObjectDTO
     {
         /// <summary>
         /// Leaves every field at its default. The IDs stay null and AuftragNr stays 0.
         /// </summary>
-        public LANRIRENStatuskopfDTO()
+        public BHTStatuskopfDTO()
         {
         }
 
@@ -48,12 +48,12 @@ namespace VELRALIN
 		private string aenderungVon = null;
 		private bool archiviert = false;
 
-		public LANRIRENStatuskopfDTO(DataRow row) : base(row){}
+		public BHTStatuskopfDTO(DataRow row) : base(row){}
 		/// <summary>
 		/// Stamps a new header with its ID and the change time and user, and marks it not archived.
 		/// StatusAm and AnlageAm are not set here.
 		/// </summary>
-		public LANRIRENStatuskopfDTO(string statuskopfID, DateTime aenderungAm, string aenderungVon)
+		public BHTStatuskopfDTO(string statuskopfID, DateTime aenderungAm, string aenderungVon)
 		{
 			this.statuskopfID = statuskopfID;
 			this.aenderungAm = aenderungAm;
@@ -115,7 +115,7 @@ namespace VELRALIN
 		}
 
 		[DTO.DTOPropertyInfo("LANRIREN_Referenz", DbType.String)]
-		public string LANRIRENReferenz
+		public string BHTReferenz
 		{
 			set { lanriRenReferenz = value; }
 			get { return lanriRenReferenz; }

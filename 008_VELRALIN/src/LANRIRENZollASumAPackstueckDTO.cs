@@ -9,7 +9,7 @@ namespace VELRALIN
     /// </summary>
     [Serializable]
     [DTO.DTOInfo("LANRIREN_ZollASumAPackstueck")]
-    public class LANRIRENZollASumAPackstueckDTO : DTO.ObjectDTO
+    public class BHTZollASumAPackstueckDTO : DTO.ObjectDTO
     {
         /// <summary>
         /// These fields have no initializers. Strings start as null, counts as 0 and dates as
@@ -33,11 +33,11 @@ namespace VELRALIN
         /// Sets nothing. AenderungAm and AenderungVon must be assigned by the caller, because there
         /// is no stamping constructor like in the other DTOs.
         /// </summary>
-        public LANRIRENZollASumAPackstueckDTO()
+        public BHTZollASumAPackstueckDTO()
         {
         }
 
-        public LANRIRENZollASumAPackstueckDTO(DataRow row): base(row)
+        public BHTZollASumAPackstueckDTO(DataRow row): base(row)
         {
 
         }

@@ -51,6 +51,15 @@ namespace VELRALIN
 			get { return lanriRenRef; }
 		}
 
+		/// <summary>
+		/// The same reference under its BHT spelling; only LANRIRENRef is mapped to a column.
+		/// </summary>
+		public string BHTRef
+		{
+			set { LANRIRENRef = value; }
+			get { return LANRIRENRef; }
+		}
+
 		[DTO.DTOPropertyInfo("MandantID", DbType.String)]
 		public string MandantID
 		{

@@ -11,6 +11,22 @@ namespace VELRALIN
     [DTOInfo("BHT_Auftragskopf")]
     public class LanbeViaskopfDTO : ObjectDTO
     {
+        /// <summary>
+        /// Status codes the order checks switch on: a new order is "NEW", a mobilised one "MOB"
+        /// (see StatusBeschreibungen_Temp). The other codes are not listed there and keep their
+        /// own names.
+        /// </summary>
+        public const string STATUS_NEU = "NEW";
+        public const string STATUS_MOBIL = "MOB";
+        public const string STATUS_CONFIRMED = "CONFIRMED";
+        public const string STATUS_DEPARTED = "DEPARTED";
+        public const string STATUS_GEPCT = "GEPCT";
+        public const string STATUS_GATE_IN = "GATE_IN";
+        public const string STATUS_INGATE_PLANNED = "INGATE_PLANNED";
+        public const string STATUS_PRENOTED = "PRENOTED";
+        public const string STATUS_STARTED = "STARTED";
+        public const string STATUS_PLANIERUNG = "PLANIERUNG";
+
         #region -> Variablen deklaration
         /// <summary>
         /// Key field. It is the only member flagged with the third DTOPropertyInfo argument, and it
@@ -217,6 +233,15 @@ namespace VELRALIN
         {
             get { return bHTRef; }
             set { bHTRef = value; }
+        }
+
+        /// <summary>
+        /// The same reference under its LANRIREN spelling; only BHTRef is mapped to a column.
+        /// </summary>
+        public string LANRIRENRef
+        {
+            get { return BHTRef; }
+            set { BHTRef = value; }
         }
 
         [DTOPropertyInfo("MandantID", DbType.String)]

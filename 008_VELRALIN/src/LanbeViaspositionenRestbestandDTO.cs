@@ -70,6 +70,15 @@ namespace VELRALIN
             set { bHTRef = value; }
         }
 
+        /// <summary>
+        /// The same reference under its LANRIREN spelling; only BHTRef is mapped to a column.
+        /// </summary>
+        public string LANRIRENRef
+        {
+            get { return BHTRef; }
+            set { BHTRef = value; }
+        }
+
         [DTOPropertyInfo("Kopf_Nr", DbType.String)]
         public string KopfNr
         {

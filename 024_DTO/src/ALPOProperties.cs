@@ -49,4 +49,9 @@ namespace DTO
             return Settings.save();
         }
     }
+
+    /// <summary>
+    /// The data access code names the same connection settings ZENSAZOProperties.
+    /// </summary>
+    public class ZENSAZOProperties : ALPOProperties { }
 }

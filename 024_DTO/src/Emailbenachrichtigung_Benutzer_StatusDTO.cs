@@ -1,7 +1,5 @@
 using System;
 
-using CORE.DTO;
-using CORE.DTO.Utils;
 using System.Data;
 
 namespace DTO

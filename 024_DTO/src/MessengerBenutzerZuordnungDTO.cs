@@ -1,5 +1,4 @@
 using System;
-using CORE.DTO;
 
 namespace DTO
 {

@@ -4,7 +4,7 @@ namespace DTO
 	/// Adds client and user scoping to the search term and criterion kept by the base search
 	/// object.
 	/// </summary>
-	public class StandortSuchDTO : CORE.DTO.SuchObjektDTO
+	public class StandortSuchDTO : DTO.SuchObjektDTO
 	{
 		private string mandantID;
 		private string benutzerID;

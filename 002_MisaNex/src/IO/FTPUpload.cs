@@ -30,6 +30,7 @@ namespace MisaNex.IO
         private MessageStack messages = new MessageStack();
 
         private WebResponse response;
+        private Stream requestStream;
 
         public string ResendFolder
         {
@@ -170,7 +171,7 @@ namespace MisaNex.IO
             {
                 throw new Exception("FTP-password is empty");
             }
-            if (!File.Exists(filename))
+            if (!System.IO.File.Exists(filename))
             {
                 throw new Exception(String.Format("Filename '{0}' does not exist", filename));
             }
@@ -241,7 +242,16 @@ namespace MisaNex.IO
                 }
                 try
                 {
-                    response = ftpCom.GetResponse();
+                    // An upload opens its data stream first; asking for the response before
+                    // writing would store an empty file.
+                    if (ftpMethod == WebRequestMethods.Ftp.UploadFile)
+                    {
+                        requestStream = ftpCom.GetRequestStream();
+                    }
+                    else
+                    {
+                        response = ftpCom.GetResponse();
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -250,11 +260,11 @@ namespace MisaNex.IO
 					if (i >= numberOfConnectTrysperSecond)
 					{
 						String newfilename = Path.Combine(resendFolder, Path.GetFileName(filename));
-						if (File.Exists(newfilename))
+						if (System.IO.File.Exists(newfilename))
 						{
-							File.Delete(newfilename);
+							System.IO.File.Delete(newfilename);
 						}
-						File.Move(filename, newfilename);
+						System.IO.File.Move(filename, newfilename);
 						String errString = "Verbindung zum FTP Server konnte nicht erstellt werden. Die Datei '" + filename + "' wurde nicht übertragen";
 						errString += "\n\n" + GlobalFunctions.CreateErrMsg(ex);
 						errString += "\n\nVerschiebe Datei nach " + resendFolder;
@@ -264,8 +274,8 @@ namespace MisaNex.IO
 						return null;
 					}
                 }
-                // The response stays set from the first success, so the loop ends there.
-                if (response != null)
+                // The response or stream stays set from the first success, so the loop ends there.
+                if (response != null || requestStream != null)
                 {
                     break;
                 }
@@ -279,15 +289,16 @@ namespace MisaNex.IO
         {
             // The whole file is read into memory in one buffer; size is limited by available
             // memory.
-            FileStream fs = File.OpenRead(filename);
+            FileStream fs = System.IO.File.OpenRead(filename);
             byte[] buffer = new byte[fs.Length];
             fs.Read(buffer, 0, buffer.Length);
             fs.Close();
 
-            Stream ftpstream = ftp.GetRequestStream();
+            Stream ftpstream = requestStream;
             ftpstream.Write(buffer, 0, buffer.Length);
             ftpstream.Close();
-            // The response of the initial request is closed here, since it is kept in a field.
+            // The response is read once the file is written; it is kept in a field and closed here.
+            response = ftp.GetResponse();
             response.Close();
             ftp.Abort();
         }
