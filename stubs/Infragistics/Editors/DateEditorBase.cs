@@ -1,0 +1,134 @@
+// Stand-in for Infragistics NetAdvantage, written from the callers in this code: the common part of the date
+// editors (UltraDateTimeEditor, UltraCalendarCombo). A DateTimePicker whose Value is a boxed DateTime or null:
+// null shows an empty box (and an empty Text), Delete/Backspace clears it, picking a date sets it.
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public abstract class DateEditorBase : DateTimePicker, ISupportInitialize
+    {
+        private readonly AppearanceSlot appearance;
+        private bool hasValue;
+        private bool settingValue;
+        private object lastValue;
+
+        protected DateEditorBase()
+        {
+            appearance = new AppearanceSlot(this);
+            Format = DateTimePickerFormat.Custom;
+            ShowValue(false);
+        }
+
+        public new event EventHandler ValueChanged;
+
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        public int NonAutoSizeHeight { get; set; }
+
+        /// <summary>Shows the time as well as the date.</summary>
+        protected virtual bool ShowsTime { get { return false; } }
+
+        protected virtual IFormatProvider Culture { get { return CultureInfo.CurrentCulture; } }
+
+        /// <summary>The date shown (a DateTime), or null when the editor is empty.</summary>
+        public new object Value
+        {
+            get { return hasValue ? (object)base.Value : null; }
+            set
+            {
+                settingValue = true;
+                try
+                {
+                    if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0))
+                    {
+                        ShowValue(false);
+                    }
+                    else
+                    {
+                        DateTime d = value is DateTime ? (DateTime)value : Convert.ToDateTime(value, Culture);
+                        if (d < MinDate) d = MinDate;
+                        if (d > MaxDate) d = MaxDate;
+                        base.Value = d;
+                        ShowValue(true);
+                    }
+                }
+                finally { settingValue = false; }
+                CheckValueChanged();
+            }
+        }
+
+        /// <summary>The shown text; empty when there is no value. Setting it parses a date (empty clears).</summary>
+        public override string Text
+        {
+            get { return hasValue ? base.Value.ToString(Pattern, Culture) : string.Empty; }
+            set
+            {
+                DateTime d;
+                if (string.IsNullOrEmpty(value) || value.Trim().Length == 0) Value = null;
+                else if (DateTime.TryParse(value, Culture, DateTimeStyles.None, out d)) Value = d;
+            }
+        }
+
+        private string Pattern
+        {
+            get
+            {
+                DateTimeFormatInfo dtf = DateTimeFormatInfo.GetInstance(Culture);
+                return ShowsTime ? dtf.ShortDatePattern + " " + dtf.ShortTimePattern : dtf.ShortDatePattern;
+            }
+        }
+
+        private void ShowValue(bool value)
+        {
+            hasValue = value;
+            CustomFormat = value ? Pattern : " ";
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            base.OnValueChanged(eventargs);
+            if (settingValue) return;
+            if (!hasValue) ShowValue(true);
+            CheckValueChanged();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
+            {
+                Value = null;
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyDown(e);
+        }
+
+        private void CheckValueChanged()
+        {
+            object value = Value;
+            if (Equals(value, lastValue)) return;
+            lastValue = value;
+            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class UltraDateTimeEditor : DateEditorBase
+    {
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.AutoFillTime AutoFillTime { get; set; }
+        public IFormatProvider FormatProvider { get; set; }
+        public string MaskInput { get; set; }
+
+        protected override bool ShowsTime { get { return MaskInput != null && MaskInput.IndexOf("time", StringComparison.OrdinalIgnoreCase) >= 0; } }
+
+        protected override IFormatProvider Culture { get { return FormatProvider ?? base.Culture; } }
+    }
+}
