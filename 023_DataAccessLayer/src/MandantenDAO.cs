@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using DTO;
 
 namespace DataAccessLayer

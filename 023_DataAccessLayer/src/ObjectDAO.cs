@@ -58,6 +58,16 @@ namespace DataAccessLayer
 
 
         /// <summary>
+        /// Get a dataset by any key, without a transaction.
+        /// </summary>
+        public static System.Data.DataSet GetByKeyValue(string key, object value, System.Data.DbType type, string tableName, Microsoft.Practices.EnterpriseLibrary.Data.Database db)
+        {
+            return GetByKeyValue(key, value, type, tableName, db, null);
+        }
+
+
+
+        /// <summary>
         /// Get a dataset by any key mit Order by
         /// </summary>
         /// <param name="key">the key.</param>
@@ -195,6 +205,24 @@ namespace DataAccessLayer
                     result = db.UpdateDataSet(dataset, templateDTO.GetTableName(), insertCommand, updateCommand, deleteCommand, transaction);
                 }
             }
+        }
+
+
+        /// <summary>
+        /// Save a dataset without a transaction.
+        /// </summary>
+        protected static void SaveDataset<T>(System.Data.DataSet dataset, Microsoft.Practices.EnterpriseLibrary.Data.Database db) where T : DTO.ObjectDTO, new()
+        {
+            SaveDataset<T>(dataset, db, null);
+        }
+
+
+        /// <summary>
+        /// Save a dataset on the database of the ALPO connection, without a transaction.
+        /// </summary>
+        protected static void SaveDataset<T>(System.Data.DataSet dataset) where T : DTO.ObjectDTO, new()
+        {
+            SaveDataset<T>(dataset, null, null);
         }
 
 

@@ -1,6 +1,7 @@
 using System;
 using DTO;
-using System.Data.SqlClient;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 
 namespace DataAccessLayer
@@ -20,23 +21,24 @@ namespace DataAccessLayer
             
             if (Update!=null)
             {
-                SqlConnection dbConn = null;
-                SqlTransaction trans = null;
+                DbConnection dbConn = null;
+                DbTransaction trans = null;
 
                 try
                 {
-                    SqlCommand cmd;
+                    DbCommand cmd;
                     String version = "" + Update.Versionnummer;
 
-                    dbConn = new SqlConnection(DTO.ZENSAZOProperties.getConnection_URL());
+                    Database db = new GenericDatabase(DTO.ZENSAZOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
+                    dbConn = db.CreateConnection();
 
                     dbConn.Open();
                     try
                     {
                         trans = dbConn.BeginTransaction(IsolationLevel.Serializable);
 
-                        cmd = new SqlCommand("INSERT INTO CORE_PROTOKOLL (MANDANT_ID,ART,MELDUNG) VALUES('0','Update_Start',@VERSION)", dbConn, trans);
-                        cmd.Parameters.AddWithValue("@VERSION", version);
+                        cmd = befehl(db, "INSERT INTO CORE_PROTOKOLL (MANDANT_ID,ART,MELDUNG) VALUES('0','Update_Start',@VERSION)", trans);
+                        db.AddInParameter(cmd, "@VERSION", DbType.String, version);
                         cmd.ExecuteNonQuery();
 
                         if (Update.SQLStatements != null)
@@ -44,32 +46,32 @@ namespace DataAccessLayer
                                 if (Update.SQLStatements[i] != null)
                                     if (Update.SQLStatements[i].Length > 0)
                                     {
-                                        cmd = new SqlCommand(Update.SQLStatements[i], dbConn, trans);
+                                        cmd = befehl(db, Update.SQLStatements[i], trans);
                                         cmd.ExecuteNonQuery();
                                     }
 
                         if (Update.Versionscheck)
                         {
-                            SqlCommand cmdVersionscheck = new SqlCommand("SELECT WERT FROM CORE_EIGENSCHAFTEN WHERE [KEY]='DBVERSION'", dbConn, trans);
-                            SqlDataReader drVersionscheck = cmdVersionscheck.ExecuteReader();
+                            DbCommand cmdVersionscheck = befehl(db, "SELECT WERT FROM CORE_EIGENSCHAFTEN WHERE [KEY]='DBVERSION'", trans);
+                            DbDataReader drVersionscheck = cmdVersionscheck.ExecuteReader();
                             if (drVersionscheck.HasRows)
                             {
                                 drVersionscheck.Close();
-                                cmd = new SqlCommand("UPDATE CORE_EIGENSCHAFTEN SET WERT=@VERSION WHERE [KEY]='DBVERSION'", dbConn, trans);
-                                cmd.Parameters.AddWithValue("@VERSION", version);
+                                cmd = befehl(db, "UPDATE CORE_EIGENSCHAFTEN SET WERT=@VERSION WHERE [KEY]='DBVERSION'", trans);
+                                db.AddInParameter(cmd, "@VERSION", DbType.String, version);
                                 cmd.ExecuteNonQuery();
                             }
                             else
                             {
                                 drVersionscheck.Close();
-                                cmd = new SqlCommand("INSERT INTO CORE_EIGENSCHAFTEN (MANDANT_ID,[KEY],WERT) VALUES(0,'DBVERSION',@VERSION)", dbConn, trans);
-                                cmd.Parameters.AddWithValue("@VERSION", version);
+                                cmd = befehl(db, "INSERT INTO CORE_EIGENSCHAFTEN (MANDANT_ID,[KEY],WERT) VALUES(0,'DBVERSION',@VERSION)", trans);
+                                db.AddInParameter(cmd, "@VERSION", DbType.String, version);
                                 cmd.ExecuteNonQuery();
                             }
                         }
 
-                        cmd = new SqlCommand("INSERT INTO CORE_PROTOKOLL (MANDANT_ID,ART,MELDUNG) VALUES('0','Update_End',@VERSION)", dbConn, trans);
-                        cmd.Parameters.AddWithValue("@VERSION", version);
+                        cmd = befehl(db, "INSERT INTO CORE_PROTOKOLL (MANDANT_ID,ART,MELDUNG) VALUES('0','Update_End',@VERSION)", trans);
+                        db.AddInParameter(cmd, "@VERSION", DbType.String, version);
                         cmd.ExecuteNonQuery();
 
                         trans.Commit();
@@ -91,6 +93,17 @@ namespace DataAccessLayer
             }
 
             return ret;
+        }
+
+        /// <summary>
+        /// Befehl in der Transaktion des Updates
+        /// </summary>
+        private static DbCommand befehl(Database db, String sql, DbTransaction trans)
+        {
+            DbCommand cmd = db.GetSqlStringCommand(sql);
+            cmd.Connection = trans.Connection;
+            cmd.Transaction = trans;
+            return cmd;
         }
 
         #endregion

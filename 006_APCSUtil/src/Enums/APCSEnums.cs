@@ -19,7 +19,29 @@ namespace APCS_Util.Enums
             STA,
             STB,
             EXP,
-            REJ
+            REJ,
+            NE,
+            INA,
+            Keine,
+            EINGEGEBEN,
+            EINGEGEANGEN,
+            INARBEIT,
+            FREIGEGEBEN,
+            GESENDET,
+            Send,
+            Gemeldet,
+            BESTAETIGT,
+            Exportiert,
+            STORNO,
+            Storniert,
+            ERL,
+            NichtSpeichern,
+            LAST_USED,
+            TAKEOUTORDERFROMSHIPPINGCOMPANY,
+            UNKNOWN,
+            Idle,
+            ZusatzInfo,
+            XsdInvalid
         }
 
         /// <summary>
@@ -31,7 +53,13 @@ namespace APCS_Util.Enums
         {
             EXCO,
             EXST,
-            EXRO
+            EXRO,
+            EXPORT,
+            GESTELLUNG,
+            AESMessageType,
+            VVMessageType,
+            APCS,
+            UNKNOWN
         }
 
         /// <summary>
@@ -53,7 +81,8 @@ namespace APCS_Util.Enums
             NEU,
             INB,
             FEH,
-            ERL
+            ERL,
+            AXX
         }
 
         [ResourceLocalisationAttribute(BaseName = "APCS_Util.EnumResource", AssemblyQualifiedName = "APCS_Util.Enums.APCSEnums, APCS_Util")]

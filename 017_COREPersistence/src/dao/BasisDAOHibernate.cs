@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Linq;
 
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 
 using CORE_Persistence.domain;
 using CORE_Persistence.util;

@@ -26,5 +26,12 @@ namespace CORE_Persistence.domain
 		SAVE = 0,
 		UPDATE = 1,
 		DELETE = 2,
+		/// <summary>
+		/// The same events under the names the user screens and the web-service layer use.
+		/// </summary>
+		Insert = SAVE,
+		New = SAVE,
+		Update = UPDATE,
+		Delete = DELETE,
 	}
 }

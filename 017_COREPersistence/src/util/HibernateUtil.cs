@@ -78,7 +78,7 @@ namespace CORE_Persistence.util
 			bool justDropTables = false;
 			bool debugInformation = true;
 			SchemaExport schemaExport = new SchemaExport(cfg);
-			schemaExport.Execute(withScriptPrinting, withScriptExecution, justDropTables, debugInformation);
+			schemaExport.Execute(withScriptPrinting, withScriptExecution, justDropTables);
 		}
 
 

@@ -1,7 +1,6 @@
 using Infragistics.Documents.Reports.Graphics;
 using Infragistics.Documents.Reports.Report.Text;
 using Infragistics.Win.Printing;
-using CORE_BusinessObject.Kommunikation;
 using System;
 using System.Drawing.Printing;
 using System.IO;

@@ -6,7 +6,6 @@ using Infragistics.Documents.Reports.Report.Text;
 using Infragistics.Documents.Reports.Report;
 using Infragistics.Documents.Reports.Report.Grid;
 using Infragistics.Documents.Reports.Report.Section;
-using Infragistics.Documents.Reports.Report.Table;
 
 using System.Resources;
 using System.Globalization;

@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using DataAccessLayer;
+using DTO;
+using Xunit;
+
+namespace Tests.Data
+{
+    [CollectionDefinition("Datenbank", DisableParallelization = true)]
+    public class DatenbankCollection { }
+
+    // The DataSet path (023 DAOs over the Enterprise Library stand-in) against PostgreSQL, loaded from db/.
+    [Collection("Datenbank")]
+    public class DataAccessLayerTests
+    {
+        public DataAccessLayerTests()
+        {
+            Datenbank.Verbinden();
+        }
+
+        private static List<string> Spalte(DataSet dataset, string spalte)
+        {
+            return dataset.Tables[0].Rows.Cast<DataRow>().Select(r => r[spalte] as string).ToList();
+        }
+
+        // J1: the login reads the user by login name (seeded user, password as stored); an unknown login finds nobody.
+        [Fact]
+        public void BenutzerWirdAnDerAnmeldungGefunden()
+        {
+            BenutzerDTO benutzer = BenutzerDAO.GetBenutzerByLogin("benutzer");
+
+            Assert.NotNull(benutzer);
+            Assert.Equal("benutzer", benutzer.Passwort);
+            Assert.Equal(Datenbank.MandantID, benutzer.MandantID);
+            Assert.False(benutzer.IstGesperrt);
+            Assert.Null(BenutzerDAO.GetBenutzerByLogin("niemand"));
+        }
+
+        // J9: the role list leaves out archived (deleted) roles: Archiviert = 'False' on a boolean column.
+        [Fact]
+        public void RollenlisteOhneArchivierteRollen()
+        {
+            RollenDTO rolle = new RollenDTO(Guid.NewGuid().ToString(), "Ehemalige", null, DateTime.Now, "test");
+            RolleDAO.SpeichereRolle(rolle);
+            RolleDAO.LoescheRolle(rolle.ID);
+
+            List<string> namen = Spalte(RolleDAO.GetRollenListe(), "Name");
+
+            Assert.Contains("Root", namen);
+            Assert.Contains("Administrator", namen);
+            Assert.Contains("Benutzer", namen);
+            Assert.DoesNotContain("Ehemalige", namen);
+        }
+
+        // J9: a new role is inserted, changed and read back.
+        [Fact]
+        public void RolleWirdGespeichertUndGeaendert()
+        {
+            string id = Guid.NewGuid().ToString();
+            RolleDAO.SpeichereRolle(new RollenDTO(id, "Disponent", null, DateTime.Now, "test"));
+            RolleDAO.SpeichereRolle(new RollenDTO(id, "Disposition", null, DateTime.Now, "test"));
+
+            Assert.Equal("Disposition", RolleDAO.GetRollenName(id));
+            Assert.Single(RolleDAO.GetRolle(id).Tables[0].Rows);
+        }
+
+        // A property is written (insert, then update) and read back by its [key].
+        [Fact]
+        public void EigenschaftWirdUeberKeyGeschriebenUndGelesen()
+        {
+            EigenschaftDAO.SetEigenschaftWert(Datenbank.MandantID, "TESTWERT", "eins");
+            EigenschaftDAO.SetEigenschaftWert(Datenbank.MandantID, "TESTWERT", "zwei");
+
+            Assert.Equal("zwei", EigenschaftDAO.GetEigenschaftWert(Datenbank.MandantID, "TESTWERT"));
+        }
+
+        // J24: a database update runs its statements and sets DBVERSION in one transaction; a failing statement
+        // rolls back the whole update.
+        [Fact]
+        public void DatenbankUpdateLaeuftGanzOderGarNicht()
+        {
+            UpdateDTO fehlerhaft = new UpdateDTO();
+            fehlerhaft.Versionnummer = "1.41.0.0";
+            fehlerhaft.Versionscheck = true;
+            fehlerhaft.SQLStatements = new[] { "INSERT INTO CORE_Rolle (ID, Name, Archiviert) VALUES ('" + Guid.NewGuid() + "', 'Verworfen', 'False')", "UPDATE CORE_Unbekannt SET x = 1" };
+            UpdateDTO update = new UpdateDTO();
+            update.Versionnummer = "1.41.0.0";
+            update.Versionscheck = true;
+            update.SQLStatements = new[] { "INSERT INTO CORE_Rolle (ID, Name, Archiviert) VALUES ('" + Guid.NewGuid() + "', 'Zoll', 'False')" };
+
+            Assert.NotEqual("", UpdateDAO.StartUpdate(fehlerhaft));
+            Assert.Equal("1.40.0.0", EigenschaftDAO.GetEigenschaftWert("0", "DBVERSION"));
+            Assert.Equal("", UpdateDAO.StartUpdate(update));
+            Assert.Equal("1.41.0.0", EigenschaftDAO.GetEigenschaftWert("0", "DBVERSION"));
+            List<string> rollen = Spalte(RolleDAO.GetRollenListe(), "Name");
+            Assert.Contains("Zoll", rollen);
+            Assert.DoesNotContain("Verworfen", rollen);
+        }
+
+        // J11: a user gets only the modules whose licence has not expired (Ablaufdatum >= getdate()).
+        [Fact]
+        public void NurModuleMitGueltigerLizenzWerdenFreigegeben()
+        {
+            const string zapp = "b1f3c2d4-5555-4a6b-8c7d-000000000002", solas = "b1f3c2d4-5555-4a6b-8c7d-000000000004";
+            const string benutzer = "b1f3c2d4-6666-4a6b-8c7d-000000000002";
+            LizenzDTO lizenz = new LizenzDTO();
+            lizenz.ID = Guid.NewGuid().ToString();
+            lizenz.Name = "Testlizenz";
+            lizenz.MandantID = Datenbank.MandantID;
+            lizenz.StandortID = Datenbank.StandortID;
+            lizenz.Ablaufdatum = DateTime.Now.AddDays(30);
+            lizenz.ErstelltAm = lizenz.AenderungAm = DateTime.Now;
+            lizenz.LizenzModulZuweisung = new[]
+            {
+                new Lizenz_ModulDTO(zapp, "ZAPP", "", "", 1, DateTime.Now.AddDays(30)),
+                new Lizenz_ModulDTO(solas, "SOLAS", "", "", 1, DateTime.Now.AddDays(-1))
+            };
+            LizenzDAO.SpeichereLizenz(lizenz);
+            BenutzerStandortModulDTO zuweisung = new BenutzerStandortModulDTO();
+            zuweisung.BenutzerID = benutzer;
+            zuweisung.StandortModule = new[] { new StandortModulDTO(Datenbank.StandortID, new[] { zapp, solas }) };
+            ModulDAO.SpeichereBenutzerModulzuweisung(zuweisung);
+
+            List<string> module = Spalte(ModulDAO.GetBenutzerModulnamen(benutzer, Datenbank.StandortID), "Name");
+
+            Assert.Equal(new[] { "ZAPP" }, module.ToArray());
+        }
+
+        // J7: a site is found by its customer number among the sites not archived (Archiviert = 0 on a boolean).
+        [Fact]
+        public void StandortWirdUeberKundennummerGefunden()
+        {
+            string verbindung = ALPOProperties.getConnection_URL();
+
+            Assert.Equal(Datenbank.StandortID, StandortDAO.getStandortIDByZKV(verbindung, "10001"));
+            Assert.Equal(string.Empty, StandortDAO.getStandortIDByZKV(verbindung, "99999"));
+        }
+
+        // J16: code lists are paged with ROW_NUMBER() OVER (...) AS Row and counted with COUNT(*) read as int.
+        [Fact]
+        public void ReedercodesWerdenSeitenweiseGelesenUndGezaehlt()
+        {
+            foreach (string code in new[] { "TRC", "TRA", "TRB" })
+                BHTReederCodeDAO.speichereReederCode(new BHTReederCodeDTO(Guid.NewGuid().ToString(), code, "Reederei " + code, DateTime.Now, "test"));
+            SuchObjektDTO suche = new SuchObjektDTO("TR%", "bht_reeder_code");
+
+            Assert.Equal(3, BHTReederCodeDAO.CountBHTReedercode(suche));
+            Assert.Equal(new[] { "TRB", "TRC" }, Spalte(BHTReederCodeDAO.SucheReedercode_page(suche, 2, 3), "bht_reeder_code").ToArray());
+        }
+    }
+}
