@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NHibernate.Mapping.Attributes;
 using Iesi.Collections;
-using Mivirex.Portbase.BusinessObjects;
 using Iesi.Collections.Generic;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject
@@ -34,7 +33,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 		/// origin country unless one is set.
 		/// </summary>
 		private string herkunftslandCode;
-		private ISet aesdetails;
+		private ISet<ZAPPAESDetail> aesdetails;
 		private string storno_aktion = string.Empty;
         private string storno_weiterleitung_zollstelle = string.Empty;
 		private string mrn_zuordnung_art = string.Empty;
@@ -193,7 +192,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 			Fetch = CollectionFetchMode.Subselect)]
 		[OneToMany(2, ClassType = typeof(ZAPPAESDetail))]
 		[Key(1, Column="IdAesPos")]
-		public virtual ISet Aesdetails
+		public virtual ISet<ZAPPAESDetail> Aesdetails
 		{
 			// Null on a new position until AddAESDetails creates the set.
 			get { return aesdetails; }
@@ -231,7 +230,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 			// has no effect, and the detail's IdAesPos link is not set here.
 			if (this.aesdetails == null)
 			{
-				this.aesdetails = new HashedSet();
+				this.aesdetails = new HashSet<ZAPPAESDetail>();
 			}
 			this.aesdetails.Add(para);
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NHibernate.Mapping.Attributes;
 using Iesi.Collections;
-using Mivirex.Portbase.BusinessObjects;
 using Iesi.Collections.Generic;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject
@@ -80,9 +79,9 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         private int? auftragNrMaske;
         private int? kopfNr;
         private string kopfNrMaske;
-        private ISet auftragspositionen;
-        private ISet rueckmeldungen;
-        private ISet auftragstatus;
+        private ISet<ZAPPAuftragposition> auftragspositionen;
+        private ISet<ZAPPRueckmeldung> rueckmeldungen;
+        private ISet<ZAPPAuftragstatus> auftragstatus;
         #endregion
 
         #region Constructors
@@ -643,7 +642,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 			Fetch = CollectionFetchMode.Subselect)]
 		[OneToMany(2, ClassType = typeof(ZAPPAuftragposition))]
 		[Key(1, Column="IdAuftragkopf")]
-		public virtual ISet Auftragspositionen
+		public virtual ISet<ZAPPAuftragposition> Auftragspositionen
 		{
 			// Null on a new header until AddAuftragsposition creates the set, so callers must
 			// check for null.
@@ -663,9 +662,9 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 			// collection.
 			if (this.auftragspositionen == null)
 			{
-				this.auftragspositionen = new HashedSet();
+				this.auftragspositionen = new HashSet<ZAPPAuftragposition>();
 			}
-			// HashedSet ignores an item that is equal to one already present, so adding the same
+			// HashSet ignores an item that is equal to one already present, so adding the same
 			// position twice has no effect. This method does not set the position's back reference
 			// to the header.
 			this.auftragspositionen.Add(para);
@@ -682,7 +681,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 			Fetch = CollectionFetchMode.Subselect)]
 		[OneToMany (2, ClassType = typeof(ZAPPRueckmeldung))]
 		[Key(1, Column="IdAuftragkopf")]
-		public virtual ISet Rueckmeldungen
+		public virtual ISet<ZAPPRueckmeldung> Rueckmeldungen
 		{
 			get { return rueckmeldungen; }
 			set { rueckmeldungen = value; }
@@ -699,7 +698,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 			Fetch = CollectionFetchMode.Subselect)]
 		[OneToMany(2, ClassType = typeof(ZAPPAuftragstatus))]
 		[Key(1, Column="IdAuftragkopf")]
-		public virtual ISet Auftragstatus
+		public virtual ISet<ZAPPAuftragstatus> Auftragstatus
 		{
 			get { return auftragstatus; }
 			set { auftragstatus = value; }

@@ -1,8 +1,6 @@
 using System;
-using Mivirex.Zensazo.Util;
 using NHibernate.Mapping.Attributes;
-using Iesi.Collections;
-using Mivirex.Portbase;
+using System.Collections.Generic;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject
 {
@@ -48,13 +46,13 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         private bool containerSiegelBeschaedigt = false;
 
         /// Set von Unterobjekten: Zollpositionen
-        private ISet zollpositionen = null;
+        private ISet<ZAPPZollposition> zollpositionen = null;
         /// Set von Unterobjekten: Gefahrgutpositionen
-        private ISet gefahrgutpositionen = null;
+        private ISet<ZAPPGefahrgutposition> gefahrgutpositionen = null;
         /// Set von Unterobjekten: AES-Positionen
-        private ISet aespositionen = null;
+        private ISet<ZAPPAESPosition> aespositionen = null;
         /// Set von Unterobjekten: Sammelcontainer
-        private ISet sammelcontainerBNummer = null;
+        private ISet<ZAPPSammelcontainerBNummer> sammelcontainerBNummer = null;
         /// <summary>
         /// Starts empty like the other string fields; it is mapped to a four-character AnsiString
         /// column.
@@ -214,7 +212,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         OrderBy = "PositionNummer ASC", Fetch = CollectionFetchMode.Subselect)]
         [Key(1, Column = "IdAuftragsposition")]
         [OneToMany(2, ClassType = typeof(ZAPPZollposition))]
-        public virtual ISet Zollpositionen
+        public virtual ISet<ZAPPZollposition> Zollpositionen
         {
             // The set stays null until it is loaded from the database or a child is added through
             // AddZollposition.
@@ -229,7 +227,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
             // Creates the set lazily, so the first add works on a position that has no set yet.
             if( zollpositionen == null)
             {
-                zollpositionen =new HashedSet();
+                zollpositionen =new HashSet<ZAPPZollposition>();
             }
 
             // The set is Inverse, so this add alone writes no foreign key; the child's own
@@ -245,7 +243,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         OrderBy = "PositionNummer ASC", Fetch = CollectionFetchMode.Subselect)]
         [Key(1, Column = "IdAuftragposition")]
         [OneToMany(2, ClassType = typeof(ZAPPGefahrgutposition))]
-        public virtual ISet Gefahrgutpositionen
+        public virtual ISet<ZAPPGefahrgutposition> Gefahrgutpositionen
         {
             get { return gefahrgutpositionen; }
             set { gefahrgutpositionen = value; }
@@ -259,7 +257,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
             // prior setup.
             if( gefahrgutpositionen == null)
             {
-                gefahrgutpositionen = new HashedSet();
+                gefahrgutpositionen = new HashSet<ZAPPGefahrgutposition>();
             }
 
             // As with all inverse sets here, the child must carry its own reference to this
@@ -275,7 +273,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         OrderBy = "Positionnummer ASC", Fetch = CollectionFetchMode.Subselect)]
         [Key(1, Column = "IdAuftragsposition")]
         [OneToMany(2, ClassType = typeof(ZAPPAESPosition))]
-        public virtual ISet Aespositionen
+        public virtual ISet<ZAPPAESPosition> Aespositionen
         {
             get { return aespositionen; }
             set { aespositionen = value; }
@@ -289,7 +287,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
             if (aespositionen == null)
             {
                 // Created on first use, like the other child sets.
-                aespositionen = new HashedSet();
+                aespositionen = new HashSet<ZAPPAESPosition>();
             }
 
             aespositionen.Add( para );
@@ -303,7 +301,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         OrderBy = "Positionnummer ASC", Fetch = CollectionFetchMode.Subselect)]
         [Key(1, Column = "IdAuftragposition")]
         [OneToMany(2, ClassType = typeof(ZAPPSammelcontainerBNummer))]
-        public virtual ISet SammelcontainerBNummer
+        public virtual ISet<ZAPPSammelcontainerBNummer> SammelcontainerBNummer
         {
             get { return sammelcontainerBNummer; }
             set { sammelcontainerBNummer = value; }
@@ -316,7 +314,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
             // Lazily created so the first add does not fail on a null set.
             if( sammelcontainerBNummer == null)
             {
-                sammelcontainerBNummer = new HashedSet();
+                sammelcontainerBNummer = new HashSet<ZAPPSammelcontainerBNummer>();
             }
 
             // Orphans removed from this set are deleted on flush because the cascade is

@@ -1,6 +1,6 @@
 using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using Mivirex.Zensazo.Zapp.BusinessObject.DTO;
+using DTO;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject
 {

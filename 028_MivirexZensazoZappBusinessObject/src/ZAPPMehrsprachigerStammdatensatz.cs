@@ -1,6 +1,6 @@
 using System;
 using NHibernate.Mapping.Attributes;
-using Iesi.Collections;
+using System.Collections.Generic;
 using Iesi.Collections.Generic;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject
@@ -16,13 +16,13 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 		}
 
 		/// <summary>
-		/// Untyped set of Bezeichnung rows keyed by ID_Code; loaded eagerly with a join and
+		/// Set of Bezeichnung rows keyed by ID_Code; loaded eagerly with a join and
 		/// cascaded fully, so saving or deleting the record also saves or deletes its texts.
 		/// </summary>
-		private ISet bezeichnungen;
+		private ISet<Bezeichnung> bezeichnungen;
 
 		[Set(0, Cascade = NHibernate.Mapping.Attributes.CascadeStyle.All, Inverse = false, Lazy = false, Fetch = CollectionFetchMode.Join, Table = "ZAPP_Stammdaten_Bezeichnung"), Key(1, Column = "ID_Code"), OneToMany(2, ClassType = typeof (Bezeichnung))]
-		public virtual ISet Bezeichnungen
+		public virtual ISet<Bezeichnung> Bezeichnungen
 		{
 			get { return bezeichnungen; }
 			set { bezeichnungen = value; }
@@ -50,8 +50,6 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
 
 			foreach (object o in Bezeichnungen)
 			{
-				// The set is untyped, so entries of any other type are skipped instead of causing
-				// a failed cast.
 				if (!(o is Bezeichnung)) continue;
 				Bezeichnung bezeichnung = (Bezeichnung) o;
 				if (sprachID.Equals(bezeichnung.SprachID))

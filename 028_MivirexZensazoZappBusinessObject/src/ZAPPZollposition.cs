@@ -1,8 +1,6 @@
 using System;
-using Mivirex.Zensazo.Util;
 using NHibernate.Mapping.Attributes;
-using Iesi.Collections;
-using Mivirex.Portbase;
+using System.Collections.Generic;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject
 {
@@ -92,7 +90,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         /// <summary>
         /// Null until loaded or until AddZollware creates it.
         /// </summary>
-        private ISet zollwaren      = null;
+        private ISet<ZAPPZollware> zollwaren      = null;
            
 
         /// <summary>
@@ -540,7 +538,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         OrderBy = "ZeilenNummer ASC", Fetch = CollectionFetchMode.Subselect)]
         [Key(1, Column = "IdZollposition")]
         [OneToMany(2, ClassType = typeof(ZAPPZollware))]
-        public virtual ISet Zollwaren
+        public virtual ISet<ZAPPZollware> Zollwaren
         {
             // Ordered by ZeilenNummer when loaded; entries are fetched for all loaded positions at
             // once by subselect.
@@ -555,7 +553,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
             // Lazily created so adding to a fresh customs position works.
             if( zollwaren == null)
             {
-                zollwaren =new HashedSet();
+                zollwaren =new HashSet<ZAPPZollware>();
             }
 
             // The set is Inverse, so the ware must reference this customs position itself to be

@@ -1,6 +1,6 @@
 using System;
 using NHibernate.Mapping.Attributes;
-using Iesi.Collections;
+using System.Collections.Generic;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject
 {
@@ -258,7 +258,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         /// <summary>
         /// Null until NHibernate loads it or a caller assigns it.
         /// </summary>
-        private ISet auftragspositionen; 
+        private ISet<ZAPPAuftragposition> auftragspositionen; 
 
         /// <summary>
         /// Inverse with Cascade None: saving, updating or deleting the overview never touches the
@@ -273,7 +273,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
             OrderBy= "PositionNummer ASC")]
         [Key(1, Column="IdAuftragkopf")]
         [OneToMany(2, ClassType = typeof(ZAPPAuftragposition))]
-        public virtual ISet Auftragspositionen
+        public virtual ISet<ZAPPAuftragposition> Auftragspositionen
         {
             get { return auftragspositionen; }
             set { auftragspositionen = value; }

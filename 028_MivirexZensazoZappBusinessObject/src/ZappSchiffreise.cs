@@ -1,6 +1,6 @@
 using System;
 using NHibernate.Mapping.Attributes;
-using Iesi.Collections;
+using System.Collections.Generic;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject
 {
@@ -34,7 +34,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
         /// Stays null until addReisehafen or NHibernate sets it; callers reading Reisehaefen on a
         /// fresh instance must allow for null.
         /// </summary>
-        private ISet reisehaefen;
+        private ISet<ZAPPReisehafen> reisehaefen;
 
         /// <summary>
         /// Verarbeitungstyp für die Synchronisation
@@ -166,7 +166,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
             OrderBy="DatumETS ASC")]
         [Key(1, Column="idSchiffreise")]
         [OneToMany(2, ClassType=typeof(ZAPPReisehafen))]
-        public virtual ISet Reisehaefen
+        public virtual ISet<ZAPPReisehafen> Reisehaefen
         {
             get { return reisehaefen; }
             set { reisehaefen = value; }
@@ -182,12 +182,12 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject
             // loaded.
             if (reisehaefen == null)
             {
-                reisehaefen = new HashedSet();
+                reisehaefen = new HashSet<ZAPPReisehafen>();
             }
             // The back reference must be set before saving, because the port row carries the
             // foreign key.
             hafen.Schiffreise = this;
-            // HashedSet ignores a port that is already contained, so adding it twice keeps one
+            // HashSet ignores a port that is already contained, so adding it twice keeps one
             // entry.
             reisehaefen.Add(hafen);
         }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Iesi.Collections;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Spring.Data.NHibernate.Support;
 using CORE_Util.SQL;
 using Mivirex.Zensazo.Zapp.BusinessObject;
@@ -305,8 +305,8 @@ namespace ZAPP_DAO
 			}
 	
 			// Each row becomes a map from column alias to value.
-			query.SetResultTransformer(CriteriaUtil.AliasToEntityMap);
-			query.SetResultTransformer(CriteriaUtil.AliasToEntityMap);
+			query.SetResultTransformer(NHibernate.Transform.Transformers.AliasToEntityMap);
+			query.SetResultTransformer(NHibernate.Transform.Transformers.AliasToEntityMap);
 			IList list = query.List();
 			return list;
 		}
@@ -315,18 +315,18 @@ namespace ZAPP_DAO
 		{
 			switch(sqlfield.FieldType)
 			{
-				case SqlField.SqlFieldtype.String:
+				case SqlField.SqlFieldtype.t_string:
 					return NHibernate.NHibernateUtil.String;
-				case SqlField.SqlFieldtype.Int:
+				case SqlField.SqlFieldtype.t_int32:
 					return NHibernate.NHibernateUtil.Int32;
-				case SqlField.SqlFieldtype.Decimal:
+				case SqlField.SqlFieldtype.t_decimal:
 					// Decimal columns are read as double, so exact decimal precision is not kept.
 					return NHibernate.NHibernateUtil.Double;
-				case SqlField.SqlFieldtype.Float:
+				case SqlField.SqlFieldtype.t_double:
 					return NHibernate.NHibernateUtil.Double;
-				case SqlField.SqlFieldtype.Date:
+				case SqlField.SqlFieldtype.t_datetime:
 					return NHibernate.NHibernateUtil.DateTime;
-				case SqlField.SqlFieldtype.Bool:
+				case SqlField.SqlFieldtype.t_boolean:
 					return NHibernate.NHibernateUtil.Boolean;
 				// Unknown field types fall back to string.
 				default:

@@ -2,7 +2,7 @@ namespace ZAPP_DAO {
 	using Mivirex.Zensazo.Zapp.BusinessObject;
 	using System.Collections;
 	using NHibernate;
-	using NHibernate.Expression;
+	using NHibernate.Criterion;
 	using System;
 
 

@@ -2,10 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using ZAPP_BusinessObjects;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Transform;
 using Spring.Data.NHibernate.Support;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Transform;
 using NHibernate.SqlCommand;
 using Mivirex.Zensazo.Zapp.BusinessObject;
@@ -257,9 +257,9 @@ namespace ZAPP_DAO
             bool bContainsGM01 = false;
 
             ICriteria criteria = this.DoGetSession(true).CreateCriteria(typeof(ZAPPAuftragkopf));
-            criteria.Add(NHibernate.Expression.Expression.Eq("Id", auftrag_id))
+            criteria.Add(NHibernate.Criterion.Expression.Eq("Id", auftrag_id))
                    .CreateCriteria("Auftragspositionen").CreateCriteria("Aespositionen")
-                   .Add(NHibernate.Expression.Expression.IsNotNull("MrnNummer"));
+                   .Add(NHibernate.Criterion.Expression.IsNotNull("MrnNummer"));
             criteria.SetFetchMode("Auftragspositionen", FetchMode.Lazy);
             criteria.SetFetchMode("Aespositionen", FetchMode.Lazy);
 

@@ -1,10 +1,10 @@
 using System;
+using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
-using Mivirex.Zensazo.Zapp.BusinessObject.DAO;
+using NHibernate.Criterion;
 using MisaNex.Event;
 using Iesi.Collections;
 using DTO;
@@ -173,9 +173,9 @@ namespace ZAPP_DAO
                 // The first element the status set yields becomes Statuscode. Which status that is
                 // depends on the collection order from the mapping. The set is then dropped so it
                 // is not serialized.
-                if (akopf.Auftragstatus != null && ! akopf.Auftragstatus.IsEmpty)
+                if (akopf.Auftragstatus != null && akopf.Auftragstatus.Count != 0)
                 {
-                    IList auftragstatuusliste = new ArrayList(akopf.Auftragstatus);
+                    IList auftragstatuusliste = new ArrayList(akopf.Auftragstatus.ToList());
                     ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatuusliste[0];
                     akopf.Statuscode = ast.Statuscode;
                     akopf.Auftragstatus = null;
@@ -216,7 +216,7 @@ namespace ZAPP_DAO
                 akopf.ZielortCode = string.Empty;
                 akopf.ZielortName = string.Empty;
                 // Positions are dropped so they are not loaded lazily or serialized with the list.
-                if (akopf.Auftragspositionen != null && ! akopf.Auftragspositionen.IsEmpty)
+                if (akopf.Auftragspositionen != null && akopf.Auftragspositionen.Count != 0)
                                 {
                                     akopf.Auftragspositionen = null;
                                 }
@@ -438,14 +438,14 @@ namespace ZAPP_DAO
 
             foreach(ZAPPAuftragkopf akopf in result)
             {
-                if (akopf.Auftragstatus != null && ! akopf.Auftragstatus.IsEmpty)
+                if (akopf.Auftragstatus != null && akopf.Auftragstatus.Count != 0)
                 {
-                    IList auftragstatuusliste = new ArrayList(akopf.Auftragstatus);
+                    IList auftragstatuusliste = new ArrayList(akopf.Auftragstatus.ToList());
                     ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatuusliste[0];
                     akopf.Statuscode = ast.Statuscode;
                     akopf.Auftragstatus = null;
                 }
-                if (akopf.Auftragspositionen != null && ! akopf.Auftragspositionen.IsEmpty)
+                if (akopf.Auftragspositionen != null && akopf.Auftragspositionen.Count != 0)
                 {
                     akopf.Auftragspositionen = null;
                 }
@@ -480,9 +480,9 @@ namespace ZAPP_DAO
 			if(result != null)
 			{
 				// Statuscode takes the first status the set yields, and the set is then cleared.
-				if (result.Auftragstatus != null && ! result.Auftragstatus.IsEmpty)
+				if (result.Auftragstatus != null && result.Auftragstatus.Count != 0)
 				{
-					IList auftragstatuusliste = new ArrayList(result.Auftragstatus);
+					IList auftragstatuusliste = new ArrayList(result.Auftragstatus.ToList());
 					ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatuusliste[0];
 					result.Statuscode = ast.Statuscode;
 					result.Auftragstatus = null;
@@ -507,16 +507,16 @@ namespace ZAPP_DAO
             ZAPPAuftragkopf result = (ZAPPAuftragkopf)criteria_liste.UniqueResult();
             if (result != null)
             {
-                if (result.Auftragstatus != null && !result.Auftragstatus.IsEmpty)
+                if (result.Auftragstatus != null && result.Auftragstatus.Count != 0)
                 {
-                    IList auftragstatuusliste = new ArrayList(result.Auftragstatus);
+                    IList auftragstatuusliste = new ArrayList(result.Auftragstatus.ToList());
                     ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatuusliste[0];
                     result.Statuscode = ast.Statuscode;
                     result.Auftragstatus = null;
                 }
 
                 // Unlike FindById, positions are also dropped here.
-                if (result.Auftragspositionen != null && !result.Auftragspositionen.IsEmpty)
+                if (result.Auftragspositionen != null && result.Auftragspositionen.Count != 0)
                 {
                     result.Auftragspositionen = null;
                 }
@@ -648,14 +648,14 @@ namespace ZAPP_DAO
 			if(result != null)
 			{
 
-				if (result.Auftragstatus != null && ! result.Auftragstatus.IsEmpty)
+				if (result.Auftragstatus != null && result.Auftragstatus.Count != 0)
 				{
 					// Status and positions are only dropped here, and Statuscode is not filled in
 					// from the status set.
 					result.Auftragstatus = null;
 				}
 
-				if (result.Auftragspositionen != null && ! result.Auftragspositionen.IsEmpty)
+				if (result.Auftragspositionen != null && result.Auftragspositionen.Count != 0)
 				{
 					result.Auftragspositionen = null;
 				}
@@ -679,12 +679,12 @@ namespace ZAPP_DAO
 			if(result != null)
 			{
 
-				if (result.Auftragstatus != null && ! result.Auftragstatus.IsEmpty)
+				if (result.Auftragstatus != null && result.Auftragstatus.Count != 0)
 				{
 					result.Auftragstatus = null;
 				}
 
-				if (result.Auftragspositionen != null && ! result.Auftragspositionen.IsEmpty)
+				if (result.Auftragspositionen != null && result.Auftragspositionen.Count != 0)
 				{
 					result.Auftragspositionen = null;
 				}

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Iesi.Collections;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using System.Collections.Generic;
@@ -78,8 +78,8 @@ namespace ZAPP_DAO
 			// Brauche auch Auftragspositionen den Archivierungsstatus
 
 			ICriteria criteria = DoGetSession(true).CreateCriteria(persistentType);
-			criteria.Add(NHibernate.Expression.Expression.Eq("IdAuftragkopf", id));
-			criteria.Add(NHibernate.Expression.Expression.Eq("Archiviert", false));
+			criteria.Add(NHibernate.Criterion.Expression.Eq("IdAuftragkopf", id));
+			criteria.Add(NHibernate.Criterion.Expression.Eq("Archiviert", false));
 			criteria = criteria.AddOrder(Order.Asc("PositionNummer"));
 			IList result = criteria.List();
 			return result;

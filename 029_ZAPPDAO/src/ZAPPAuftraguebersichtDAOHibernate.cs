@@ -4,7 +4,7 @@ using System.Collections;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 
 using DTO;
 
@@ -223,11 +223,11 @@ namespace ZAPP_DAO
                         // Only "DESC" exactly sorts descending; everything else sorts ascending.
                         if (col.SortDirection.Equals("DESC"))
                         {
-                            criteriaListe.AddOrder(NHibernate.Expression.Order.Desc(orderBy));
+                            criteriaListe.AddOrder(NHibernate.Criterion.Order.Desc(orderBy));
                         }
                         else
                         {
-                            criteriaListe.AddOrder(NHibernate.Expression.Order.Asc(orderBy));
+                            criteriaListe.AddOrder(NHibernate.Criterion.Order.Asc(orderBy));
                         }
                     }
                 }
@@ -274,7 +274,7 @@ namespace ZAPP_DAO
                 // are not serialised.
                 if (auA.Auftragspositionen != null)
                 {
-                    if (!auA.Auftragspositionen.IsEmpty)
+                    if (auA.Auftragspositionen.Count != 0)
                         auA.Auftragspositionen = null;
                 }
             }

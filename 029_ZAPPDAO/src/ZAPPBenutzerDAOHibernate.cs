@@ -4,8 +4,8 @@ using APCS_Util;
 using SOLAS_Util;
 using CORE_Util;
 using Spring.Data.NHibernate;
-using NHibernate.Expression;
-using ZAPP_BusinessObjects;
+using NHibernate.Criterion;
+using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
 using NHibernate.Type;
 

@@ -2,8 +2,9 @@ using System;
 using System.Collections;
 using System.Text.RegularExpressions;
 using NHibernate;
-using NHibernate.Expression;
-using Iesi.Collections;
+using NHibernate.Criterion;
+using System.Collections.Generic;
+using System.Linq;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 
 namespace ZAPP_DAO
@@ -23,7 +24,7 @@ namespace ZAPP_DAO
 
 			// Going through a set removes duplicate entries the load may return, e.g. from joined
 			// rows; the original order is not kept.
-			allefehler = new System.Collections.ArrayList(new Iesi.Collections.HashedSet(allefehler));   
+			allefehler = new System.Collections.ArrayList(new HashSet<object>(allefehler.Cast<object>()).ToArray());   
 
 			IList activefehler = new System.Collections.ArrayList();
 			foreach (Object fehler in allefehler)
@@ -39,7 +40,7 @@ namespace ZAPP_DAO
 
 			foreach (ZAPPFehler fehler in activefehler)
 			{
-				if (fehler.Bezeichnungen != null && !fehler.Bezeichnungen.IsEmpty)
+				if (fehler.Bezeichnungen != null && fehler.Bezeichnungen.Count != 0)
 				{
 					// The label collection is dropped once the display text is set, so callers get
 					// only the one chosen label.

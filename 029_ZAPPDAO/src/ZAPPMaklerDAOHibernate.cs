@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using ZAPP_BusinessObjects;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Transform;
 using Spring.Data.NHibernate.Support;
 using NHibernate.SqlCommand;
-using Iesi.Collections;
+using System.Linq;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 namespace ZAPP_DAO
 {
@@ -21,7 +20,7 @@ namespace ZAPP_DAO
         {
             // Loads all brokers and filters in memory; duplicates are removed through the set.
             IList liste = FindAll();
-            liste = new ArrayList(new HashedSet(liste));
+            liste = new ArrayList(new HashSet<object>(liste.Cast<object>()).ToArray());
             IList ausgabe = new ArrayList();
             foreach (object o in liste)
             {
@@ -62,7 +61,7 @@ namespace ZAPP_DAO
             NHibernate.ICriteria krit = CreateCriteriafromSuchobject(suchobj);
 
             //Anzahl der Trefffer für die Suchkriterien holen
-            int anzahltreffer = (int)kritAnzahl.SetProjection(NHibernate.Expression.Projections.RowCount()).UniqueResult();
+            int anzahltreffer = (int)kritAnzahl.SetProjection(NHibernate.Criterion.Projections.RowCount()).UniqueResult();
 
 
 
@@ -70,7 +69,7 @@ namespace ZAPP_DAO
             krit.SetFirstResult((int)suchobj.Startindex);
             // The casts to int fail for page values outside the int range.
             krit.SetMaxResults((int)suchobj.Anzahl_ergebnismenge);
-            krit.AddOrder(NHibernate.Expression.Order.Asc("Code"));
+            krit.AddOrder(NHibernate.Criterion.Order.Asc("Code"));
 
 
 
@@ -110,13 +109,13 @@ namespace ZAPP_DAO
                 switch (suchobj.Uebereinstimmung)
                 {
                     // EXACT still uses LIKE; END matches the term anywhere by wrapping it in %.
-                    case Matchmode.EXACT: kriterien.Add(NHibernate.Expression.Expression.Sql(AlsSpaltenname(suchobj.Kriterium) + " LIKE ?", suchobj.Suchbegriff, NHibernate.NHibernateUtil.String)); break;
-                    case Matchmode.END: kriterien.Add(NHibernate.Expression.Expression.Sql(AlsSpaltenname(suchobj.Kriterium) + " LIKE ?", "%" + suchobj.Suchbegriff + "%", NHibernate.NHibernateUtil.String)); break;
+                    case Matchmode.EXACT: kriterien.Add(NHibernate.Criterion.Expression.Sql(AlsSpaltenname(suchobj.Kriterium) + " LIKE ?", suchobj.Suchbegriff, NHibernate.NHibernateUtil.String)); break;
+                    case Matchmode.END: kriterien.Add(NHibernate.Criterion.Expression.Sql(AlsSpaltenname(suchobj.Kriterium) + " LIKE ?", "%" + suchobj.Suchbegriff + "%", NHibernate.NHibernateUtil.String)); break;
                 }
             }
 
 
-            kriterien.Add(NHibernate.Expression.Expression.Eq("Archiviert", false));
+            kriterien.Add(NHibernate.Criterion.Expression.Eq("Archiviert", false));
 
             return kriterien;
         }

@@ -4,9 +4,8 @@ using System.Collections.Generic;
 using Spring.Data.NHibernate;
 using Spring.Transaction.Interceptor;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using Mivirex.Zensazo.Zapp.DAO;
 
 namespace ZAPP_DAO
 {

@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Spring.Data.NHibernate;
 using Iesi.Collections.Generic;
-using Mivirex.Zensazo.Zapp.DAO;
 
 namespace ZAPP_DAO
 {
@@ -22,7 +22,7 @@ namespace ZAPP_DAO
         {
             IList tempAlldat = FindAll();
             // HashSet entfernt Duplikate.
-            tempAlldat = new ArrayList(new Iesi.Collections.HashedSet(tempAlldat));
+            tempAlldat = new ArrayList(new HashSet<object>(tempAlldat.Cast<object>()).ToArray());
 
             IList retObj = new ArrayList();
             foreach (object obj in tempAlldat)

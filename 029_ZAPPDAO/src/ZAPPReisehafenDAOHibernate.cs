@@ -4,10 +4,8 @@ using System.Text.RegularExpressions;
 using Spring.Data.NHibernate;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using CORE_Util;
-using Common.Logging;
-using Mivirex.Zensazo.Zapp.DAO;
 
 namespace ZAPP_DAO
 {

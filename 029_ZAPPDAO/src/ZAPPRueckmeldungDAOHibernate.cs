@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using System.Collections.Generic;
 
 namespace ZAPP_DAO

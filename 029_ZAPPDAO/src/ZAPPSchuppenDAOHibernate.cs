@@ -1,15 +1,15 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Iesi.Collections;
+using System.Linq;
 using Iesi.Collections.Generic;
 using Spring.Data.NHibernate;
 using APCS_Util;
 using SOLAS_Util;
 using CORE_Util;
-using ZAPP_BusinessObjects;
+using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Type;
 
 namespace ZAPP_DAO
@@ -19,7 +19,7 @@ namespace ZAPP_DAO
         public IList findAllforSprachID(string sprach_id, bool mitAltdaten)
         {
             IList alleSchuppen = this.FindAll();
-            alleSchuppen = new ArrayList(new HashedSet(alleSchuppen));
+            alleSchuppen = new ArrayList(new HashSet<object>(alleSchuppen.Cast<object>()).ToArray());
             IList Ergebnis = new ArrayList();
             foreach (Object o in alleSchuppen)
             {
@@ -49,7 +49,7 @@ namespace ZAPP_DAO
             // Bezeichnung rausnehmen für Transfererlaubnis
             foreach (ZAPPSchuppen schuppen in Ergebnis)
             {
-                if (schuppen.Bezeichnungen != null && !schuppen.Bezeichnungen.IsEmpty)
+                if (schuppen.Bezeichnungen != null && schuppen.Bezeichnungen.Count != 0)
                 {
                     schuppen.Bezeichnungen = null;
                     schuppen.AenderungAm = null;

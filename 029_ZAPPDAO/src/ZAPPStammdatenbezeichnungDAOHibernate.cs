@@ -1,7 +1,7 @@
 using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Type;
 
 namespace ZAPP_DAO

@@ -2,9 +2,10 @@ using System;
 using System.Collections;
 
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using Iesi.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 
 namespace ZAPP_DAO
 {
@@ -18,7 +19,7 @@ namespace ZAPP_DAO
         {
             IList alle = base.FindAll();
             // Doppelte Einträge entfernen
-            alle = new ArrayList(new HashedSet(alle));
+            alle = new ArrayList(new HashSet<object>(alle.Cast<object>()).ToArray());
             IList ergebnis = new ArrayList();
             foreach (object item in alle)
             {
@@ -38,7 +39,7 @@ namespace ZAPP_DAO
 
             foreach (ZAPPVerkehrsmittel verkehrsmittel in ergebnis)
             {
-                if (verkehrsmittel.Bezeichnungen != null && !verkehrsmittel.Bezeichnungen.IsEmpty)
+                if (verkehrsmittel.Bezeichnungen != null && verkehrsmittel.Bezeichnungen.Count != 0)
                 {
                     verkehrsmittel.Bezeichnungen = null;
                     verkehrsmittel.AenderungAm = null;

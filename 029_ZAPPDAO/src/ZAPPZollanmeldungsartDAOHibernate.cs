@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using ZAPP_BusinessObjects;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Transform;
 using Spring.Data.NHibernate.Support;
 using NHibernate.SqlCommand;
-using Iesi.Collections;
+using System.Linq;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 
 namespace ZAPP_DAO
@@ -22,7 +21,7 @@ namespace ZAPP_DAO
         {
             // Loads every record and filters in memory; the set removes duplicate references.
             IList liste = FindAll();
-            liste = new ArrayList(new HashedSet(liste));
+            liste = new ArrayList(new HashSet<object>(liste.Cast<object>()).ToArray());
             IList ausgabe = new ArrayList();
             foreach (object o in liste)
             {
@@ -41,7 +40,7 @@ namespace ZAPP_DAO
             // was resolved beforehand.
             foreach (ZAPPZollanmeldungsart zAPPZollanmeldungsart in ausgabe)
             {
-                if (zAPPZollanmeldungsart.Bezeichnungen != null && !zAPPZollanmeldungsart.Bezeichnungen.IsEmpty)
+                if (zAPPZollanmeldungsart.Bezeichnungen != null && zAPPZollanmeldungsart.Bezeichnungen.Count != 0)
                 {
                     zAPPZollanmeldungsart.Bezeichnungen = null;
                     zAPPZollanmeldungsart.AenderungAm = null;
@@ -67,7 +66,7 @@ namespace ZAPP_DAO
             NHibernate.ICriteria krit = CreateCriteriafromSuchobject(suchobj, false);
 
             //Anzahl der Trefffer für die Suchkriterien holen
-            int anzahltreffer = (int)kritAnzahl.SetProjection(NHibernate.Expression.Projections.RowCount()).UniqueResult();
+            int anzahltreffer = (int)kritAnzahl.SetProjection(NHibernate.Criterion.Projections.RowCount()).UniqueResult();
 
 
 
@@ -75,7 +74,7 @@ namespace ZAPP_DAO
             krit.SetFirstResult((int)suchobj.Startindex);
             // Page values are cast to int and fail outside that range.
             krit.SetMaxResults((int)suchobj.Anzahl_ergebnismenge);
-            krit.AddOrder(NHibernate.Expression.Order.Asc("Code"));
+            krit.AddOrder(NHibernate.Criterion.Order.Asc("Code"));
 
 
 
@@ -131,14 +130,14 @@ namespace ZAPP_DAO
                 {
                     // EXACT still uses LIKE, so wildcards in the term remain active; END wraps it
                     // in % on both sides.
-                    case Matchmode.EXACT: kriterien.Add(NHibernate.Expression.Expression.Sql(AlsSpaltenname(suchobj.Kriterium) + " LIKE ?", suchobj.Suchbegriff, NHibernate.NHibernateUtil.String)); break;
-                    case Matchmode.END: kriterien.Add(NHibernate.Expression.Expression.Sql(AlsSpaltenname(suchobj.Kriterium) + " LIKE ?", "%" + suchobj.Suchbegriff + "%", NHibernate.NHibernateUtil.String)); break;
+                    case Matchmode.EXACT: kriterien.Add(NHibernate.Criterion.Expression.Sql(AlsSpaltenname(suchobj.Kriterium) + " LIKE ?", suchobj.Suchbegriff, NHibernate.NHibernateUtil.String)); break;
+                    case Matchmode.END: kriterien.Add(NHibernate.Criterion.Expression.Sql(AlsSpaltenname(suchobj.Kriterium) + " LIKE ?", "%" + suchobj.Suchbegriff + "%", NHibernate.NHibernateUtil.String)); break;
                 }
             }
 
 
             // Archived declaration types are always excluded.
-            kriterien.Add(NHibernate.Expression.Expression.Eq("Archiviert", false));
+            kriterien.Add(NHibernate.Criterion.Expression.Eq("Archiviert", false));
 
 
 
@@ -146,7 +145,7 @@ namespace ZAPP_DAO
             {
                 // Relies on the NHibernate-generated aliases bezeichnun1_ and this_; changing
                 // joins or mappings can invalidate this SQL.
-                kriterien.CreateCriteria("Bezeichnungen").Add(NHibernate.Expression.Expression.Sql("bezeichnun1_.id = (SELECT TOP 1 id FROM ZAPP_Stammdaten_Bezeichnung WHERE ZAPP_Stammdaten_Bezeichnung.ID_Code = this_.Id AND ZAPP_Stammdaten_Bezeichnung.ID_Sprache = ?)", suchobj.SprachID, NHibernate.NHibernateUtil.String));
+                kriterien.CreateCriteria("Bezeichnungen").Add(NHibernate.Criterion.Expression.Sql("bezeichnun1_.id = (SELECT TOP 1 id FROM ZAPP_Stammdaten_Bezeichnung WHERE ZAPP_Stammdaten_Bezeichnung.ID_Code = this_.Id AND ZAPP_Stammdaten_Bezeichnung.ID_Sprache = ?)", suchobj.SprachID, NHibernate.NHibernateUtil.String));
             }
             else
             {
@@ -154,7 +153,7 @@ namespace ZAPP_DAO
                 {
                     // Keeps only the first name row per record, or records without names, so the
                     // page holds each record once.
-                    kriterien.Add(NHibernate.Expression.Expression.Sql("(bezeichnun2_.id = (SELECT TOP 1 id FROM ZAPP_Stammdaten_Bezeichnung WHERE ZAPP_Stammdaten_Bezeichnung.ID_Code = this_.Id)" + "OR bezeichnun2_.id is Null)"));
+                    kriterien.Add(NHibernate.Criterion.Expression.Sql("(bezeichnun2_.id = (SELECT TOP 1 id FROM ZAPP_Stammdaten_Bezeichnung WHERE ZAPP_Stammdaten_Bezeichnung.ID_Code = this_.Id)" + "OR bezeichnun2_.id is Null)"));
                 }
 
             }

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using CORE_Util;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 
 namespace ZAPP_DAO

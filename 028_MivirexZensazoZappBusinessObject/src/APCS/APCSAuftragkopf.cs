@@ -1,6 +1,6 @@
 using System;
 
-using Iesi.Collections;
+using System.Collections.Generic;
 
 using NHibernate.Mapping.Attributes;
 
@@ -46,8 +46,8 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
 		/// <summary>
 		/// Both sets stay null until NHibernate loads the object or a caller assigns a set.
 		/// </summary>
-		private ISet positionen;
-		private ISet auftragstatus;
+		private ISet<APCSAuftragposition> positionen;
+		private ISet<APCSAuftragstatus> auftragstatus;
 		private string auftragart = String.Empty;
 
 		#region EIGENSCHAFTEN
@@ -239,7 +239,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
 		[Set(0, Table="APCS_Auftragposition", Cascade=CascadeStyle.AllDeleteOrphan, OrderBy = "PositionNummer ASC", Inverse = true, Lazy = true, Fetch = CollectionFetchMode.Subselect)]
 		[Key(1, Column = "IdAuftragkopf")]
 		[OneToMany(2, ClassType = typeof(APCSAuftragposition))] 
-		public virtual ISet Positionen 
+		public virtual ISet<APCSAuftragposition> Positionen 
 		{
 			get { return this.positionen; }
 			set { this.positionen = value; }
@@ -250,7 +250,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
 		[Set(0, Table="APCS_Auftragstatus", Cascade=CascadeStyle.AllDeleteOrphan, OrderBy = "PositionNummer DESC", Inverse = true, Lazy = true, Fetch = CollectionFetchMode.Subselect)]
 		[Key(1, Column = "IdAuftragkopf")]
 		[OneToMany(2, ClassType = typeof(APCSAuftragstatus))] 
-		public virtual ISet Auftragstatus 
+		public virtual ISet<APCSAuftragstatus> Auftragstatus 
 		{
 			get { return this.auftragstatus; }
 			set { this.auftragstatus = value; }

@@ -1,6 +1,6 @@
 using System;
 using NHibernate.Mapping.Attributes;
-using Iesi.Collections;
+using System.Collections.Generic;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
 {
@@ -158,7 +158,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
             OrderBy="PositionNummer ASC")]
         [Key(1, Column="IdAuftragposition")]
         [OneToMany(2, ClassType=typeof(APCSAuftragpositionZoll))]
-        public virtual ISet ZollPositionen
+        public virtual ISet<APCSAuftragpositionZoll> ZollPositionen
         {
             get { return zollPositionen; }
             set { zollPositionen = value; }
@@ -167,7 +167,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
         /// <summary>
         /// Null until NHibernate loads it or a caller assigns it.
         /// </summary>
-        private ISet zollPositionen;
+        private ISet<APCSAuftragpositionZoll> zollPositionen;
 
         public APCSAuftragposition()
             : base()

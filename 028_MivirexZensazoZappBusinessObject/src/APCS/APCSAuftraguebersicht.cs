@@ -42,7 +42,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
         /// <summary>
         /// Filled by NHibernate on load; null on a new instance until a set is assigned.
         /// </summary>
-        private ISet positionen;
+        private ISet<APCSAuftragposition> positionen;
 
         #endregion Private Felder
 
@@ -216,7 +216,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
             , Cascade = CascadeStyle.AllDeleteOrphan
           )]
         [Key(1, Column = "IdAuftragkopf")]
-        public virtual ISet Positionen
+        public virtual ISet<APCSAuftragposition> Positionen
         {
             get { return positionen; }
             set { positionen = value; }

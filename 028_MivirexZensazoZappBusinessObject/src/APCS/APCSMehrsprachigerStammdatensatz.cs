@@ -14,7 +14,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
   {
     #region Felder
 
-    private ISet bezeichnungen;
+    private ISet<APCSBezeichnung> bezeichnungen;
     /// <summary>
     /// Not mapped. It is filled only by SetzeAnzuzeigendeBezeichnung.
     /// </summary>
@@ -34,7 +34,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
     [Key(1, Column = "ID_Code")]
     [Set(0, Table = "APCS_Stammdaten_Bezeichnung", Lazy = false, Inverse = false, Cascade = CascadeStyle.All, Fetch = CollectionFetchMode.Join)]
     [OneToMany(2, ClassType = typeof(APCSBezeichnung))]
-    public virtual ISet Bezeichnungen
+    public virtual ISet<APCSBezeichnung> Bezeichnungen
     {
       get { return this.bezeichnungen; }
       set { this.bezeichnungen = value; }
@@ -58,7 +58,6 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
       {
         foreach (var item in this.bezeichnungen)
         {
-          // The set is untyped, so entries of any other type are skipped.
           if (item is APCSBezeichnung)
           {
             APCSBezeichnung bezeichnung = (APCSBezeichnung)item;

@@ -1,7 +1,7 @@
 namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
 {
     using System;
-    using Iesi.Collections;
+    using System.Collections.Generic;
     using NHibernate.Mapping.Attributes;
     using PORTBASE_Util.Enums;
     using System.Diagnostics;
@@ -75,11 +75,11 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
 
         decimal? gesamtgewicht = null;
 
-        private ISet positionen;
+        private ISet<PORTBASEAuftragposition> positionen;
 
-        private ISet auftragstatus;
+        private ISet<PORTBASEAuftragstatus> auftragstatus;
 
-        private ISet rueckmeldung;
+        private ISet<PORTBASERueckmeldung> rueckmeldung;
 
         /// <summary>
         /// Stays null until NHibernate sets it; a stale value on update makes the save fail with a
@@ -375,7 +375,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
         [Set(0, Table = "PORTBASE_Auftragposition", Lazy = true, Cascade = CascadeStyle.Delete, OrderBy = "PositionNummer ASC", Inverse = true, Fetch = (CollectionFetchMode.Subselect))]
         [Key(1, Column = "IdAuftragkopf")]
        [OneToMany(2, ClassType = typeof(PORTBASEAuftragposition))]
-        public virtual ISet Positionen
+        public virtual ISet<PORTBASEAuftragposition> Positionen
         {
             get
             {
@@ -393,7 +393,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
         [Set(0, Table = "PORTBASE_Auftragstatus", Lazy = true, Cascade = CascadeStyle.Delete, OrderBy = "PositionNummer DESC", Inverse = true, Fetch = (CollectionFetchMode.Subselect))]
         [Key(1, Column = "IdAuftragkopf")]
         [OneToMany(2, ClassType = typeof(PORTBASEAuftragstatus))]
-        public virtual ISet Auftragstatus
+        public virtual ISet<PORTBASEAuftragstatus> Auftragstatus
         {
             get
             {
@@ -411,7 +411,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
         [Set(0, Table = "PORTBASE_Rueckmeldung", Lazy = true, Cascade = CascadeStyle.Delete, OrderBy = "PositionNummer ASC", Inverse = true, Fetch = (CollectionFetchMode.Subselect))]
         [Key(1, Column = "IdAuftragkopf")]
         [OneToMany(2, ClassType = typeof(PORTBASERueckmeldung))]
-        public virtual ISet Rueckmeldung
+        public virtual ISet<PORTBASERueckmeldung> Rueckmeldung
         {
             get
             {

@@ -1,7 +1,7 @@
 namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
 {
     using System;
-    using Iesi.Collections;
+    using System.Collections.Generic;
     using NHibernate.Mapping.Attributes;
 
     /// <summary>
@@ -10,7 +10,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
     [Serializable()]
     public class PORTBASEMehrsprachigerStammdatensatz : PORTBASEStammdatensatz
     {
-        private ISet bezeichnungen;
+        private ISet<PORTBASEBezeichnung> bezeichnungen;
 
         string anzuzeigendeBezeichnung;
 
@@ -24,7 +24,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
         [OneToMany(2, ClassType = typeof(PORTBASEBezeichnung))]        
         [Set(0, Cascade = CascadeStyle.All, Inverse = false, Lazy = false, Fetch = CollectionFetchMode.Join,  Table = "PORTBASE_Stammdaten_Bezeichnung")]
         [Key(1, Column = "ID_Code")]
-        public virtual ISet Bezeichnungen
+        public virtual ISet<PORTBASEBezeichnung> Bezeichnungen
         {
             get
             {
@@ -61,8 +61,6 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
             {
                 foreach (Object item in bezeichnungen)
                 {
-                    // Items that are not PORTBASEBezeichnung are skipped, since the untyped set
-                    // can hold any object.
                     if (item is PORTBASEBezeichnung)
                     {
                         PORTBASEBezeichnung bezeichnung = (PORTBASEBezeichnung)item;

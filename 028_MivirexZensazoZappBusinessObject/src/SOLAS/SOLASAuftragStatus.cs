@@ -2,7 +2,6 @@ using System;
 using NHibernate.Mapping.Attributes;
 using Iesi.Collections;
 using System.Diagnostics;
-using Mivirex.Portbase.BusinessObjects;
 using SOLAS_Util.Enums;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS

@@ -1,5 +1,4 @@
 using System;
-using Mivirex.Zensazo.Util;
 using NHibernate.Mapping.Attributes;
 
 namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS

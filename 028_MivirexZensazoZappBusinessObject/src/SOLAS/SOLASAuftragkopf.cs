@@ -251,22 +251,21 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS
         /// SOLASAuftragStatus owns the foreign key IdAuftragkopf, so it must point at this header
         /// itself, because adding it to the set alone does not store the link.
         /// </summary>
-        private ISet auftragstatus;
+        private ISet<SOLASAuftragStatus> auftragstatus;
 
         [Set(0, Fetch = CollectionFetchMode.Subselect, Lazy = true, Table = "SOLAS_Auftragstatus", Cascade = NHibernate.Mapping.Attributes.CascadeStyle.Delete | NHibernate.Mapping.Attributes.CascadeStyle.SaveUpdate, OrderBy = "PositionNummer DESC", Inverse = true)]
         [Key(1, Column = "IdAuftragkopf")]
         [OneToMany(2, ClassType = typeof(SOLASAuftragStatus))]
-        public virtual ISet Auftragstatus
+        public virtual ISet<SOLASAuftragStatus> Auftragstatus
         {
             get { return this.auftragstatus; }
             set { this.auftragstatus = value; }
         }
 
         /// <summary>
-        /// This set mapping sits on a string property and has no Key or OneToMany entry, so it does
-        /// not map Statuscode as a plain column; changes to it are not persisted as a simple value.
+        /// Not mapped: the DAO fills it from the newest entry of Auftragstatus when it loads the
+        /// header, so changes to it are not persisted.
         /// </summary>
-        [Set(0, Fetch = CollectionFetchMode.Subselect, Lazy = true, Table = "SOLAS_AuftragVerantwortlicher", Cascade = NHibernate.Mapping.Attributes.CascadeStyle.Delete | NHibernate.Mapping.Attributes.CascadeStyle.SaveUpdate, OrderBy = "PositionNummer ASC", Inverse = true)]
         public virtual string Statuscode
         {
             get { return this.statuscode; }

@@ -85,7 +85,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS
 				gueltigAb = value;
 			}
 		}
-		[Property(Column = "Gueltig_ab")]
+		[Property(Column = "Gueltig_bis")]
 		public virtual DateTime? GueltigBis
 		{
 			get

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using APCS_Util;
@@ -6,12 +7,10 @@ using APCS_Util.Enums;
 using CORE_Util;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
-using Mivirex.Zensazo.Zapp.DAO.APCS;
 using Iesi.Collections;
 using NHibernate;
 using Spring.Data.NHibernate;
-using Spring.Data.NHibernate.Generic;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using MisaNex.Event;
 
 namespace ZAPP_DAO.APCS
@@ -189,9 +188,9 @@ namespace ZAPP_DAO.APCS
             APCSAuftragkopf akopf = (APCSAuftragkopf)criteria.UniqueResult();
             if (akopf != null)
             {
-                if (akopf.Auftragstatus != null && !akopf.Auftragstatus.IsEmpty)
+                if (akopf.Auftragstatus != null && akopf.Auftragstatus.Count != 0)
                 {
-                    IList iList = new ArrayList(akopf.Auftragstatus);
+                    IList iList = new ArrayList(akopf.Auftragstatus.ToList());
                     APCSAuftragstatus a;
                     a = (APCSAuftragstatus)iList[0];
                     akopf.Statuscode = Enum.GetName(typeof(APCSEnums.Status), a.Statuscode);
@@ -265,17 +264,17 @@ namespace ZAPP_DAO.APCS
             {
                 NHibernate.NHibernateUtil.Initialize(akopf.Positionen);
                 if (akopf.Auftragstatus.Count != 0)
-                    akopf.Statuscode = ((APCSAuftragstatus)new ArrayList(akopf.Auftragstatus)[0]).Statuscode.ToString();
+                    akopf.Statuscode = ((APCSAuftragstatus)new ArrayList(akopf.Auftragstatus.ToList())[0]).Statuscode.ToString();
                 
                 //Interessant nur eine Position mit der MRN bearbeiten
 
-                ListSet newpossetaktl = new ListSet();
+                HashSet<APCSAuftragposition> newpossetaktl = new HashSet<APCSAuftragposition>();
 
                 foreach (APCSAuftragposition apos in akopf.Positionen)
                 {
                     NHibernate.NHibernateUtil.Initialize(apos.ZollPositionen);
 
-                    ListSet newZollsetAktl = new ListSet();
+                    HashSet<APCSAuftragpositionZoll> newZollsetAktl = new HashSet<APCSAuftragpositionZoll>();
 
                     // The join fetch may load every customs position. Only those whose MRN equals
                     // the search term, ignoring case, are kept. Positions left with none are

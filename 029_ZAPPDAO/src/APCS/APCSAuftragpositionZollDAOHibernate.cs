@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Spring.Data.NHibernate;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 
 using CORE_Util;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using APCS_Util.Enums;
 

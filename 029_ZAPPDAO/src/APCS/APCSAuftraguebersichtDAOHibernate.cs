@@ -6,11 +6,10 @@ using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 
 using Spring.Data;
-using Spring.Data.Generic;
 using Spring.Data.NHibernate;
 
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Type;
 
 using APCS_Util.Enums;
@@ -252,11 +251,11 @@ namespace ZAPP_DAO.APCS
                         // including lower case, sorts ascending.
                         if (col.SortDirection.Equals("DESC"))
                         {
-                            criteria_liste.AddOrder(NHibernate.Expression.Order.Desc(orderBy));
+                            criteria_liste.AddOrder(NHibernate.Criterion.Order.Desc(orderBy));
                         }
                         else
                         {
-                            criteria_liste.AddOrder(NHibernate.Expression.Order.Asc(orderBy));
+                            criteria_liste.AddOrder(NHibernate.Criterion.Order.Asc(orderBy));
                         }
                     }
                 }
@@ -311,7 +310,7 @@ namespace ZAPP_DAO.APCS
                 // every position.
                 if (auA.Positionen != null)
                 {
-                    if (!auA.Positionen.IsEmpty)
+                    if (auA.Positionen.Count != 0)
                         auA.Positionen = null;
                 }
             }

@@ -2,7 +2,7 @@ using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Spring.Data.NHibernate;
 
 namespace ZAPP_DAO.APCS

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Iesi.Collections;
 using Spring.Data.NHibernate;
 using System.Collections;

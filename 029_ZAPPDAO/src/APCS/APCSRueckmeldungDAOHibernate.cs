@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using APCS_Util.Enums;
 using NHibernate.SqlCommand;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;

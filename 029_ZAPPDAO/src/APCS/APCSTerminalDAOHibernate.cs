@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using ZAPP_BusinessObjects;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Transform;
 using Spring.Data.NHibernate.Support;
 using NHibernate.SqlCommand;
-using Iesi.Collections;
+using System.Linq;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 
 namespace ZAPP_DAO.APCS
@@ -29,7 +28,7 @@ namespace ZAPP_DAO.APCS
             IList liste = findAllforSprachID(sprach_id,mitAltdaten);
             // Duplicates are removed through a set before iterating, so each entity appears at
             // most once.
-            liste = new ArrayList(new HashedSet(liste));
+            liste = new ArrayList(new HashSet<object>(liste.Cast<object>()).ToArray());
             IList ausgabe = new ArrayList();
             foreach (object o in liste)
             {
@@ -43,7 +42,7 @@ namespace ZAPP_DAO.APCS
             // memory afterwards.
             IList liste = FindAll();
             // Collapses duplicate entity references from the full load into one entry each.
-            liste = new ArrayList(new HashedSet(liste));
+            liste = new ArrayList(new HashSet<object>(liste.Cast<object>()).ToArray());
             IList ausgabe = new ArrayList();
             foreach (object o in liste)
             {
@@ -65,7 +64,7 @@ namespace ZAPP_DAO.APCS
             // names.
             foreach (APCSTerminal apcsTerminal in ausgabe)
             {
-                if (apcsTerminal.Bezeichnungen != null && !apcsTerminal.Bezeichnungen.IsEmpty)
+                if (apcsTerminal.Bezeichnungen != null && apcsTerminal.Bezeichnungen.Count != 0)
                 {
                     apcsTerminal.Bezeichnungen = null;
                     apcsTerminal.AenderungAm = null;

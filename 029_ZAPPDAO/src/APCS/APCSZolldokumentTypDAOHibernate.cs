@@ -4,9 +4,10 @@ using System.Text.RegularExpressions;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Type;
-using Iesi.Collections;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace ZAPP_DAO.APCS
 {
@@ -17,7 +18,7 @@ namespace ZAPP_DAO.APCS
 			IList result = base.FindAll();
             // Passing the list through a set drops duplicate entities that the plain FindAll can
             // return through joined label rows.
-            result = new ArrayList(new HashedSet(result));
+            result = new ArrayList(new HashSet<object>(result.Cast<object>()).ToArray());
 
             IList anzuzeigendeResults = new ArrayList();
             foreach (var obj in result)
@@ -50,7 +51,7 @@ namespace ZAPP_DAO.APCS
 			{
 				// Labels and audit fields are cleared so the returned objects carry only the
 				// chosen label.
-				if (((APCSMehrsprachigerStammdatensatz)obj).Bezeichnungen != null && !((APCSMehrsprachigerStammdatensatz)obj).Bezeichnungen.IsEmpty)
+				if (((APCSMehrsprachigerStammdatensatz)obj).Bezeichnungen != null && ((APCSMehrsprachigerStammdatensatz)obj).Bezeichnungen.Count != 0)
 				{
 					((APCSMehrsprachigerStammdatensatz)obj).Bezeichnungen = null;
 					((APCSZolldokumentTyp)obj).AenderungAm = null;
@@ -135,7 +136,7 @@ namespace ZAPP_DAO.APCS
             #endregion
 
             #region Anzahl Treffer
-            object anzahl = critTreffer.SetProjection(NHibernate.Expression.Projections.RowCount()).UniqueResult();
+            object anzahl = critTreffer.SetProjection(NHibernate.Criterion.Projections.RowCount()).UniqueResult();
             listObject.AnzahlTreffer = (int)anzahl;
             #endregion
 

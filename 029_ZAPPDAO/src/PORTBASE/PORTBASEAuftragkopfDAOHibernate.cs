@@ -1,11 +1,12 @@
 using System;
+using System.Linq;
 using System.Collections;
 
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 using CORE_Util;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using PORTBASE_Util.Enums;
 using CORE_Util.EnumHelper;
 
@@ -164,9 +165,9 @@ namespace ZAPP_DAO.PORTBASE
             if (obj != null)
             {
                 //Auftragsstatus überschreibt den Statuscode
-                if (obj.Auftragstatus != null && !obj.Auftragstatus.IsEmpty)
+                if (obj.Auftragstatus != null && obj.Auftragstatus.Count != 0)
                 {
-                    IList list = new ArrayList(obj.Auftragstatus);
+                    IList list = new ArrayList(obj.Auftragstatus.ToList());
                     PORTBASEAuftragstatus s = (PORTBASEAuftragstatus)list[0];
                     obj.Statuscode = Enum.GetName(typeof(PortbaseEnums.Status), s.Statuscode);
                     obj.StatuscodeId = s.Id;

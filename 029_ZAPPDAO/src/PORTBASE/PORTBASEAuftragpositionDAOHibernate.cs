@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using CORE_Util;
 using PORTBASE_Util.Enums;

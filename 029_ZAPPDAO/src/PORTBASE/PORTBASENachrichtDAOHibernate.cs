@@ -2,7 +2,7 @@ namespace ZAPP_DAO.PORTBASE {
 	using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 	using System.Collections;
 	using NHibernate;
-	using NHibernate.Expression;
+	using NHibernate.Criterion;
 	using PORTBASE_Util.Enums;
 
 

@@ -3,8 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 using NHibernate;
-using NHibernate.Expression;
-using Iesi.Collections;
+using NHibernate.Criterion;
+using System.Linq;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 /// <summary>
 /// ZAPP_DAO.PORTBASE.PORTBASEZolldokumentTypDAOHibernate.cs ist das DAO für das Business-Objekt PORTBASEZolldokumentTyp
@@ -26,7 +26,7 @@ namespace ZAPP_DAO.PORTBASE
 			IList meineListe = this.FindAll();
 
 			//Doppelte entfernen
-			meineListe = new System.Collections.ArrayList(new HashedSet(meineListe));
+			meineListe = new System.Collections.ArrayList(new HashSet<object>(meineListe.Cast<object>()).ToArray());
 
 			//Gültige Eintäge auswählen
 			IList myResult = new System.Collections.ArrayList();
@@ -51,7 +51,7 @@ namespace ZAPP_DAO.PORTBASE
 			{
 				// Once the display name has been chosen, the full set of names and the audit
 				// fields are cleared, so callers get only the chosen name.
-				if (dtos.Bezeichnungen != null && !dtos.Bezeichnungen.IsEmpty)
+				if (dtos.Bezeichnungen != null && dtos.Bezeichnungen.Count != 0)
 				{
 					dtos.Bezeichnungen = null;
 					dtos.AenderungAm = null;
@@ -80,22 +80,22 @@ namespace ZAPP_DAO.PORTBASE
 					case Matchmode.Exact:
 						// Exact still uses LIKE, so wildcards the user types in Suchbegriff keep
 						// working.
-						criteria.Add(NHibernate.Expression.Expression.Sql(PruefeSpaltenname(suchobj.Kriterium) + " LIKE ?", suchobj.Suchbegriff, NHibernate.NHibernateUtil.String));
+						criteria.Add(NHibernate.Criterion.Expression.Sql(PruefeSpaltenname(suchobj.Kriterium) + " LIKE ?", suchobj.Suchbegriff, NHibernate.NHibernateUtil.String));
 						break;
 					case Matchmode.Anywhere:
-						criteria.Add(NHibernate.Expression.Expression.Sql(PruefeSpaltenname(suchobj.Kriterium) + " LIKE  ?", "%" + suchobj.Suchbegriff + "%", NHibernate.NHibernateUtil.String));
+						criteria.Add(NHibernate.Criterion.Expression.Sql(PruefeSpaltenname(suchobj.Kriterium) + " LIKE  ?", "%" + suchobj.Suchbegriff + "%", NHibernate.NHibernateUtil.String));
 						break;
 				}
 			}
 
-			criteria.Add(NHibernate.Expression.Expression.Eq("Archiviert", false));
+			criteria.Add(NHibernate.Criterion.Expression.Eq("Archiviert", false));
 
 			if (!string.IsNullOrEmpty(suchobj.Kriterium) && suchobj.Kriterium.Equals("text"))
 			{
 				// The SQL uses the aliases NHibernate generates (this_, bezeichnun1_,
 				// bezeichnun2_); they break if the mapping or the joins change.
 				criteria.CreateCriteria("Bezeichnungen")
-						.Add(NHibernate.Expression.Expression.Sql("bezeichnun1_.id = (SELECT TOP 1 id FROM PORTBASE_Stammdaten_Bezeichnung WHERE PORTBASE_Stammdaten_Bezeichnung.ID_Code = this_.Id AND PORTBASE_Stammdaten_Bezeichnung.ID_Sprache = ?)", suchobj.SprachID, NHibernate.NHibernateUtil.String));
+						.Add(NHibernate.Criterion.Expression.Sql("bezeichnun1_.id = (SELECT TOP 1 id FROM PORTBASE_Stammdaten_Bezeichnung WHERE PORTBASE_Stammdaten_Bezeichnung.ID_Code = this_.Id AND PORTBASE_Stammdaten_Bezeichnung.ID_Sprache = ?)", suchobj.SprachID, NHibernate.NHibernateUtil.String));
 			}
 			else
 			{
@@ -103,7 +103,7 @@ namespace ZAPP_DAO.PORTBASE
 				// alias, which belongs to the join in the list query.
 				if (!count)
 				{
-					criteria.Add(NHibernate.Expression.Expression.Sql("(bezeichnun2_.id = (SELECT TOP 1 id FROM PORTBASE_Stammdaten_Bezeichnung WHERE PORTBASE_Stammdaten_Bezeichnung.ID_Code = this_.Id)OR bezeichnun2_.id is Null)"));
+					criteria.Add(NHibernate.Criterion.Expression.Sql("(bezeichnun2_.id = (SELECT TOP 1 id FROM PORTBASE_Stammdaten_Bezeichnung WHERE PORTBASE_Stammdaten_Bezeichnung.ID_Code = this_.Id)OR bezeichnun2_.id is Null)"));
 				}
 			}			
 		return criteria;
@@ -145,7 +145,7 @@ namespace ZAPP_DAO.PORTBASE
 
 			searchCriteria.SetFirstResult(suchobj.Startindex);
 			searchCriteria.SetMaxResults(suchobj.Anzahl_ergebnismenge);
-			searchCriteria.AddOrder(NHibernate.Expression.Order.Asc("Code"));
+			searchCriteria.AddOrder(NHibernate.Criterion.Order.Asc("Code"));
 
 			IList list = searchCriteria.List();
 

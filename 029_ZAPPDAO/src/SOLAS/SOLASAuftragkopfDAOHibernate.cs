@@ -3,10 +3,11 @@ namespace ZAPP_DAO.SOLAS {
 	using Mivirex.Zensazo.Zapp.BusinessObject.SOLAS;
 	using System.Collections;
 	using NHibernate;
-	using NHibernate.Expression;
+	using NHibernate.Criterion;
 	using SOLAS_Util.Enums;
 	using CORE_Util;
 	using System;
+	using System.Linq;
     using MisaNex.Event;
 
 
@@ -82,7 +83,7 @@ namespace ZAPP_DAO.SOLAS {
 				}
 				asthi.SetDateAndName(auftraghibernate.AenderungAm, auftraghibernate.AenderungVon);
 				//Statuscode
-				asthi.Statuscode = EnumHelper.GenericEnumHelper<SOLASEnums.Status>.ParseMe(auftraghibernate.Statuscode);
+				asthi.Statuscode = CORE_Util.EnumHelper.GenericEnumHelper<SOLASEnums.Status>.ParseMe(auftraghibernate.Statuscode);
 				this.auftragstatusDAO.SaveOrUpdate(asthi);
 				// bei  Statuscode == verschickt Nachricht erstellen
 				if (auftraghibernate.Statuscode == SOLASEnums.Status.verschickt.ToString())
@@ -160,9 +161,9 @@ namespace ZAPP_DAO.SOLAS {
 			SOLASAuftragkopf erg = (SOLASAuftragkopf)crit.UniqueResult();
 			if (erg != null)
 			{
-				if (erg.Auftragstatus != null && !erg.Auftragstatus.IsEmpty)
+				if (erg.Auftragstatus != null && erg.Auftragstatus.Count != 0)
 				{
-					IList auftragstatusListe = new ArrayList(erg.Auftragstatus);
+					IList auftragstatusListe = new ArrayList(erg.Auftragstatus.ToList());
 					SOLASAuftragStatus status = (SOLASAuftragStatus)auftragstatusListe[0];
 					erg.Statuscode = Enum.GetName(typeof(SOLASEnums.Status), status.Statuscode);
 					erg.Auftragstatus = null;

@@ -2,7 +2,7 @@ using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.SOLAS;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using Iesi.Collections;
 using Spring.Data.NHibernate;
 using System.Collections;

@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using ZAPP_BusinessObjects;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate.Transform;
 using Spring.Data.NHibernate.Support;
 using NHibernate.SqlCommand;
-using Iesi.Collections;
+using System.Linq;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using Mivirex.Zensazo.Zapp.BusinessObject.SOLAS;
 
@@ -27,7 +26,7 @@ namespace ZAPP_DAO.SOLAS
         public IList findAll()
         {
             IList liste = FindAll();
-            liste = new ArrayList(new HashedSet(liste));
+            liste = new ArrayList(new HashSet<object>(liste.Cast<object>()).ToArray());
             return liste;
         }
     }

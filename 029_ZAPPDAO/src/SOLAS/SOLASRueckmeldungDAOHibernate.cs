@@ -2,7 +2,7 @@ namespace ZAPP_DAO.SOLAS {
 	using Mivirex.Zensazo.Zapp.BusinessObject.SOLAS;
 	using System.Collections;
 	using NHibernate;
-	using NHibernate.Expression;
+	using NHibernate.Criterion;
 
 
 	public class SOLASRueckmeldungDAOHibernate : BasisDAOHibernateSpringAware<SOLASRueckmeldung, System.Guid>,ISOLASRueckmeldungDAO {
