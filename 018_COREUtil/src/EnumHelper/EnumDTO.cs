@@ -19,13 +19,11 @@ namespace CORE_Util
         public string Value
         {
             get { return value; }
-            set { this.value = value; }
         }
 
         public string Description
         {
             get { return description; }
-            set { description = value; }
         }
     }
 }
