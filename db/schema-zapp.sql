@@ -93,7 +93,7 @@ CREATE TABLE APCS_Auftragstatus (
     IdAuftragkopf uuid NOT NULL,
     PositionNummer integer,
     Kritisch integer,
-    Statuscode varchar(4),
+    Statuscode varchar(35),
     PRIMARY KEY (Id)
 );
 
@@ -120,7 +120,7 @@ CREATE TABLE APCS_Nachricht (
     IdAuftragkopf uuid NOT NULL,
     PositionNummer integer,
     AuftragNummer integer,
-    Status varchar(4),
+    Status varchar(35),
     Nachrichtart varchar(5),
     Verarbeitungscode varchar(3),
     PRIMARY KEY (Id)
@@ -334,7 +334,7 @@ CREATE TABLE SOLAS_Auftragstatus (
     IdAuftragkopf uuid NOT NULL,
     PositionNummer integer,
     Kritisch integer,
-    Statuscode varchar(4),
+    Statuscode varchar(35),
     PRIMARY KEY (Id)
 );
 

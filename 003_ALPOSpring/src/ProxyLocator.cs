@@ -2,9 +2,6 @@ using System;
 using System.Diagnostics;
 
 using DTO;
-using DTO.Zollanmeldungsart;
-using DTO.Filter;
-using DTO.SQL;
 
 using ZAPP_Proxy;
 using ZAPP_Proxy.APCS;

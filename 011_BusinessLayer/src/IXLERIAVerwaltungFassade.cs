@@ -5,6 +5,8 @@ using DTO;
 using ObdeLix;
 namespace BusinessLayer
 {
+    using ObdeLix = global::ObdeLix.ObdeLix;
+
     /// <summary>
     /// Static pass-through facade. Apart from the three label lookups near the end, every member
     /// forwards to ObdeLix with the same arguments and returns its result

@@ -4,7 +4,6 @@ using ZAPP_DAO;
 
 using Mivirex.Zensazo.Zapp.BusinessObject;
 
-using CORE_Base.BusinessObject;
 
 namespace ZAPP_Proxy
 {

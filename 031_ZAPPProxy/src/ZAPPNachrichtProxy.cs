@@ -7,7 +7,6 @@ using Mivirex.Zensazo.Zapp.BusinessObject;
 using System.Collections;
 using System.Collections.Generic;
 
-using CORE_Base.BusinessObject;
 
 namespace ZAPP_Proxy
 {

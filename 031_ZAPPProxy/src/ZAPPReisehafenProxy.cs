@@ -3,7 +3,6 @@ using ZAPP_Services;
 using ZAPP_DAO;
 using NHibernate;
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using CORE_Base.BusinessObject;
 
 namespace ZAPP_Proxy
 {

@@ -4,7 +4,6 @@ using ZAPP_DAO;
 using NHibernate;
 
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using CORE_Base.BusinessObject;
 using ZAPP_Services.APCS;
 
 namespace ZAPP_Proxy

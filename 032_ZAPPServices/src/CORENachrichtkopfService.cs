@@ -3,6 +3,7 @@ using System.Collections;
 using Spring.Transaction.Interceptor;
 using ZAPP_DAO;
 using Mivirex.Zensazo.Zapp.BusinessObject;
+using System.Linq;
 
 namespace ZAPP_Services
 {
@@ -49,7 +50,7 @@ namespace ZAPP_Services
 			for (int i= 0; i < liste.Count; i++)
 			{
 				CORENachrichtkopf akt = (CORENachrichtkopf) liste[i];
-				IList listePos = new ArrayList(akt.Nachrichtpositionen);
+				IList listePos = new ArrayList(akt.Nachrichtpositionen.ToList());
 				for (int k= 0; k < listePos.Count; k++)
 				{
 					CORENachrichtposition aktPos = (CORENachrichtposition) listePos[k];

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using ZAPP_DAO;
-using Mivirex.LDOS.BusinessObjectFramework.Exception;
 
 namespace ZAPP_Services
 {

@@ -1,7 +1,6 @@
 using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using ZAPP_DAO;
-using Mivirex.LDOS.BusinessObjectFramework.Exception;
 
 namespace ZAPP_Services
 {

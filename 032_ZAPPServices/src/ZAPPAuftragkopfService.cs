@@ -2,7 +2,6 @@ using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using ZAPP_DAO;
 using Spring.Aop.Framework;
-using Mivirex.LDOS.BusinessObjectFramework.Exception;
 
 
 namespace ZAPP_Services

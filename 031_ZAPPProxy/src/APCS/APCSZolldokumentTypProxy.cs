@@ -4,7 +4,6 @@ using ZAPP_DAO;
 using NHibernate;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
-using CORE_Base.BusinessObject;
 
 namespace ZAPP_Proxy.APCS
 {

@@ -2,7 +2,6 @@ using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using System.Collections;
-using CORE_Base.BusinessObject;
 
 namespace ZAPP_Proxy.APCS
 {

@@ -1,7 +1,6 @@
 using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
-using CORE_Base.BusinessObject;
 
 namespace ZAPP_Proxy.APCS
 {

@@ -1,6 +1,5 @@
 using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using CORE_Base.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 

@@ -1,7 +1,6 @@
 using System;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
-using CORE_Base.BusinessObject;
 
 namespace ZAPP_Proxy.PORTBASE
 {

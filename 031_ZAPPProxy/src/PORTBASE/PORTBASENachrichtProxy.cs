@@ -7,8 +7,6 @@ using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 using System.Collections;
 using System.Collections.Generic;
 using PORTBASE_Util.Enums;
-using PORTBASE_Util.CronjobHelpers;
-using CORE_Base.BusinessObject;
 
 namespace ZAPP_Proxy.PORTBASE
 {

@@ -4,7 +4,6 @@ using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using ZAPP_DAO.APCS;
 using ZAPP_DAO;
 using Spring.Transaction.Interceptor;
-using CORE_Services.Util;
 
 namespace ZAPP_Services.APCS
 {

@@ -4,6 +4,7 @@ using ZAPP_Services;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using ZAPP_DAO.APCS;
 using Spring.Transaction.Interceptor;
+using ZAPP_DAO;
 
 namespace ZAPP_Services.APCS
 {

@@ -4,8 +4,9 @@ using ZAPP_Services;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 using ZAPP_DAO.PORTBASE;
 using System.Collections.Generic;
-using PORTBASE_Util.Enums.PortbaseEnums;
+using static PORTBASE_Util.Enums.PortbaseEnums;
 using Spring.Transaction.Interceptor;
+using ZAPP_DAO;
 
 
 namespace ZAPP_Services.PORTBASE

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Mivirex.LDOS.BusinessObjectFramework;
 using ZAPP_DAO;
 using Mivirex.Zensazo.Zapp.BusinessObject.SOLAS;
 using SOLAS_Util.Enums;

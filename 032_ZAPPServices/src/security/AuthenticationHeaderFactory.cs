@@ -4,7 +4,6 @@ using System.Web.Services.Description;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using Spring.Objects.Factory;
-using Mivirex.Zensazo.WebServices;
 using CORE_Base;
 using BusinessLayer;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Web.Services.Protocols;
-using ZAPP_Services.CORE;
 using System.Web.Services;
 using System.Xml.Serialization;
 

@@ -3,7 +3,6 @@ using System.Web.Services.Description;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Web.Services.Configuration;
-using Mivirex.Zensazo.WebServices;
 
 
 namespace ZAPP_Services.security

@@ -5,7 +5,6 @@ namespace ZAPP_Services.security.server
 	using AopAlliance.Intercept;
 	using log4net;
     using ZAPP_DAO;
-	using Mivirex.Zensazo.Security.BusinessObject;
     using CORE_Base;
 
     /// <summary>

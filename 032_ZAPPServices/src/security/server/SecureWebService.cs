@@ -4,15 +4,10 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using ZAPP_Services;
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using ZAPP_Services.CORE;
-using Mivirex.Zensazo.Base.BusinessObject;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using APCS_Util;
-using SOLAS_Util.Xml;
 using SOLAS_Util;
-using APCS_Util.Xml;
-using PORTBASE_Util.Xml;
 using ZAPP_Services.security;
 using ZAPP_Services.APCS;
 

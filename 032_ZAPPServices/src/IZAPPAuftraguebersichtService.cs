@@ -1,0 +1,12 @@
+using System;
+using Mivirex.Zensazo.Zapp.BusinessObject;
+
+namespace ZAPP_Services
+{
+    /// <summary>
+    /// Contract of ZAPPAuftraguebersichtService.
+    /// </summary>
+    public interface IZAPPAuftraguebersichtService : IBasisService<ZAPPAuftraguebersicht, Guid>
+    {
+    }
+}
