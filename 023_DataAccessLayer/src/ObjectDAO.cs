@@ -113,6 +113,33 @@ namespace DataAccessLayer
 
 
         /// <summary>
+        /// Get a dataset by any key mit Order by, without a transaction.
+        /// </summary>
+        public static System.Data.DataSet GetByKeyValueWithOrderBy(string key, object value, System.Data.DbType type, string tableName, string sorted_Key, bool inDescending, Microsoft.Practices.EnterpriseLibrary.Data.Database db)
+        {
+            return GetByKeyValueWithOrderBy(key, value, type, tableName, sorted_Key, inDescending, db, null);
+        }
+
+
+        /// <summary>
+        /// Count the rows by any key, without a transaction.
+        /// </summary>
+        public static int CountByKeyValue(string key, string value, System.Data.DbType type, string tableName, Microsoft.Practices.EnterpriseLibrary.Data.Database db)
+        {
+            return CountByKeyValue(key, value, type, tableName, db, null);
+        }
+
+
+        /// <summary>
+        /// Count the rows by any key, on a new connection.
+        /// </summary>
+        public static int CountByKeyValue(string key, string value, System.Data.DbType type, string tableName)
+        {
+            return CountByKeyValue(key, value, type, tableName, null, null);
+        }
+
+
+        /// <summary>
         /// Count the rows by any key.
         /// </summary>
         /// <param name="key">the key.</param>
