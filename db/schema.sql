@@ -913,7 +913,7 @@ CREATE TABLE CORE_MANDANT (
     Name varchar,
     Archiviert boolean,
     Sprach_ID varchar(36),
-    ist_gesperrt varchar,
+    ist_gesperrt boolean,
     aenderung_am timestamp,
     aenderung_von varchar,
     PRIMARY KEY (ID)

@@ -58,7 +58,7 @@ namespace CORE_Util
                 System.Drawing.Image img = null;
                 try
                 {
-                    img = System.Drawing.Image.FromFile(CORE_Base.PathInfo.Icons16x16Path() + @"\" + imageName);
+                    img = System.Drawing.Image.FromFile((CORE_Base.PathInfo.Icons16x16Path() + @"\" + imageName).Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 }
                 catch (System.IO.FileNotFoundException e)
                 {
@@ -80,7 +80,7 @@ namespace CORE_Util
                 System.Drawing.Image img = null;
                 try
                 {
-                    img = System.Drawing.Image.FromFile(CORE_Base.PathInfo.Icons22x22Path() + @"\" + imageName);
+                    img = System.Drawing.Image.FromFile((CORE_Base.PathInfo.Icons22x22Path() + @"\" + imageName).Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 }
                 catch (System.IO.FileNotFoundException e)
                 {
@@ -102,7 +102,7 @@ namespace CORE_Util
                 System.Drawing.Image img = null;
                 try
                 {
-                    img = System.Drawing.Image.FromFile(CORE_Base.PathInfo.Icons32x32Path() + @"\" + imageName);
+                    img = System.Drawing.Image.FromFile((CORE_Base.PathInfo.Icons32x32Path() + @"\" + imageName).Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 }
                 catch (System.IO.FileNotFoundException e)
                 {

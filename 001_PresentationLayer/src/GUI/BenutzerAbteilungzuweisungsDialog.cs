@@ -365,7 +365,7 @@ namespace PresentationLayer.GUI
         {
             // For a modal dialog, setting DialogResult closes it, which still runs the
             // unsaved-changes check in FormClosing.
-            if (keyData == (Keys)Shortcut.Esc)
+            if (keyData == Keys.Escape)
             {
                 DialogResult = DialogResult.Cancel;
             }

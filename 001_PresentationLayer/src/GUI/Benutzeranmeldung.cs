@@ -105,7 +105,7 @@ namespace PresentationLayer.GUI
             {
                 try
                 {
-                    picbLogin.Image = Image.FromFile(PathInfo.ImagesPath() + "\\CORE_Login_Screen.jpg");
+                    picbLogin.Image = Image.FromFile((PathInfo.ImagesPath() + "\\CORE_Login_Screen.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 }
                 catch (Exception imageEx)
                 {

@@ -621,7 +621,7 @@ namespace PresentationLayer.GUI
             {
                 // Only a missing file is caught; the start screen then opens without its
                 // background image.
-                picboxHintergrundbild.Image = Image.FromFile(PathInfo.ImagesPath() + "//CORE_Today_Screen.jpg");
+                picboxHintergrundbild.Image = Image.FromFile((PathInfo.ImagesPath() + "//CORE_Today_Screen.jpg").Replace('\\', Path.DirectorySeparatorChar));
             }
 
             catch (FileNotFoundException ex)

@@ -47,6 +47,13 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
+        /// <summary>Index of the item whose button has the focus, or -1; setting it focuses that button.</summary>
+        public int FocusedIndex
+        {
+            get { for (int i = 0; i < buttons.Count; i++) if (buttons[i].Focused) return i; return -1; }
+            set { if (value >= 0 && value < buttons.Count) buttons[value].Focus(); }
+        }
+
         public ValueListItem CheckedItem
         {
             get { return checkedIndex >= 0 && checkedIndex < items.Count ? items[checkedIndex] : null; }
@@ -75,6 +82,7 @@ namespace Infragistics.Win.UltraWinEditors
                 b.AutoSize = true;
                 b.Text = items[i].DisplayText;
                 b.Checked = i == checkedIndex;
+                if (!items[i].Appearance.ForeColor.IsEmpty) b.ForeColor = items[i].Appearance.ForeColor;
                 b.CheckedChanged += delegate
                 {
                     if (b.Checked && checkedIndex != index) CheckedIndex = index;

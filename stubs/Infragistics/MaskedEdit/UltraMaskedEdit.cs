@@ -35,6 +35,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public EditAsType EditAs { get; set; }
         public char PromptChar { get; set; }
+        public char PadChar { get; set; }
         public int NonAutoSizeHeight { get; set; }
 
         public string InputMask

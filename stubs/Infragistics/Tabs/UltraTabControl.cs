@@ -159,9 +159,12 @@ namespace Infragistics.Win.UltraWinTabControl
         internal void ShowImage(TabPage page, System.Drawing.Image image)
         {
             string key = "tab" + page.GetHashCode();
+            // A page that is not (yet) shown in this control gets its image when RefreshPages adds it.
+            if (page.Parent != this) return;
             if (image == null)
             {
-                page.ImageKey = string.Empty;
+                // (Mono's TabPage.ImageKey setter fails while the control has no image list.)
+                if (ImageList != null && !string.IsNullOrEmpty(page.ImageKey)) page.ImageKey = string.Empty;
                 return;
             }
             if (ImageList == null) ImageList = new ImageList();
@@ -192,6 +195,7 @@ namespace Infragistics.Win.UltraWinTabControl
                     SuspendLayout();
                     TabPages.Clear();
                     foreach (TabPage p in wanted) TabPages.Add(p);
+                    foreach (UltraTab t in tabs) if (t.TabPage != null && t.Visible) t.ApplyToPage();
                     ResumeLayout();
                     if (active != null && active.Visible && active.TabPage != null && TabPages.Contains(active.TabPage))
                         base.SelectedTab = active.TabPage;

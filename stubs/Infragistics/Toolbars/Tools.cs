@@ -299,7 +299,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public int IndexOf(string key)
         {
             for (int i = 0; i < tools.Count; i++)
-                if (tools[i].Key == key) return i;
+                if (string.Equals(tools[i].Key, key, StringComparison.OrdinalIgnoreCase)) return i;
             return -1;
         }
 

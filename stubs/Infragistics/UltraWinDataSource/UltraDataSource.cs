@@ -61,7 +61,7 @@ namespace Infragistics.Win.UltraWinDataSource
             private readonly UltraDataColumn column;
             public ColumnPropertyDescriptor(UltraDataColumn column) : base(column.Key, null) { this.column = column; }
             public override Type ComponentType { get { return typeof(UltraDataRow); } }
-            public override bool IsReadOnly { get { return column.ReadOnly; } }
+            public override bool IsReadOnly { get { return column.ReadOnly == Infragistics.Win.DefaultableBoolean.True; } }
             public override Type PropertyType { get { return column.DataType ?? typeof(string); } }
             public override bool CanResetValue(object component) { return false; }
             public override object GetValue(object component) { return ((UltraDataRow)component)[column.Key]; }
@@ -84,7 +84,7 @@ namespace Infragistics.Win.UltraWinDataSource
         public UltraDataColumn(string key) { Key = key; DataType = typeof(string); }
         public string Key { get; private set; }
         public Type DataType { get; set; }
-        public bool ReadOnly { get; set; }
+        public Infragistics.Win.DefaultableBoolean ReadOnly { get; set; }
     }
 
     public class UltraDataColumnsCollection : IEnumerable

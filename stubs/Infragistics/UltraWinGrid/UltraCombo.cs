@@ -39,7 +39,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? string.Empty; FillItems(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? string.Empty; FillItems(); } }
-        public bool AllowNull { get; set; }
+        public DefaultableBoolean AllowNull { get; set; }
         public bool AutoEdit { get; set; }
         public bool LimitToList { get; set; }
         public CharacterCasing CharacterCasing { get; set; }

@@ -74,7 +74,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public Selected Selected { get { return selected; } }
         public LayoutsCollection Layouts { get { return layouts; } }
-        public bool GesturesEnabled { get; set; }
+        public Infragistics.Win.DefaultableBoolean GesturesEnabled { get; set; }
         public UpdateMode UpdateMode { get; set; }
 
         /// <summary>The table that shows the rows.</summary>

@@ -35,6 +35,18 @@ namespace Infragistics.Win
 
         public string ForceApplyResources { get; set; }
 
+        private Appearance appearance;
+
+        /// <summary>The item's own appearance (an option set shows its ForeColor on the item's button).</summary>
+        public Appearance Appearance
+        {
+            get
+            {
+                if (appearance == null) { appearance = new Appearance(); appearance.Changed += delegate { Touch(); }; }
+                return appearance;
+            }
+        }
+
         private void Touch() { if (Owner != null) Owner.OnChanged(); }
 
         public override string ToString() { return DisplayText; }
@@ -64,7 +76,7 @@ namespace Infragistics.Win
 
         public ValueListItem Add(object dataValue, string displayText) { return Add(new ValueListItem(dataValue, displayText)); }
 
-        public void AddRange(ValueListItem[] newItems)
+        public void AddRange(params ValueListItem[] newItems)
         {
             foreach (ValueListItem item in newItems) { item.Owner = this; items.Add(item); }
             OnChanged();

@@ -4,8 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 
 using PresentationLayer;
-using PresentationLayer.BaseEvents;
-using PresentationLayer.GUI.Dialogs;
 
 using BusinessLayer;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Resources;
 using System.Collections;
-using CORE;
-using CORE.GUI;
 using DTO;
 using BusinessLayer;
 using CORE_Controls;

@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using System.Collections;
 
-using CORE.GUI;
 using DTO;
 using BusinessLayer;
 using CORE_Controls;
