@@ -11,7 +11,7 @@ namespace ELLARA
 {
     public class BHTStatuskopfDAO : ObjectDAO
     {
-        private const string STATUSKOPF_TABELLEN_NAME = "BHT_Statuskopf";
+        private const string STATUSKOPF_TABELLEN_NAME = "LANRIREN_Statuskopf";
 
         private const string AUFTRAGSKOPF_TABELLEN_NAME = "BHT_Auftragskopf";
 
@@ -256,7 +256,7 @@ namespace ELLARA
 
             Database db = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
 
-            DbCommand dbCommand = db.GetSqlStringCommand("SELECT * FROM " + STATUSKOPF_TABELLEN_NAME + " INNER JOIN BHT_Auftragskopf ON BHT_Statuskopf.Auftragkopf_ID = BHT_Auftragskopf.ID WHERE BHT_Auftragskopf.REF_ID = @REF_ID AND BHT_Auftragskopf.Kopf_Nr = @Kopf_Nr ORDER BY BHT_Statuskopf.Anlage_am DESC");
+            DbCommand dbCommand = db.GetSqlStringCommand("SELECT * FROM " + STATUSKOPF_TABELLEN_NAME + " INNER JOIN BHT_Auftragskopf ON LANRIREN_Statuskopf.Auftragkopf_ID = BHT_Auftragskopf.ID WHERE BHT_Auftragskopf.REF_ID = @REF_ID AND BHT_Auftragskopf.Kopf_Nr = @Kopf_Nr ORDER BY LANRIREN_Statuskopf.Anlage_am DESC");
 
             db.AddInParameter(dbCommand, "@REF_ID", DbType.String, refId);
             db.AddInParameter(dbCommand, "@Kopf_Nr", DbType.String, kopfNr);

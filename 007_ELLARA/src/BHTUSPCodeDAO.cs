@@ -82,7 +82,7 @@ namespace ELLARA
         private static void speichereBHTUSPCodeListe(DataSet dataset)
         {
             GenericDatabase db = new GenericDatabase(DTO.ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
-            SaveDataset<DTO.LANRIRENUspCodeDTO>(dataset, db, null);
+            SaveDataset<DTO.BHTUspCodeDTO>(dataset, db, null);
         }
 
         public static void loescheUSPCode(string usp_code)
@@ -204,7 +204,7 @@ namespace ELLARA
             int uspCodeBezeichnungenRowsAffected = database.UpdateDataSet(BezeichnungenDataSet, "LANRIREN_USPCode_Bezeichnung", insertCommand, updateCommand, deleteCommand, UpdateBehavior.Standard);
         }
 
-        public static void speichereBHTUSPCode(DTO.LANRIRENUspCodeDTO paramUSP)
+        public static void speichereBHTUSPCode(DTO.BHTUspCodeDTO paramUSP)
         {
             string iD = paramUSP.ID;
             DataRow row;

@@ -5,15 +5,12 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using DataAccessLayer;
-using DataAccessLayer.rm;
 using DataAccessLayer.util;
 
 using DTO;
 
 using VELRALIN;
 
-using ELLARA.BHT_WWS;
-using VELRALIN.Proxy_WWS;
 
 namespace ELLARA
 {

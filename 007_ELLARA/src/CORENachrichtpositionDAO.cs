@@ -5,7 +5,6 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using DataAccessLayer;
-using DataAccessLayer.rm;
 using DataAccessLayer.util;
 
 using DTO;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Diagnostics;
 using VELRALIN;
+using LANRIRENGefahrgutpositionDTO = VELRALIN.BHTGefahrgutpositionDTO;
 using DataAccessLayer;
 using DTO;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -12,7 +13,7 @@ namespace ELLARA
     /// Data access for the dangerous-goods lines of a shipment item; the lines of one item are
     /// numbered by Gefahrgutposition_Nr, and save and delete keep that number gapless from 1.
     /// </summary>
-    public class LANRIRENGefahrgutpositionDAO : ObjectDAO
+    public class BHTGefahrgutpositionDAO : ObjectDAO
     {
 
         /// <summary>
@@ -576,7 +577,7 @@ namespace ELLARA
                 LANRIRENGefahrgutpositionDTO.GefahrgutpositionID = newGefahrgutpositionID;
                 // Nummer erst später berechnen
                 LANRIRENGefahrgutpositionDTO.GefahrgutpositionNr = 0;
-                LANRIRENGefahrgutpositionDAO.SpeichereGefahrgutposition(LANRIRENGefahrgutpositionDTO);
+                BHTGefahrgutpositionDAO.SpeichereGefahrgutposition(LANRIRENGefahrgutpositionDTO);
                 // Read back so the caller gets the number and timestamp as stored.
                 DataSet newds = GetGefahrgutposition(newGefahrgutpositionID);
                 DataTable newdt = newds.Tables[0];

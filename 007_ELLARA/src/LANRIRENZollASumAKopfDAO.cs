@@ -1,5 +1,8 @@
 using System;
 using VELRALIN;
+using LANRIRENZollASumAKopfDTO = VELRALIN.BHTZollASumAKopfDTO;
+using LANRIRENStatuskopfDTO = VELRALIN.BHTStatuskopfDTO;
+using LANRIRENZollASumAPosDAO = ELLARA.BHTZollASumAPosDAO;
 using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using DTO;
@@ -10,9 +13,9 @@ using System.Data.Common;
 
 namespace ELLARA
 {
-    public class LANRIRENZollASumAKopfDAO : DataAccessLayer.ObjectDAO
+    public class BHTZollASumAKopfDAO : DataAccessLayer.ObjectDAO
     {
-        private const string ZOLLASUMAKOPF_TABELLEN_NAME = "LANRIREN_ZollASumAKopf";
+        private const string ZOLLASUMAKOPF_TABELLEN_NAME = "BHT_ZollASumAKopf";
         private const string AUFTRAGSPOSITION_TABELLEN_NAME = "LANRIREN_Auftragsposition";
 
         public static DataSet GetZollASumAKopf(string zollASumAKopfId)
@@ -283,7 +286,7 @@ namespace ELLARA
                 neuesDTO.PositionId = neueAuftragPosId;
                 // LfdNr is kept from the source, so the copy keeps its place in the order on the
                 // new position.
-                LANRIRENZollASumAKopfDAO.SpeichereZollASumAKopf(neuesDTO);
+                BHTZollASumAKopfDAO.SpeichereZollASumAKopf(neuesDTO);
                 // The positions are copied after the header is saved so they can point to the new
                 // ID.
                 LANRIRENZollASumAPosDAO.CopyZollASumAPositionenByASumAKopfID(alteId, neueId);
@@ -319,7 +322,7 @@ namespace ELLARA
                 string neueId = Guid.NewGuid().ToString();
                 dto.ZollASumAKopfId = neueId;
                 dto.ZollASumAKopfLfdNr = 0;
-                LANRIRENZollASumAKopfDAO.SpeichereZollASumAKopf(dto);
+                BHTZollASumAKopfDAO.SpeichereZollASumAKopf(dto);
                 LANRIRENZollASumAPosDAO.CopyZollASumAPositionenByASumAKopfID(aSumAKopfId, neueId);
                 DataSet neuesDataset = GetZollASumAKopf(neueId);
                 DataTable neuesDataTable = neuesDataset.Tables[0];

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using VELRALIN;
+using LANRIRENZollASumAPackstueckDTO = VELRALIN.BHTZollASumAPackstueckDTO;
 using DataAccessLayer;
 using DTO;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -11,7 +12,7 @@ namespace ELLARA
     /// <summary>
     /// Stellt Funktionen für die LANRIRENPackstueck bereit.
     /// </summary>
-    public class LANRIRENZollASumAPackstueckDAO : ObjectDAO
+    public class BHTZollASumAPackstueckDAO : ObjectDAO
     {
         /// <summary>
         /// Name der Tabelle
@@ -258,7 +259,7 @@ namespace ELLARA
                 // SumAPackstueckLfdNr erst bei SpeichereZollASumAPackstueck berechnen
                 LANRIRENZollASumAPackstueckDTO.SumAPackstueckLfdNr = 0;
 
-                LANRIRENZollASumAPackstueckDAO.SpeichereZollASumAPackstueck(LANRIRENZollASumAPackstueckDTO);
+                BHTZollASumAPackstueckDAO.SpeichereZollASumAPackstueck(LANRIRENZollASumAPackstueckDTO);
 
                 DataSet newds = GetZollASumAPackstueck(newZollASumAPackstueckId);
                 DataTable newdt = newds.Tables[0];

@@ -5,9 +5,10 @@ namespace ELLARA {
     using VELRALIN;
     using DTO;
     using DataAccessLayer;
+    using LANRIRENZollpositionDTO = VELRALIN.BHTZollpositionDTO;
 
-    public class LANRIRENZollpositionDAO:ObjectDAO {
-        private const string ZOLLPOSITION_TABELLEN_NAME = "LANRIREN_Zollposition";
+    public class BHTZollpositionDAO:ObjectDAO {
+        private const string ZOLLPOSITION_TABELLEN_NAME = "BHT_Zollposition";
         private const string AUFTRAGSPOSITION_TABELLEN_NAME = "LANRIREN_Auftragsposition";
 
         public static DataSet GetZollposition(string zollpositionID)

@@ -10,7 +10,7 @@ namespace ELLARA
     //-------------------------------------------------------
     // Klasse: LANRIRENZollversandstatusDAO
     //-------------------------------------------------------
-    public class LANRIRENZollversandstatusDAO
+    public class BHTZollversandstatusDAO
     {
         /// <summary>
         /// Name der Tabelle

@@ -11,7 +11,7 @@ namespace ELLARA
 {
     public class LanbeViaRefDAO : ObjectDAO
     {       
-        private const String AUFTRAGREF_TABELLEN_NAME = "BHT_Auftrag_Ref";
+        private const String AUFTRAGREF_TABELLEN_NAME = "LANRIREN_Auftrag_Ref";
                
 
         public static DataSet GetAuftragRef(String refID)

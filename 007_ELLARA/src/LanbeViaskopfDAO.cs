@@ -1,4 +1,9 @@
 using System;
+using LANRIRENStatuskopfDAO = ELLARA.BHTStatuskopfDAO;
+using LANRIRENNachrichtenTranferDAO = ELLARA.BHTNachrichtenTranferDAO;
+using LANRIRENZollpositionDAO = ELLARA.BHTZollpositionDAO;
+using LANRIRENGefahrgutpositionDAO = ELLARA.BHTGefahrgutpositionDAO;
+using LANRIRENZollASumAKopfDAO = ELLARA.BHTZollASumAKopfDAO;
 
 namespace ELLARA {
     /// <summary>
@@ -255,7 +260,7 @@ namespace ELLARA {
         /// </summary>
         /// <param name="auftragskopfId"></param>
         /// <param name="schiffDto"></param>
-        public static void AktualisiereAuftragskopfSchiffdaten(string auftragskopfId, DTO.LANRIRENSchiffDTO schiffDto) {
+        public static void AktualisiereAuftragskopfSchiffdaten(string auftragskopfId, DTO.BHTSchiffDTO schiffDto) {
             Microsoft.Practices.EnterpriseLibrary.Data.Database database = new Microsoft.Practices.EnterpriseLibrary.Data.GenericDatabase(DTO.ALPOProperties.getConnection_URL(), System.Data.Common.DbProviderFactories.GetFactory("System.Data.SqlClient"));
 
             //Erstelle DbCommand mit Update- Statement 
@@ -1091,10 +1096,10 @@ namespace ELLARA {
                     auftragpositionDto.WarenartCode = "1461"; //1461 = Cargo, N.O.S. (Different type, dangerous cargo)
                 }
 
-                DTO.LANRIRENWarencodeSuchDTO warenCodeSuchDto = new DTO.LANRIRENWarencodeSuchDTO(auftragpositionDto.WarenartCode, "warencode");
+                DTO.BHTWarencodeSuchDTO warenCodeSuchDto = new DTO.BHTWarencodeSuchDTO(auftragpositionDto.WarenartCode, "warencode");
                 // The description is looked up in the user's language. Without a match it stays
                 // empty.
-                System.Data.DataSet locWarenCodeDS = DataAccessLayer.LANRIRENWarenCodeDAO.SucheWarencode(warenCodeSuchDto, angemeldeterBenutzer.SprachID, true);
+                System.Data.DataSet locWarenCodeDS = DataAccessLayer.BHTWarenCodeDAO.SucheWarencode(warenCodeSuchDto, angemeldeterBenutzer.SprachID, true);
                 System.Data.DataTable locWarenCodeTable = locWarenCodeDS.Tables[0];
                 string bezeichnung = string.Empty;
                 if (locWarenCodeTable.Rows.Count > 0) {

@@ -13,7 +13,7 @@ namespace ELLARA
 {
     public class LanbeViaspositionDAO : ObjectDAO
     {
-        private const string AUFTRAGSPOSITION_TABELLEN_NAME = "BHT_Auftragsposition";
+        private const string AUFTRAGSPOSITION_TABELLEN_NAME = "LANRIREN_Auftragsposition";
         /// <summary>
         /// Liefert ein DataSet <b>LanbeViaspositionDTO</b> anhand der ID zurück
         /// </summary>

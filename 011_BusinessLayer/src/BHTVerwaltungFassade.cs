@@ -1890,4 +1890,6 @@ namespace BusinessLayer
         #endregion
 
     }
+    /// <summary>The LANRIREN spelling of the same facade, as 009 and 010 call it.</summary>
+    public class LANRIRENVerwaltungFassade : BHTVerwaltungFassade { }
 }

@@ -1,4 +1,4 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -7,37 +7,6 @@ namespace BusinessLayerProxy.ZENSAZO {
     
     
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        /// <summary>
-        /// Each Completed event is raised only for calls started through the matching Async method.
-        /// Blocking calls return their result directly and never raise an event.
-        /// </summary>
-        public event LoescheBHTReederCodeCompletedEventHandler LoescheBHTReederCodeCompleted;
-        
-        public event SpeichereBHTReederCodesCompletedEventHandler SpeichereBHTReederCodesCompleted;
-        
-        public event SucheBHTSchiffCompletedEventHandler SucheBHTSchiffCompleted;
-        
-        public event SucheBHTSchiff_pageCompletedEventHandler SucheBHTSchiff_pageCompleted;
-        
-        public event LoescheBHTSchiffCompletedEventHandler LoescheBHTSchiffCompleted;
-        
-        public event CountBHTSchiffe_pagingCompletedEventHandler CountBHTSchiffe_pagingCompleted;
-        
-        public event GetBHTSchiffe_pagingCompletedEventHandler GetBHTSchiffe_pagingCompleted;
-        
-        public event SpeichereBHTSchiffCompletedEventHandler SpeichereBHTSchiffCompleted;
-        
-        public event SucheBHTStatusCodeCompletedEventHandler SucheBHTStatusCodeCompleted;
-        
-        public event SucheBHTStatusCode_pageCompletedEventHandler SucheBHTStatusCode_pageCompleted;
-        
-        public event LoescheBHTStatusCodeCompletedEventHandler LoescheBHTStatusCodeCompleted;
-        
-        public event SpeichereBHTStatusCodeCompletedEventHandler SpeichereBHTStatusCodeCompleted;
-        
-        public event StartUpdateCompletedEventHandler StartUpdateCompleted;
-        
-        public event GetAuftragsartBezeichnungenCompletedEventHandler GetAuftragsartBezeichnungenCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]

@@ -1,4 +1,4 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -8,10 +8,6 @@ namespace BusinessLayerProxy.ZENSAZO {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://vendor.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -33,7 +29,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetHafen", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetHafen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetHafen(string unCode) {
             object[] results = this.Invoke("Ixleria_GetHafen", new object[] {
                         unCode});
@@ -63,7 +59,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetlastStatuskopf_byAuftragId", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetlastStatuskopf_byAuftragId", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public IXLERIAStatuskopfDTO Ixleria_GetlastStatuskopf_byAuftragId(string auftragId) {
             object[] results = this.Invoke("Ixleria_GetlastStatuskopf_byAuftragId", new object[] {
                         auftragId});
@@ -93,7 +89,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetZoll_stat_WarennummerListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetZoll_stat_WarennummerListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetZoll_stat_WarennummerListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetZoll_stat_WarennummerListe", new object[] {
                         sprachId,
@@ -125,7 +121,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetIMDGbyIMDGUN", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetIMDGbyIMDGUN", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetIMDGbyIMDGUN(string imdgCode, string unNr) {
             object[] results = this.Invoke("Ixleria_GetIMDGbyIMDGUN", new object[] {
                         imdgCode,
@@ -156,7 +152,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetVerpackungscodeListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetVerpackungscodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_GetVerpackungscodeListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetVerpackungscodeListe", new object[] {
@@ -189,7 +185,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetUSPcodeListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetUSPcodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetUSPcodeListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetUSPcodeListe", new object[] {
                         sprachId,
@@ -220,7 +216,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetUmschlaghinweiscodeListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetUmschlaghinweiscodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_GetUmschlaghinweiscodeListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetUmschlaghinweiscodeListe", new object[] {
@@ -253,7 +249,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetZollversandstatusListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetZollversandstatusListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetZollversandstatusListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetZollversandstatusListe", new object[] {
                         sprachId,
@@ -284,7 +280,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_GetAuftragartKonventionell", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetAuftragartKonventionell", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_GetAuftragartKonventionell(string sprachId, IXLERIAAuftragkopfDTO kopfdto, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetAuftragartKonventionell", new object[] {
@@ -318,7 +314,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_CountAuftragart", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountAuftragart", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public int Ixleria_CountAuftragart(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_CountAuftragart", new object[] {
@@ -350,7 +346,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_CountLaenderCode", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountLaenderCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public int Ixleria_CountLaenderCode(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_CountLaenderCode", new object[] {
@@ -383,7 +379,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_CountSchiff", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountSchiff", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountSchiff(SuchObjektDTO suchObjektDto) {
             object[] results = this.Invoke("Ixleria_CountSchiff", new object[] {
                         suchObjektDto});
@@ -413,7 +409,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_CountSchuppencode", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountSchuppencode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountSchuppencode(SuchObjektDTO suchObjektDto) {
             object[] results = this.Invoke("Ixleria_CountSchuppencode", new object[] {
                         suchObjektDto});
@@ -443,7 +439,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_CountVerkehrstraeger", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountVerkehrstraeger", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountVerkehrstraeger(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_CountVerkehrstraeger", new object[] {
                         suchObjektDto,
@@ -474,7 +470,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ixleria_CountWarencode", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountWarencode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public int Ixleria_CountWarencode(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_CountWarencode", new object[] {

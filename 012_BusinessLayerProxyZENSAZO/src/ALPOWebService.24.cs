@@ -1,4 +1,4 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     
     
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -1,4 +1,4 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -7,10 +7,6 @@ namespace BusinessLayerProxy.ZENSAZO {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://mivirex.de/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

@@ -6,7 +6,7 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 
-namespace BusinessLayerProxy.ZENSAZO
+namespace BusinessLayerProxy.ALPO
 {
     public partial class ALPOWebService : SoapHttpClientProtocol
     {
@@ -16,7 +16,7 @@ namespace BusinessLayerProxy.ZENSAZO
         /// changing the string breaks the call at runtime, not at compile time.
         /// </summary>
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/GetAuftragsposition_auftragnr", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/GetAuftragsposition_auftragnr", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public DataSet GetAuftragsposition_auftragnr(int auftrag_nr)
         {
             // Invoke sends the request and blocks until the reply arrives or a SOAP fault or HTTP
@@ -81,7 +81,7 @@ namespace BusinessLayerProxy.ZENSAZO
         /// differ only in the case of the first letter and must not be merged.
         /// </summary>
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/SpeichereAuftragsposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/SpeichereAuftragsposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public void SpeichereAuftragsposition(LanbeViaspositionDTO paramAuftragsposition)
         {
             // The operation returns nothing, so the result array is ignored. Failure is reported
@@ -121,7 +121,7 @@ namespace BusinessLayerProxy.ZENSAZO
         /// only in case, and both the Invoke string and the callback name keep that lowercase form.
         /// </summary>
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/speichereAuftragsposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/speichereAuftragsposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public void speichereAuftragsposition(DataSet auftragspositionDS)
         {
             // The string must stay lowercase to match this method's name; the capitalized form
@@ -162,7 +162,7 @@ namespace BusinessLayerProxy.ZENSAZO
         /// server operation with the same parameter, so the two names are not interchangeable.
         /// </summary>
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/LoescheAuftragsposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/LoescheAuftragsposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public void LoescheAuftragsposition(string auftragsPosID)
         {
             this.Invoke("LoescheAuftragsposition", new object[] {
@@ -198,7 +198,7 @@ namespace BusinessLayerProxy.ZENSAZO
         /// the same ID string.
         /// </summary>
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/LoescheAuftragspositionKomplett", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/LoescheAuftragspositionKomplett", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public void LoescheAuftragspositionKomplett(string auftragsPosID)
         {
             this.Invoke("LoescheAuftragspositionKomplett", new object[] {
@@ -230,7 +230,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/SucheAuftragsposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/SucheAuftragsposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public DataSet SucheAuftragsposition(SuchObjektDTO suchObjektDTO)
         {
             // The search criteria travel as a single SuchObjektDTO, and the matches come back as a
@@ -266,7 +266,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/CopyAuftragsposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/CopyAuftragsposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public LanbeViaspositionDTO CopyAuftragsposition(string auftragPosID)
         {
             // The copy is built on the server and returned as a DTO. Whether it has already been
@@ -302,7 +302,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/GetVerkehrstraegercodeBezeichnung", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/GetVerkehrstraegercodeBezeichnung", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public string GetVerkehrstraegercodeBezeichnung(string verkehrstraegercode, string Sprach_ID)
         {
             // The argument order in the array must match the parameter order, code first and then
@@ -342,7 +342,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/GetZollposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/GetZollposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public DataSet GetZollposition(string zollpositionID)
         {
             // This looks up by the customs line's own ID. GetZollposition_posid below looks up by
@@ -377,7 +377,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/GetZollposition_posid", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/GetZollposition_posid", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public DataSet GetZollposition_posid(string positionID)
         {
             // This looks up customs lines by the owning position ID, so the DataSet can hold
@@ -412,7 +412,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/SpeichereZollposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/SpeichereZollposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public void SpeichereZollposition(BHTZollpositionDTO paramZollposition)
         {
             this.Invoke("SpeichereZollposition", new object[] {
@@ -444,7 +444,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/LoescheZollposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/LoescheZollposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public void LoescheZollposition(string zollpositionID)
         {
             this.Invoke("LoescheZollposition", new object[] {
@@ -476,7 +476,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/SucheZollposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/SucheZollposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public DataSet SucheZollposition(SuchObjektDTO suchObjektDTO)
         {
             object[] results = this.Invoke("SucheZollposition", new object[] {
@@ -509,7 +509,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/CopyZollpositionenByPosID", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/CopyZollpositionenByPosID", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public void CopyZollpositionenByPosID(string alteAuftragPosID, string neueAuftragPosID)
         {
             // The old ID must come first and the new ID second. Both are strings, so reversing
@@ -546,7 +546,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/CopyZollposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/CopyZollposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public BHTZollpositionDTO CopyZollposition(string zollpositionID)
         {
             // This copies a single customs line by its own ID, unlike CopyZollpositionenByPosID,
@@ -582,7 +582,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/GetGefahrgutposition", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/GetGefahrgutposition", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public DataSet GetGefahrgutposition(string gefahrgutpositionID)
         {
             // This looks up one dangerous-goods line by its own ID. GetGefahrgutposition_posid
@@ -617,7 +617,7 @@ namespace BusinessLayerProxy.ZENSAZO
         }
 
         [SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [SoapDocumentMethod("http://logistics-services.example/GetGefahrgutposition_posid", RequestNamespace = "http://logistics-services.example/", ResponseNamespace = "http://logistics-services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://mivirex.de/GetGefahrgutposition_posid", RequestNamespace = "http://mivirex.de/", ResponseNamespace = "http://mivirex.de/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public DataSet GetGefahrgutposition_posid(string positionID)
         {
             // This returns all dangerous-goods lines of one position, which may be empty.

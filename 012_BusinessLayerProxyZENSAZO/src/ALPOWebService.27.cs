@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Data;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -10,7 +10,7 @@ namespace BusinessLayerProxy.ZENSAZO {
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetAuftragsPosOhneZollpos", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetAuftragsPosOhneZollpos", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetAuftragsPosOhneZollpos(string auftragskopfID) {
             // The string must match this method's own name, because Invoke finds the SOAP action,
             // namespaces and header binding from the attributes on the method with that name.
@@ -66,7 +66,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetGefahrgutVerpackungscodeListe", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetGefahrgutVerpackungscodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetGefahrgutVerpackungscodeListe(string SprachID, bool mitAltdaten) {
             // In wrapped literal style each parameter name becomes an XML element name in the
             // request. SprachID here and Sprach_ID elsewhere must therefore keep their exact
@@ -104,7 +104,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/SucheFolgeAuftragsartKonventionell", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheFolgeAuftragsartKonventionell", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheFolgeAuftragsartKonventionell(string Sprach_ID, string warenrichtung, bool mitAltdaten) {
             // The three arguments must stay in this order. warenrichtung and Sprach_ID are passed
             // through without any check on this side.
@@ -140,7 +140,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/CountBHTUmschlagshinweiscode", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/CountBHTUmschlagshinweiscode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int CountBHTUmschlagshinweiscode(SuchObjektDTO suchObjektDTO, string Sprach_ID) {
             // suchObjektDTO goes through XmlSerializer, so only its public read/write fields and
             // properties reach the server.
@@ -174,7 +174,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/SucheBHTUmschlaghinweisCode_page", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTUmschlaghinweisCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheBHTUmschlaghinweisCode_page(SuchObjektDTO umschlagcodeSuchDTO, int from, int to, string Sprach_ID) {
             // from and to are sent exactly as given. No range or order check happens on this side,
             // so negative values or from greater than to reach the server unchanged.
@@ -212,7 +212,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/LoescheBHTUmschlaghinweisCode", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/LoescheBHTUmschlaghinweisCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void LoescheBHTUmschlaghinweisCode(string umschlaghinweis_code) {
             // This operation has no return value, so the result array is not read. An error reply
             // from the server still surfaces as a SoapException thrown from this call.
@@ -245,7 +245,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetUmschlaghinweisCodeBezeichnungen", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetUmschlaghinweisCodeBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetUmschlaghinweisCodeBezeichnungen(string bht_code) {
             // bht_code is sent as given, and the DataSet cast below passes a null result through
             // in the same way as the other list calls.
@@ -277,7 +277,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/SpeichereUmschlaghinweisCodeBezeichnung", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereUmschlaghinweisCodeBezeichnung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereUmschlaghinweisCodeBezeichnung(System.Data.DataSet BezeichnungenDataSet) {
             // A DataSet is written with its schema and as a DiffGram. Each row's state (added,
             // modified, deleted) and its original values are sent along with the current values.
@@ -308,7 +308,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/SpeichereBHTUmschlaghinweisCodes", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTUmschlaghinweisCodes", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereBHTUmschlaghinweisCodes(BHTUmschlagshinweisCodeDTO umschlagDTO) {
             // There is no null check here, so whatever XmlSerializer writes for umschlagDTO is
             // what the server receives.
@@ -339,7 +339,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetUmschlaghinweisCode", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetUmschlaghinweisCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetUmschlaghinweisCode(SuchObjektDTO suchObjektDTO, string Sprach_ID) {
             // The synchronous call blocks the calling thread until the response arrives or the
             // client Timeout elapses. The Timeout defaults to 100 seconds and raises a
@@ -374,7 +374,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetUSPCodeBezeichnungen", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetUSPCodeBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetUSPCodeBezeichnungen(string usp_code) {
             object[] results = this.Invoke("GetUSPCodeBezeichnungen", new object[] {
                         usp_code});
@@ -404,7 +404,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetBHTUSPCode", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBHTUSPCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetBHTUSPCode(SuchObjektDTO suchObjektDTO, string Sprach_ID) {
             object[] results = this.Invoke("GetBHTUSPCode", new object[] {
                         suchObjektDTO,
@@ -436,7 +436,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/SpeichereBHTUSPCode", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTUSPCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereBHTUSPCode(BHTUspCodeDTO uspDTO) {
             this.Invoke("SpeichereBHTUSPCode", new object[] {
                         uspDTO});
@@ -465,7 +465,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/SpeichereBHTUSPCodeBezeichnung", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTUSPCodeBezeichnung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereBHTUSPCodeBezeichnung(System.Data.DataSet BezeichnungenDataSet) {
             // As with SpeichereUmschlaghinweisCodeBezeichnung, the DataSet is sent with its schema
             // and row states, so unchanged rows travel as well.
@@ -496,7 +496,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/LoescheBHTUSPCode", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/LoescheBHTUSPCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void LoescheBHTUSPCode(string usp_code) {
             // The code to delete is the only identifier sent, and it goes out as given, including
             // null or empty.

@@ -1,20 +1,17 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.ComponentModel;
     using System.Data;
+    using Treatment = CORE_Persistence.domain.Treatment;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://service-vendor.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/SucheRollen_page", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheRollen_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheRollen_page(SuchObjektDTO suchObjektDTO, int from, int to) {
             object[] results = this.Invoke("SucheRollen_page", new object[] {
                         suchObjektDTO,
@@ -45,7 +42,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetMandant", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetMandant", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetMandant(string mandantID) {
             object[] results = this.Invoke("GetMandant", new object[] {
                         mandantID});
@@ -72,7 +69,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/SpeichereMandant", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereMandant", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereMandant(MandantDTO paramMandant) {
             this.Invoke("SpeichereMandant", new object[] {
                         paramMandant});
@@ -98,7 +95,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetMandantByName", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetMandantByName", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetMandantByName(string name) {
             object[] results = this.Invoke("GetMandantByName", new object[] {
                         name});
@@ -125,7 +122,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetModul", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetModul", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetModul(string modulID) {
             object[] results = this.Invoke("GetModul", new object[] {
                         modulID});
@@ -152,7 +149,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/SpeichereModul", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereModul", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereModul(ModulDTO paramModul) {
             this.Invoke("SpeichereModul", new object[] {
                         paramModul});
@@ -178,7 +175,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/SpeichereRolle", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereRolle", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereRolle(RollenDTO paramRolle) {
             this.Invoke("SpeichereRolle", new object[] {
                         paramRolle});
@@ -204,7 +201,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetStandort", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetStandort", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetStandort(string standortID) {
             object[] results = this.Invoke("GetStandort", new object[] {
                         standortID});
@@ -231,7 +228,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/SpeichereStandort", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereStandort", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereStandort(StandortDTO paramStandort) {
             this.Invoke("SpeichereStandort", new object[] {
                         paramStandort});
@@ -257,7 +254,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetLizenzModulzuweisung", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetLizenzModulzuweisung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetLizenzModulzuweisung(string lizenzID) {
             object[] results = this.Invoke("GetLizenzModulzuweisung", new object[] {
                         lizenzID});
@@ -284,7 +281,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetAbteilungBenutzerzuweisung", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetAbteilungBenutzerzuweisung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetAbteilungBenutzerzuweisung(string benutzerID) {
             object[] results = this.Invoke("GetAbteilungBenutzerzuweisung", new object[] {
                         benutzerID});
@@ -311,7 +308,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetBenutzerMessengerZuordnung", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzerMessengerZuordnung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public MessengerBenutzerZuordnungDTO[] GetBenutzerMessengerZuordnung(string benutzerID) {
             object[] results = this.Invoke("GetBenutzerMessengerZuordnung", new object[] {
                         benutzerID});
@@ -338,7 +335,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetBenutzerPhoneNumberZuordnung", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzerPhoneNumberZuordnung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PhoneNumberBenutzerZuordnungDTO[] GetBenutzerPhoneNumberZuordnung(string benutzerID) {
             object[] results = this.Invoke("GetBenutzerPhoneNumberZuordnung", new object[] {
                         benutzerID});
@@ -365,7 +362,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetPhoneNumberDTO", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetPhoneNumberDTO", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PhoneNumberDTO[] GetPhoneNumberDTO(string key, string value) {
             object[] results = this.Invoke("GetPhoneNumberDTO", new object[] {
                         key,
@@ -394,7 +391,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/GetMessengerDTO", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetMessengerDTO", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public MessengerDTO[] GetMessengerDTO(string key, string value) {
             object[] results = this.Invoke("GetMessengerDTO", new object[] {
                         key,
@@ -423,7 +420,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/SpeichereBenutzer", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBenutzer", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereBenutzer(BenutzerDTO paramBenutzer) {
             this.Invoke("SpeichereBenutzer", new object[] {
                         paramBenutzer});
@@ -448,7 +445,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/TreatMessenger", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/TreatMessenger", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void TreatMessenger(MessengerDTO dto, Treatment t) {
             this.Invoke("TreatMessenger", new object[] {
@@ -476,7 +473,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service-vendor.example/TreatPhoneNumber", RequestNamespace="http://service-vendor.example/", ResponseNamespace="http://service-vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/TreatPhoneNumber", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void TreatPhoneNumber(PhoneNumberDTO dto, Treatment t) {
             this.Invoke("TreatPhoneNumber", new object[] {

@@ -1,4 +1,4 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Threading;

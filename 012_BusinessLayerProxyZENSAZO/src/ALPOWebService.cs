@@ -1,9 +1,9 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://logistics.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://mivirex.de/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private ServiceAuthHeader serviceAuthHeaderValueField;
@@ -293,36 +293,6 @@ namespace BusinessLayerProxy.ZENSAZO {
         private System.Threading.SendOrPostCallback SucheBHTRestMengenUndGewichteOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetPositionen_View_byKopfIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAktuellenStatuswertOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SucheBHTUnLocationCode_pageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CountBHTUnLocationCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LoescheBHTUnLocationCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetBHTUnLocationCodeBezeichnungenOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SpeichereBHTUnLoactionCodeBezeichnungenOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SpeichereBHTUnLocationCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetBHTUnLocationCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SucheBHTBemerkungtextvorlage_pageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CountBHTBemerkungtextvorlageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LoescheBHTBemerkungtextvorlageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetBHTBemerkungtextvorlageBezeichnungenOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SpeichereBHTBemerkungtextvorlageBezeichnungenOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SpeichereBHTBemerkungtextvorlageOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetBHTBemerkungtextvorlageOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetBHTHafencodeforSchiffSucheOperationCompleted;
 

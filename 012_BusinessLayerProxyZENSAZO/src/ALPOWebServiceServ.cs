@@ -1,4 +1,4 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Xml.Serialization;
@@ -15,7 +15,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// cannot map the request to its operation.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheStandort", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheStandort", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheStandort(StandortSuchDTO standortSuchDto) {
             // Invoke looks up this method's SOAP metadata by the name string, so the string must
             // equal the C# method name. The array elements must follow the parameter order. A SOAP
@@ -72,7 +72,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// _page suffix and must stay in step.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheStandort_page", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheStandort_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheStandort_page(StandortSuchDTO standortSuchDto, int from, int to) {
             // The paging bounds are sent exactly as given. The client does no check on sign or
             // order, so how from and to are read, and what comes back when from is above to, is
@@ -109,7 +109,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/GetNeusteLizenz", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetNeusteLizenz", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetNeusteLizenz(string standortId) {
             // standortId is sent as text with no check on the client, so an empty or malformed id
             // reaches the service as is.
@@ -140,7 +140,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/GetBenutzerModulnamen", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzerModulnamen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetBenutzerModulnamen(string benutzerId, string standortId) {
             // Both ids are strings, so swapping them in this array would still compile and would
             // send each value under the other's element name. The array order must follow the
@@ -176,7 +176,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// the search object type differ.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheAbteilung", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheAbteilung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheAbteilung(AbteilungSuchDTO abteilungSuchDto) {
             object[] results = this.Invoke("SucheAbteilung", new object[] {
                         abteilungSuchDto});
@@ -203,7 +203,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheAbteilung_page", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheAbteilung_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheAbteilung_page(AbteilungSuchDTO abteilungSuchDto, int from, int to) {
             // The array order must stay abteilungSuchDto, from, to to match the parameter list.
             // Invoke maps by position, not by name.
@@ -240,7 +240,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// searched is fixed by the operation called, not by the object's contents.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheMandanten", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheMandanten", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheMandanten(SuchObjektDTO suchObjektDto) {
             object[] results = this.Invoke("SucheMandanten", new object[] {
                         suchObjektDto});
@@ -267,7 +267,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheMandanten_page", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheMandanten_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheMandanten_page(SuchObjektDTO suchObjektDto, int from, int to) {
             // from and to are passed without any check on the client, as in the other paged
             // searches.
@@ -304,7 +304,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// not from this class.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheLizenz", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheLizenz", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheLizenz(LizenzSuchDTO lizenzSuchDto) {
             object[] results = this.Invoke("SucheLizenz", new object[] {
                         lizenzSuchDto});
@@ -331,7 +331,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheLizenz_page", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheLizenz_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheLizenz_page(LizenzSuchDTO lizenzSuchDto, int from, int to) {
             object[] results = this.Invoke("SucheLizenz_page", new object[] {
                         lizenzSuchDto,
@@ -367,7 +367,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// none.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheBenutzer", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBenutzer", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheBenutzer(BenutzerSuchDTO benutzerSuchDto) {
             object[] results = this.Invoke("SucheBenutzer", new object[] {
                         benutzerSuchDto});
@@ -394,7 +394,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheBenutzer_page", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBenutzer_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheBenutzer_page(BenutzerSuchDTO benutzerSuchDto, int from, int to) {
             object[] results = this.Invoke("SucheBenutzer_page", new object[] {
                         benutzerSuchDto,
@@ -431,7 +431,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// name differ.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheProfil", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheProfil", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheProfil(ProfilSuchDTO profilSuchDto) {
             object[] results = this.Invoke("SucheProfil", new object[] {
                         profilSuchDto});
@@ -458,7 +458,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheProfil_page", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheProfil_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheProfil_page(ProfilSuchDTO profilSuchDto, int from, int to) {
             object[] results = this.Invoke("SucheProfil_page", new object[] {
                         profilSuchDto,
@@ -489,7 +489,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheModul", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheModul", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheModul(SuchObjektDTO suchObjektDto) {
             // The operation name string here must equal the method name, since Invoke resolves the
             // SOAP metadata by that name.
@@ -524,7 +524,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// only to align the casing, changes what the service receives.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheModul_page", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheModul_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheModul_page(SuchObjektDTO suchObjektDTO, int from, int to) {
             object[] results = this.Invoke("SucheModul_page", new object[] {
                         suchObjektDTO,
@@ -561,7 +561,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// Keep it as it stands unless the service description changes with it.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dienst.example/SucheRollen", RequestNamespace="http://dienst.example/", ResponseNamespace="http://dienst.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheRollen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheRollen(SuchObjektDTO suchObjektDTO) {
             object[] results = this.Invoke("SucheRollen", new object[] {
                         suchObjektDTO});

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

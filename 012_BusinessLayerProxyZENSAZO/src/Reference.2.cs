@@ -1,4 +1,4 @@
-namespace BusinessLayerProxy.ZENSAZO
+namespace BusinessLayerProxy.ALPO
 {
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.7.3394.0")]

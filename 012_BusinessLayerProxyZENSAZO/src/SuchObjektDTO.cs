@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     
     
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(IXLERIALandSuchDTO))]

@@ -2,9 +2,9 @@ using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using BusinessLayerProxy.ZENSAZO;
+using BusinessLayerProxy.ALPO;
 
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.7.3062.0")]
    public delegate void Ixleria_SucheRestMengenUndGewichteExtCompletedEventHandler(object sender, Ixleria_SucheRestMengenUndGewichteExtCompletedEventArgs e);
    

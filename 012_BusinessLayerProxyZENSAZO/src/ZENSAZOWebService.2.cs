@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -8,11 +8,11 @@ namespace BusinessLayerProxy.ZENSAZO {
     using System.Data;
     
     
-    public partial class ZENSAZOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_GetAuftragPosbyAuftragNrAndPosNr", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetAuftragPosbyAuftragNrAndPosNr", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetAuftragPosbyAuftragNrAndPosNr(int auftragNr, int positionNr) {
             // Invoke looks up the SOAP metadata by this name on the calling method, so the string
             // must stay equal to the C# method name. Renaming one without the other makes the call
@@ -80,7 +80,7 @@ namespace BusinessLayerProxy.ZENSAZO {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_CountAbsetzAuftragByRefId", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountAbsetzAuftragByRefId", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountAbsetzAuftragByRefId(string refId) {
             object[] results = this.Invoke("Ixleria_CountAbsetzAuftragByRefId", new object[] {
                         refId});
@@ -117,7 +117,7 @@ namespace BusinessLayerProxy.ZENSAZO {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_CountBezugPositionenByAuftragNrAndPosNr", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountBezugPositionenByAuftragNrAndPosNr", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountBezugPositionenByAuftragNrAndPosNr(int auftragNr, int posNr) {
             // Because of the SoapHeader attribute, Invoke reads the member named
             // ServiceAuthHeaderValue at send time, and the server sees whatever value it holds
@@ -153,7 +153,7 @@ namespace BusinessLayerProxy.ZENSAZO {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_LoescheZollstatWarennummer", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_LoescheZollstatWarennummer", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ixleria_LoescheZollstatWarennummer(string statWarennummer) {
             // The operation is void, so the value of Invoke is ignored. A server fault still comes
             // back as a SoapException thrown from Invoke, which is the only sign that the delete
@@ -187,7 +187,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_CountZollstatWarenummer", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountZollstatWarenummer", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountZollstatWarenummer(SuchObjektDTO suchObjektDto, string sprachId) {
             // The operation name is sent exactly as spelled here. It must match the server's
             // operation and the SOAP action above letter for letter, including the spelling that
@@ -222,7 +222,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_SucheZollstatWarenummer_page", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheZollstatWarenummer_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_SucheZollstatWarenummer_page(SuchObjektDTO suchObjektDto, int from, int to, string sprachId) {
             // from and to are passed on unchanged, and this side checks neither bounds nor order.
             // An empty or reversed range is handled, if at all, by the server.
@@ -260,7 +260,7 @@ namespace BusinessLayerProxy.ZENSAZO {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_GetZollstatWarennummerBezeichnungen", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetZollstatWarennummerBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetZollstatWarennummerBezeichnungen(string statWarennummer) {
             object[] results = this.Invoke("Ixleria_GetZollstatWarennummerBezeichnungen", new object[] {
                         statWarennummer});
@@ -290,7 +290,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_SpeichereZollstatWarennummerBezeichnungen", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SpeichereZollstatWarennummerBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ixleria_SpeichereZollstatWarennummerBezeichnungen(System.Data.DataSet bezeichnungenDataSet) {
             // The whole DataSet is serialized to XML when Invoke runs, so edits made to it
             // afterwards are not sent. Nothing comes back, so the row states of the local copy are
@@ -322,7 +322,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_SpeichereZollstatWarennummern", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SpeichereZollstatWarennummern", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ixleria_SpeichereZollstatWarennummern(IXLERIAZollstatWarenummerDTO warennummerDto) {
             // XmlSerializer writes the DTO's public members at this point, so the server works on
             // a copy. Nothing is returned, so changes the server makes do not reach this object.
@@ -353,7 +353,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_GetZollstatWarennummerbyWarenNr", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetZollstatWarennummerbyWarenNr", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetZollstatWarennummerbyWarenNr(string statWarennummer) {
             object[] results = this.Invoke("Ixleria_GetZollstatWarennummerbyWarenNr", new object[] {
                         statWarennummer});
@@ -383,7 +383,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_GetZollstatWarennummer", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetZollstatWarennummer", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetZollstatWarennummer(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_GetZollstatWarennummer", new object[] {
                         suchObjektDto,
@@ -415,7 +415,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_SucheWaggonTypeCode", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheWaggonTypeCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_SucheWaggonTypeCode(SuchObjektDTO suchDto, string sprachId, bool mitAltdaten) {
             // mitAltdaten is a bool, so it is always sent as true or false, and this side never
             // applies a default for it.
@@ -451,7 +451,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_SucheWaggonTypeCode_page", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheWaggonTypeCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_SucheWaggonTypeCode_page(SuchObjektDTO suchDto, int from, int to, string sprachId) {
             // As with the customs page call, the range is not checked here. The server alone
             // decides what from and to select.
@@ -489,7 +489,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Ixleria_LoescheWaggonTypeCode", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_LoescheWaggonTypeCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ixleria_LoescheWaggonTypeCode(string code) {
             // Nothing is returned, so a normal return does not tell whether any row was removed.
             // Only a fault, raised as an exception, signals failure.

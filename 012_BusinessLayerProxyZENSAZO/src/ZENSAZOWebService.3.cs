@@ -1,4 +1,4 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -6,7 +6,7 @@ namespace BusinessLayerProxy.ZENSAZO {
     using System.Data;
 
 
-    public partial class ZENSAZOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
         /// Every operation here has the same shape. The attribute fixes the SOAP action and the
@@ -15,7 +15,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// C# parameter. Renaming a parameter, or editing the action or namespace strings,
         /// therefore changes the message the service has to bind.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_SpeichereWaggonTypeCode", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SpeichereWaggonTypeCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void Ixleria_SpeichereWaggonTypeCode(IXLERIAWaggonTypeDTO waggonTypeDto) {
             // Invoke finds the operation by this name among the methods of this class, so the
@@ -65,7 +65,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_GetWaggonTypeCodeBezeichnung", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetWaggonTypeCodeBezeichnung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string Ixleria_GetWaggonTypeCodeBezeichnung(string code, string sprachId) {
             // The order code, sprachId must match the order of the method parameters.
@@ -99,7 +99,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_SpeichereWaggonTypeCodeBezeichnungen", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SpeichereWaggonTypeCodeBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void Ixleria_SpeichereWaggonTypeCodeBezeichnungen(System.Data.DataSet bezeichnungenDataSet) {
             // The DataSet is serialized with its schema as a diffgram, so each row's state (Added,
@@ -129,7 +129,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_GetWaggonTypeCodeBezeichnungen", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetWaggonTypeCodeBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_GetWaggonTypeCodeBezeichnungen(string code) {
             // Only the code is sent, with no language, so the returned set is not narrowed by
@@ -162,7 +162,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_CountWaggonType", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountWaggonType", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public int Ixleria_CountWaggonType(SuchObjektDTO suchObjektDto, string sprachId) {
             // The search object and sprachId go out in this order, as two child elements of the
@@ -197,7 +197,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_GetWaggonTypeCodeListe", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetWaggonTypeCodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_GetWaggonTypeCodeListe(string sprachId, bool mitAltdaten) {
             // mitAltdaten is sent as an XML boolean element, unchanged.
@@ -227,7 +227,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_SucheDamageCode_page", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheDamageCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_SucheDamageCode_page(SuchObjektDTO suchDto, int from, int to, string sprachId) {
             // from and to are sent unchanged, after the search object and before sprachId. The
@@ -268,7 +268,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_CountDamageCode", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountDamageCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public int Ixleria_CountDamageCode(SuchObjektDTO suchObjektDto, string sprachId) {
             // The count is sent with the same search object type and sprachId as the damage code
@@ -299,7 +299,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_LoescheDamageCode", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_LoescheDamageCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void Ixleria_LoescheDamageCode(string code) {
             // Success returns nothing. Only a fault, thrown from Invoke, tells the caller that the
@@ -332,7 +332,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_GetDamageCodeBezeichnungen", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetDamageCodeBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_GetDamageCodeBezeichnungen(string code) {
             // Only the code is sent, with no language.
@@ -360,7 +360,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_SpeichereDamageCodeBezeichnung", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SpeichereDamageCodeBezeichnung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void Ixleria_SpeichereDamageCodeBezeichnung(System.Data.DataSet bezeichnungenDataSet) {
             // The same diffgram rules as for the wagon type texts apply: row states travel, so
@@ -388,7 +388,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_SpeichereDamageCode", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SpeichereDamageCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void Ixleria_SpeichereDamageCode(IXLERIADamageCodeDTO damageDto) {
             // Like the wagon type DTO, only public read-write members of this DTO reach the
@@ -416,7 +416,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_GetDamageCode", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetDamageCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_GetDamageCode(SuchObjektDTO suchObjektDto, string sprachId) {
             // Unlike the paged search, no bounds are sent, so the size of the returned set is not
@@ -447,7 +447,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_SucheRestMengenUndGewichteExt", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheRestMengenUndGewichteExt", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_SucheRestMengenUndGewichteExt(string mandantId, string auftragNr, string posNr) {
             // The three keys go out as strings in the order mandantId, auftragNr, posNr. Swapping
@@ -485,7 +485,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.example/Ixleria_getAbsetzerAuftragArtByRefId", RequestNamespace="http://mivirex.example/", ResponseNamespace="http://mivirex.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_getAbsetzerAuftragArtByRefId", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string Ixleria_getAbsetzerAuftragArtByRefId(string refId) {
             // refId is the only argument and is sent as one child element.

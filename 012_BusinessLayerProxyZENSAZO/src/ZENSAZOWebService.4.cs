@@ -1,7 +1,7 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Data;
 
-    public partial class ZENSAZOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
         /// Holds one completion delegate per operation. It is created on the first asynchronous
@@ -49,7 +49,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// on every call, so that member must be set before the first request.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/SucheBHTUnLocationCode_page", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTUnLocationCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheBHTUnLocationCode_page(SuchObjektDTO suchObjektDTO, int from, int to, string Sprach_ID) {
             // Invoke looks up the operation's SOAP metadata by method name on this class. The
             // string must equal the enclosing method's name, and the array must list the arguments
@@ -104,7 +104,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         private System.Threading.SendOrPostCallback CountBHTUnLocationCodeOperationCompleted;
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/CountBHTUnLocationCode", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/CountBHTUnLocationCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public int CountBHTUnLocationCode(SuchObjektDTO suchObjektDTO, string Sprach_ID) {
             // The count takes the same filter and language arguments as the paged UN-code search,
@@ -146,7 +146,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/LoescheBHTUnLocationCode", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/LoescheBHTUnLocationCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void LoescheBHTUnLocationCode(string un_code) {
             // The delete returns nothing. Any failure the service reports can only surface as a
             // SoapException thrown from this call.
@@ -180,7 +180,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         private System.Threading.SendOrPostCallback GetBHTUnLocationCodeBezeichnungenOperationCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/GetBHTUnLocationCodeBezeichnungen", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBHTUnLocationCodeBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetBHTUnLocationCodeBezeichnungen(string un_code) {
             // The labels are requested by un_code alone, with no language argument, unlike the
@@ -222,7 +222,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/SpeichereBHTUnLoactionCodeBezeichnungen", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTUnLoactionCodeBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereBHTUnLoactionCodeBezeichnungen(System.Data.DataSet BezeichnungenDataSet) {
             // A DataSet parameter is serialized with its schema and as a DiffGram. Each row's
             // state (added, modified or deleted) travels with its values. If AcceptChanges runs
@@ -259,7 +259,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/SpeichereBHTUnLocationCode", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTUnLocationCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereBHTUnLocationCode(BHTUnLocationCodeDTO uncodeDTO) {
             // The DTO is written by the XmlSerializer as a single element named uncodeDTO, inside
             // the wrapper element for this operation.
@@ -292,7 +292,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         private System.Threading.SendOrPostCallback GetBHTUnLocationCodeOperationCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/GetBHTUnLocationCode", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBHTUnLocationCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetBHTUnLocationCode(SuchObjektDTO suchObjektDTO, string Sprach_ID) {
             // This search takes no from and to range, unlike the _page variant. However many rows
@@ -329,7 +329,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
 
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/SucheBHTBemerkungtextvorlage_page", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTBemerkungtextvorlage_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheBHTBemerkungtextvorlage_page(SuchObjektDTO suchObjektDTO, int from, int to, string Sprach_ID) {
             // This search has the same shape as the paged UN-code search: filter, then from and
             // to, then language. The arguments pass through untouched.
@@ -375,7 +375,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/CountBHTBemerkungtextvorlage", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/CountBHTBemerkungtextvorlage", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int CountBHTBemerkungtextvorlage(SuchObjektDTO suchObjektDto, string sprachId) {
             // Here the parameters are named suchObjektDto and sprachId, whereas the UN-code count
             // uses suchObjektDTO and Sprach_ID. Under wrapped literal style these names are the
@@ -416,7 +416,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         private System.Threading.SendOrPostCallback LoescheBHTBemerkungtextvorlageOperationCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/LoescheBHTBemerkungtextvorlage", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/LoescheBHTBemerkungtextvorlage", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void LoescheBHTBemerkungtextvorlage(System.Guid id) {
             // Templates are addressed by a Guid, whereas UN location codes are addressed by the
@@ -451,7 +451,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         private System.Threading.SendOrPostCallback GetBHTBemerkungtextvorlageBezeichnungenOperationCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/GetBHTBemerkungtextvorlageBezeichnungen", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBHTBemerkungtextvorlageBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetBHTBemerkungtextvorlageBezeichnungen(System.Guid id) {
             // The labels for one template come back as a DataSet keyed by this id. After editing,
@@ -490,7 +490,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/SpeichereBHTBemerkungtextvorlageBezeichnungen", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTBemerkungtextvorlageBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SpeichereBHTBemerkungtextvorlageBezeichnungen(System.Data.DataSet bezeichnungenDataSet) {
             // The same DiffGram rule applies as for the UN-code labels. Row states must still
             // reflect the edits when this call is made.
@@ -524,7 +524,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         private System.Threading.SendOrPostCallback SpeichereBHTBemerkungtextvorlageOperationCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/SpeichereBHTBemerkungtextvorlage", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTBemerkungtextvorlage", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void SpeichereBHTBemerkungtextvorlage(BHTBemerkungtextvorlageDTO textDto) {
             // The DTO is written by the XmlSerializer as a single element named textDto, inside
@@ -559,7 +559,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         private System.Threading.SendOrPostCallback GetBHTBemerkungtextvorlageOperationCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/GetBHTBemerkungtextvorlage", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBHTBemerkungtextvorlage", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetBHTBemerkungtextvorlage(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("GetBHTBemerkungtextvorlage", new object[] {
@@ -596,7 +596,7 @@ namespace BusinessLayerProxy.ZENSAZO {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://portservices.example/GetBHTHafencodeforSchiffSuche", RequestNamespace="http://portservices.example/", ResponseNamespace="http://portservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBHTHafencodeforSchiffSuche", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetBHTHafencodeforSchiffSuche(string hafenCode, string sprachId) {
             // hafenCode and sprachId go out under exactly these element names. The result is cast
             // from results[0], so a missing return element yields null.

@@ -1,11 +1,11 @@
-namespace BusinessLayerProxy.ZENSAZO {
+namespace BusinessLayerProxy.ALPO {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
     
     
-    public partial class ZENSAZOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
         /// Every operation in this proxy follows one pattern: a blocking method that calls Invoke,
         /// two Async overloads that call InvokeAsync, and a private handler that turns the
@@ -15,7 +15,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// parameter name becomes a child element name. Renaming suchObjektDTO or Sprach_ID
         /// therefore changes the XML the service receives, even though callers still compile.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/CountBHTUSPCode", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/CountBHTUSPCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public int CountBHTUSPCode(SuchObjektDTO suchObjektDTO, string Sprach_ID) {
             // Invoke looks up the method metadata by this string, so it must stay equal to the C#
@@ -73,7 +73,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/SucheBHTUSPCode_page", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTUSPCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTUSPCode_page(SuchObjektDTO uspSuchDTO, int from, int to, string Sprach_ID) {
             // from and to are forwarded exactly as given. Nothing on the client side checks their
@@ -117,7 +117,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// first built, not at compile time.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/SucheBHTVerpackungCode_page", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTVerpackungCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheBHTVerpackungCode_page(SuchObjektDTO packungSuchDTO, int from, int to, string Sprach_ID) {
             object[] results = this.Invoke("SucheBHTVerpackungCode_page", new object[] {
                         packungSuchDTO,
@@ -150,7 +150,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/CountBHTVerpackungCode", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/CountBHTVerpackungCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int CountBHTVerpackungCode(SuchObjektDTO suchObjektDTO, string Sprach_ID) {
             object[] results = this.Invoke("CountBHTVerpackungCode", new object[] {
                         suchObjektDTO,
@@ -181,7 +181,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/LoescheBHTVerpackungCode", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/LoescheBHTVerpackungCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void LoescheBHTVerpackungCode(string bht_code) {
             // No result is read. The call counts as done when Invoke returns without throwing.
             this.Invoke("LoescheBHTVerpackungCode", new object[] {
@@ -210,7 +210,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetBHTVerpackungCodeBezeichnungen", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBHTVerpackungCodeBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetBHTVerpackungCodeBezeichnungen(string bht_code) {
             object[] results = this.Invoke("GetBHTVerpackungCodeBezeichnungen", new object[] {
                         bht_code});
@@ -236,7 +236,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/SpeichereBHTVerpackungCodeBezeichnung", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTVerpackungCodeBezeichnung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void SpeichereBHTVerpackungCodeBezeichnung(System.Data.DataSet BezeichnungenDataSet) {
             // A DataSet is serialized with its schema as a diffgram, so each row's state and
@@ -270,7 +270,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetBenutzerByLogin", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzerByLogin", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BenutzerDTO GetBenutzerByLogin(string login) {
             object[] results = this.Invoke("GetBenutzerByLogin", new object[] {
                         login});
@@ -299,7 +299,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetBenutzer", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzer", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BenutzerDTO GetBenutzer(string login, string passwort) {
             object[] results = this.Invoke("GetBenutzer", new object[] {
                         login,
@@ -327,7 +327,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetRollenName", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetRollenName", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string GetRollenName(string rollenId) {
             object[] results = this.Invoke("GetRollenName", new object[] {
@@ -354,7 +354,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetSprachID", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetSprachID", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string GetSprachID(string spracheName) {
             object[] results = this.Invoke("GetSprachID", new object[] {
@@ -386,7 +386,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetRollenListe", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetRollenListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetRollenListe() {
             // An operation without parameters still needs an array, because Invoke expects one
@@ -414,7 +414,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetBenutzerModule", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzerModule", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetBenutzerModule(string benutzerId) {
             object[] results = this.Invoke("GetBenutzerModule", new object[] {
                         benutzerId});
@@ -440,7 +440,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetStandortListe", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetStandortListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetStandortListe(string mandantID) {
             object[] results = this.Invoke("GetStandortListe", new object[] {
@@ -467,7 +467,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetLizenzenNaheAblaufdatum", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetLizenzenNaheAblaufdatum", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string GetLizenzenNaheAblaufdatum(string mandantId, int tage) {
             // tage is sent as a plain integer. The returned string is passed through uncast beyond
@@ -498,7 +498,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetSprachenListe", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetSprachenListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetSprachenListe() {
             object[] results = this.Invoke("GetSprachenListe", new object[0]);
@@ -524,7 +524,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://service.example/GetMandantenListe", RequestNamespace="http://service.example/", ResponseNamespace="http://service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetMandantenListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetMandantenListe() {
             object[] results = this.Invoke("GetMandantenListe", new object[0]);
             return ((System.Data.DataSet)(results[0]));

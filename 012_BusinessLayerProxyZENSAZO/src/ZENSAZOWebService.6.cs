@@ -1,5 +1,5 @@
-namespace BusinessLayerProxy.ZENSAZO {
-    public partial class ZENSAZOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+namespace BusinessLayerProxy.ALPO {
+    public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
         /// This form passes null as userState, so it never collides with another pending call of
@@ -42,7 +42,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// them. The header listed below is read from the ServiceAuthHeaderValue member at the
         /// moment of the call, so that member must be assigned before any operation is invoked.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTIMDGCode_page", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTIMDGCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTIMDGCode_page(SuchObjektDTO imdgSuchDTO, int from, int to) {
             // Invoke looks up this call's SOAP mapping by the string "SucheBHTIMDGCode_page",
@@ -90,7 +90,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// The container-type search takes only a search object. Unlike the dangerous-goods, goods
         /// and carrier searches, it sends no mitAltdaten flag.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTContainerBauartCode", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTContainerBauartCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTContainerBauartCode(SuchObjektDTO contbauartSuchDTO) {
             object[] results = this.Invoke("SucheBHTContainerBauartCode", new object[] {
@@ -121,7 +121,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// The paged container-type search sends the search object, from and to, in that order, and
         /// takes no language.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTContainerBauartCode_page", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTContainerBauartCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTContainerBauartCode_page(SuchObjektDTO contbauartSuchDTO, int from, int to) {
             object[] results = this.Invoke("SucheBHTContainerBauartCode_page", new object[] {
@@ -156,7 +156,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// The goods search is the only one here that takes BHTWarencodeSuchDTO instead of
         /// SuchObjektDTO. Passing a different search type will not compile against this signature.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTWarenCode", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTWarenCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTWarenCode(BHTWarencodeSuchDTO wareSuchDTO, string Sprach_ID, bool mitAltdaten) {
             // Here Sprach_ID sits between the search object and mitAltdaten. The paged form
@@ -191,7 +191,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTWarenCode_page", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTWarenCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTWarenCode_page(BHTWarencodeSuchDTO wareSuchDTO, int from, int to, string Sprach_ID) {
             // The order is search object, from, to, Sprach_ID, as in the signature. Paged searches
@@ -230,7 +230,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// This reads one per-tenant setting as a string. A nil response gives null, and nothing
         /// here tells an empty value apart from a missing one.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/GetEigenschaftWert", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetEigenschaftWert", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string GetEigenschaftWert(string Mandant_ID, string Key) {
             object[] results = this.Invoke("GetEigenschaftWert", new object[] {
@@ -266,7 +266,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// and save operations. Each string has to match the service as it stands, so neither may
         /// be aligned with the other.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTVerkehrtraegerCode", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTVerkehrtraegerCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTVerkehrtraegerCode(SuchObjektDTO verkehrstraegerSuchDTO, string Sprach_ID, bool mitAltdaten) {
             object[] results = this.Invoke("SucheBHTVerkehrtraegerCode", new object[] {
@@ -301,7 +301,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// The paged carrier search takes Sprach_ID last, after from and to, and has no
         /// mitAltdaten. Only the spelling of the operation name links it to the whole search.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTVerkehrtraegerCode_page", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTVerkehrtraegerCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTVerkehrtraegerCode_page(SuchObjektDTO verkehrstraegerSuchDTO, int from, int to, string Sprach_ID) {
             object[] results = this.Invoke("SucheBHTVerkehrtraegerCode_page", new object[] {
@@ -334,7 +334,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/LoescheBHTVerkehrstraegerCode", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/LoescheBHTVerkehrstraegerCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void LoescheBHTVerkehrstraegerCode(string verkehrstraeger_code) {
             // A void operation reads no results from the response. Success shows only as the
@@ -364,7 +364,7 @@ namespace BusinessLayerProxy.ZENSAZO {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SetEigenschaftWert", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SetEigenschaftWert", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void SetEigenschaftWert(string Mandant_ID, string Key, string Wert) {
             // Mandant_ID, Key and Wert are sent in this order, and nulls are forwarded without any
@@ -402,7 +402,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// The whole DTO is serialized into the request. Any member the service contract does not
         /// know is not sent.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SpeichereBHTVerkehrstraegerCodes", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTVerkehrstraegerCodes", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void SpeichereBHTVerkehrstraegerCodes(BHTVerkehrstraegerDTO verkehrstraegerDTO) {
             this.Invoke("SpeichereBHTVerkehrstraegerCodes", new object[] {
@@ -434,7 +434,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// The shipowner search, like the container-type search, takes neither a language nor
         /// mitAltdaten.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTReederCode", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTReederCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTReederCode(SuchObjektDTO reederSuchDTO) {
             object[] results = this.Invoke("SucheBHTReederCode", new object[] {
@@ -464,7 +464,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// <summary>
         /// from and to are sent after the search object, and no language follows them.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SucheBHTReederCode_page", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheBHTReederCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheBHTReederCode_page(SuchObjektDTO reederSuchDTO, int from, int to) {
             object[] results = this.Invoke("SucheBHTReederCode_page", new object[] {
@@ -498,7 +498,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// <summary>
         /// The shipowner code is sent as given, and a null or empty code is not stopped here.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/LoescheBHTReederCode", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/LoescheBHTReederCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void LoescheBHTReederCode(string reeder_code) {
             this.Invoke("LoescheBHTReederCode", new object[] {
@@ -530,7 +530,7 @@ namespace BusinessLayerProxy.ZENSAZO {
         /// A blocking save. A server fault comes back as an exception from Invoke, and there is no
         /// return value to inspect.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://codelists.example/SpeichereBHTReederCodes", RequestNamespace="http://codelists.example/", ResponseNamespace="http://codelists.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTReederCodes", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void SpeichereBHTReederCodes(BHTReederCodeDTO reederDTO) {
             this.Invoke("SpeichereBHTReederCodes", new object[] {

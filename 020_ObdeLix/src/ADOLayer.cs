@@ -1345,7 +1345,7 @@ namespace ObdeLix
         /// </summary>
         public override DataSet SucheRestMengenUndGewichte(String mandantId, String vonAuftragposId)
         {
-            return IXLERIAAuftragpositionDAO.SucheLANRIRENRestMengenUndGewichte(mandantId, vonAuftragposId);
+            return IXLERIAAuftragpositionDAO.SucheBHTRestMengenUndGewichte(mandantId, vonAuftragposId);
         }
 
         public override DataSet GetPositionen_View_byKopfID(String kopfid, String auftragsvariante)
@@ -1399,12 +1399,12 @@ namespace ObdeLix
 
         public override DataSet SucheBemerkungtextvorlage_page(SuchObjektDTO suchObjektDto, int from, int to, String sprachId)
         {
-            return IXLERIABemerkungtextvorlageDAO.SucheLANRIRENBemerkungtextvorlage_page(suchObjektDto, from, to, sprachId);
+            return IXLERIABemerkungtextvorlageDAO.SucheBHTBemerkungtextvorlage_page(suchObjektDto, from, to, sprachId);
         }
 
         public override int CountBemerkungtextvorlage(SuchObjektDTO suchObjektDto, String sprachId)
         {
-            return IXLERIABemerkungtextvorlageDAO.CountLANRIRENBemerkungtextvorlage(suchObjektDto, sprachId);
+            return IXLERIABemerkungtextvorlageDAO.CountBHTBemerkungtextvorlage(suchObjektDto, sprachId);
         }
 
         /// <summary>

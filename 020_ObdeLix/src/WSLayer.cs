@@ -1516,5 +1516,9 @@ namespace ObdeLix{
 		public override string getAbsetzerAuftragArtByRefId(string refId) {
 			return srv.Ixleria_getAbsetzerAuftragArtByRefId(refId);
 		}
+
+		public override DataSet SucheRestMengenUndGewichte(string mandantId, string auftragNr, string posNr) {
+			return srv.Ixleria_SucheRestMengenUndGewichteExt(mandantId, auftragNr, posNr);
+		}
     }
 }

@@ -9,7 +9,6 @@ using DataAccessLayer;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using DTO;
 using IXLERIA_DTO;
-using IXLERIA_DTO.Extension;
 #endregion
 
 namespace IXLERIA_DAO{

@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Linq;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 
 using DataAccessLayer;
 using DTO;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using DataAccessLayer;
-using DataAccessLayer.DALException;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using IXLERIA_DTO;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Diagnostics;
 using DataAccessLayer;
-using DataAccessLayer.DALException;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using IXLERIA_DTO;

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data;
 using System.Security.Cryptography;
 using DataAccessLayer;
-using CORE_Persistence.helper;
 using DTO;
 using VELRALIN;
 using ELLARA;
@@ -2149,7 +2148,7 @@ namespace BusinessLayerProxy
         }
 		public override int GetAnzahlAuftragPosASumAKopfVarianteBHTOhneASumAPosByAuftragkopfID(string auftragkopfId)
         {
-            return LanbeViaskopfDAO.GetAnzahlAuftragPosASumAKopfVarianteBHTOhneASumAPosByAuftragkopfID(auftragkopfId);
+            return LanbeViaskopfDAO.GetAnzahlAuftragPosASumAKopfVarianteLANRIRENOhneASumAPosByAuftragkopfID(auftragkopfId);
         }
 		public override int countNextASumAPosNr(string asumAKopfId)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CORE_Util.exception;
 using CORE_Persistence.dao;
 using System.Data;
 using DataAccessLayer;

@@ -4,10 +4,9 @@ using System.Data;
 using System.Collections.Generic; 
 using CORE_Persistence.domain;
 using DTO;
-using DTO.Exceptions;
-using CORE_Util.Logging;
 using BusinessLayerProxy;
 using VELRALIN;
+using static CORE_Util.ObjectUtil;
 
 namespace BusinessLayerProxy
 {
@@ -16,8 +15,8 @@ namespace BusinessLayerProxy
     /// </summary>
     class WSLayerExt : DataAccessProxyExt
     {
-        private ALPO.ALPOWebService srv = new global::BusinessLayerProxy.ZENSAZO.ALPOWebService();
-        private ALPO.ServiceAuthHeader SOAPHEADER = new global::BusinessLayerProxy.ZENSAZO.ServiceAuthHeader();
+        private ALPO.ALPOWebService srv = new global::BusinessLayerProxy.ALPO.ALPOWebService();
+        private ALPO.ServiceAuthHeader SOAPHEADER = new global::BusinessLayerProxy.ALPO.ServiceAuthHeader();
 
         /// <summary>
         /// Konstruktor, keine Authorisierung gegen Webservice nötig

@@ -15,7 +15,7 @@ namespace ObdeLix.ALPO {
         /// proxy when it is first built, not at compile time.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SucheIMDGCode_page", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheIMDGCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_SucheIMDGCode_page(SuchObjektDTO imdgSuchDto, int from, int to) {
             // The operation name passed to Invoke must match this method's own name, because the
             // proxy looks up the serialization metadata by it. The array is matched to the
@@ -78,7 +78,7 @@ namespace ObdeLix.ALPO {
         /// whole result rather than a page.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SucheWarenCode", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheWarenCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_SucheWarenCode(IXLERIAWarencodeSuchDTO wareSuchDto, string sprachId, bool mitAltdaten) {
             // The order of the elements is wareSuchDto, sprachId, mitAltdaten. It must stay in
             // step with the signature and the service contract.
@@ -126,7 +126,7 @@ namespace ObdeLix.ALPO {
         /// The attribute order differs from the other methods, but it has no effect. The header is
         /// still attached.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SucheWarenCode_page", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheWarenCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_SucheWarenCode_page(IXLERIAWarencodeSuchDTO wareSuchDto, int from, int to, string sprachId) {
             // sprachId comes last, after the page bounds. Swapping it with from or to would still
@@ -174,7 +174,7 @@ namespace ObdeLix.ALPO {
         /// transport modes. The service decides which of its fields it uses.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SucheVerkehrstraegerCode", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheVerkehrstraegerCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_SucheVerkehrstraegerCode(SuchObjektDTO verkehrstraegerSuchDto, string sprachId, bool mitAltdaten) {
             // The values are passed unchanged. Any validation of sprachId or mitAltdaten happens
             // only on the server.
@@ -219,7 +219,7 @@ namespace ObdeLix.ALPO {
         /// Paged variant. from and to are sent as given, and their meaning is set by the service.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SucheVerkehrstraegerCode_page", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheVerkehrstraegerCode_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_SucheVerkehrstraegerCode_page(SuchObjektDTO verkehrstraegerSuchDto, int from, int to, string sprachId) {
             // The argument order is dto, from, to, sprachId, matching the signature.
             object[] results = this.Invoke("Ixleria_SucheVerkehrstraegerCode_page", new object[] {
@@ -264,7 +264,7 @@ namespace ObdeLix.ALPO {
         /// Error in the async form.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_LoescheVerkehrstraegerCode", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_LoescheVerkehrstraegerCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ixleria_LoescheVerkehrstraegerCode(string verkehrstraegerCode) {
             // The results array is ignored because there is no return value.
             this.Invoke("Ixleria_LoescheVerkehrstraegerCode", new object[] {
@@ -301,7 +301,7 @@ namespace ObdeLix.ALPO {
         /// Error in the async form.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SpeichereVerkehrstraegerCodes", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SpeichereVerkehrstraegerCodes", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ixleria_SpeichereVerkehrstraegerCodes(IXLERIAVerkehrstraegerDTO verkehrstraegerDto) {
             // The whole DTO is serialized into the request. Fields left at their defaults are sent
             // as well.
@@ -339,7 +339,7 @@ namespace ObdeLix.ALPO {
         /// Unpaged ship search. The whole result is returned in one DataSet.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SucheSchiff", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheSchiff", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_SucheSchiff(SuchObjektDTO schiffSuchDto) {
             // There is only one argument, so there is no ordering to keep.
             object[] results = this.Invoke("Ixleria_SucheSchiff", new object[] {
@@ -376,7 +376,7 @@ namespace ObdeLix.ALPO {
         /// Paged ship search. It takes the same SuchObjektDTO as the unpaged search, plus from and
         /// to.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SucheSchiff_page", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SucheSchiff_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_SucheSchiff_page(SuchObjektDTO schiffSuchDto, int from, int to) {
             // The order is dto, from, to.
@@ -419,7 +419,7 @@ namespace ObdeLix.ALPO {
         /// service deletes.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_LoescheSchiff", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_LoescheSchiff", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ixleria_LoescheSchiff(string sisNr, bool import) {
             // The order sisNr, import must match the signature.
             this.Invoke("Ixleria_LoescheSchiff", new object[] {
@@ -458,7 +458,7 @@ namespace ObdeLix.ALPO {
         /// returned tables. The paging details travel inside IXLERIASchiffSuchDTO rather than as
         /// separate parameters.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_CountSchiffe_paging", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountSchiffe_paging", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet Ixleria_CountSchiffe_paging(IXLERIASchiffSuchDTO schiffsuchDto) {
             // There is a single DTO argument.
@@ -497,7 +497,7 @@ namespace ObdeLix.ALPO {
         /// and to directly.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_GetSchiffe_paging", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetSchiffe_paging", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetSchiffe_paging(IXLERIASchiffSuchDTO schiffsuchDto) {
             // There is a single DTO argument.
             object[] results = this.Invoke("Ixleria_GetSchiffe_paging", new object[] {
@@ -534,7 +534,7 @@ namespace ObdeLix.ALPO {
         /// A void save. Check for exceptions, or for Error in the async form.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_SpeichereSchiff", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_SpeichereSchiff", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ixleria_SpeichereSchiff(IXLERIASchiffDTO schiffDto) {
             // The whole IXLERIASchiffDTO is serialized into the request.
             this.Invoke("Ixleria_SpeichereSchiff", new object[] {
@@ -570,7 +570,7 @@ namespace ObdeLix.ALPO {
         /// Returns the labels for one order-type code, as a DataSet.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_GetAuftragsartBezeichnungen", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetAuftragsartBezeichnungen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetAuftragsartBezeichnungen(string auftragsartcode) {
             // auftragsartcode is sent as given. A null value is serialized as a missing or nil
             // element.
@@ -609,7 +609,7 @@ namespace ObdeLix.ALPO {
         /// service exactly.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stammdaten.example/Ixleria_GetAuftragart", RequestNamespace="http://stammdaten.example/", ResponseNamespace="http://stammdaten.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetAuftragart", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetAuftragart(string auftragsartcode) {
             // The name string must match the method name exactly as spelled.
             object[] results = this.Invoke("Ixleria_GetAuftragart", new object[] {

@@ -9,10 +9,6 @@ namespace ObdeLix.ALPO {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://vendor.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -23,9 +19,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback SpeichereBHTVerpackungCodeOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SpeichereBHTVerpackungCode", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SpeichereBHTVerpackungCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public void SpeichereBHTVerpackungCode(BHTVerpackungCodeDTO verpackungDTO) {
             this.Invoke("SpeichereBHTVerpackungCode", new object[] {
@@ -51,9 +45,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetBenutzerByLoginOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetBenutzerByLogin", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzerByLogin", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public BenutzerDTO GetBenutzerByLogin(string login) {
             object[] results = this.Invoke("GetBenutzerByLogin", new object[] {
@@ -80,9 +72,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetBenutzerOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetBenutzer", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzer", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public BenutzerDTO GetBenutzer(string login, string passwort) {
             object[] results = this.Invoke("GetBenutzer", new object[] {
@@ -111,9 +101,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetRollenNameOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetRollenName", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetRollenName", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string GetRollenName(string rollenId) {
             object[] results = this.Invoke("GetRollenName", new object[] {
@@ -140,9 +128,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetSprachIDOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetSprachID", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetSprachID", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string GetSprachID(string spracheName) {
             object[] results = this.Invoke("GetSprachID", new object[] {
@@ -169,9 +155,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetRollenListeOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetRollenListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetRollenListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetRollenListe() {
             object[] results = this.Invoke("GetRollenListe", new object[0]);
@@ -196,9 +180,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetBenutzerModuleOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetBenutzerModule", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzerModule", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetBenutzerModule(string benutzerID) {
             object[] results = this.Invoke("GetBenutzerModule", new object[] {
@@ -225,9 +207,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetStandortListeOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetStandortListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetStandortListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetStandortListe(string mandantID) {
             object[] results = this.Invoke("GetStandortListe", new object[] {
@@ -254,9 +234,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetLizenzenNaheAblaufdatumOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetLizenzenNaheAblaufdatum", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetLizenzenNaheAblaufdatum", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public string GetLizenzenNaheAblaufdatum(string mandantId, int tage) {
             object[] results = this.Invoke("GetLizenzenNaheAblaufdatum", new object[] {
@@ -285,9 +263,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetSprachenListeOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetSprachenListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetSprachenListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetSprachenListe() {
             object[] results = this.Invoke("GetSprachenListe", new object[0]);
@@ -312,9 +288,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetMandantenListeOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetMandantenListe", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetMandantenListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetMandantenListe() {
             object[] results = this.Invoke("GetMandantenListe", new object[0]);
@@ -339,9 +313,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback SucheStandortOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SucheStandort", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheStandort", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheStandort(StandortSuchDTO standortSuchDto) {
             object[] results = this.Invoke("SucheStandort", new object[] {
@@ -368,9 +340,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback SucheStandort_pageOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SucheStandort_page", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheStandort_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheStandort_page(StandortSuchDTO standortSuchDto, int from, int to) {
             object[] results = this.Invoke("SucheStandort_page", new object[] {
@@ -401,9 +371,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetNeusteLizenzOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetNeusteLizenz", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetNeusteLizenz", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetNeusteLizenz(string standortId) {
             object[] results = this.Invoke("GetNeusteLizenz", new object[] {
@@ -430,9 +398,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback GetBenutzerModulnamenOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetBenutzerModulnamen", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/GetBenutzerModulnamen", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet GetBenutzerModulnamen(string benutzerId, string standortID) {
             object[] results = this.Invoke("GetBenutzerModulnamen", new object[] {
@@ -461,9 +427,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback SucheAbteilungOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SucheAbteilung", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheAbteilung", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheAbteilung(AbteilungSuchDTO abteilungSuchDto) {
             object[] results = this.Invoke("SucheAbteilung", new object[] {
@@ -490,9 +454,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback SucheAbteilung_pageOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SucheAbteilung_page", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheAbteilung_page", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheAbteilung_page(AbteilungSuchDTO abteilungSuchDto, int from, int to) {
             object[] results = this.Invoke("SucheAbteilung_page", new object[] {
@@ -523,9 +485,7 @@ namespace ObdeLix.ALPO {
             }
         }
         
-        private System.Threading.SendOrPostCallback SucheMandantenOperationCompleted;
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SucheMandanten", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheMandanten", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         public System.Data.DataSet SucheMandanten(SuchObjektDTO suchObjektDto) {
             object[] results = this.Invoke("SucheMandanten", new object[] {

@@ -13,7 +13,7 @@ namespace ObdeLix.ALPO {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://vendor.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ALPOWebServiceSoap", Namespace="http://mivirex.de/")]
     public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private ServiceAuthHeader serviceAuthHeaderValueField;

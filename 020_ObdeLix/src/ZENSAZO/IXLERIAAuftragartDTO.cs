@@ -1,4 +1,4 @@
-namespace ObdeLix.ZENSAZO {
+namespace ObdeLix.ALPO {
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34281")]

@@ -1,4 +1,4 @@
-namespace ObdeLix.ZENSAZO {
+namespace ObdeLix.ALPO {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;

@@ -1,4 +1,4 @@
-namespace ObdeLix.ZENSAZO {
+namespace ObdeLix.ALPO {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -1,4 +1,4 @@
-namespace ObdeLix.ZENSAZO {
+namespace ObdeLix.ALPO {
     using System.Xml.Serialization;
 
     /// <remarks/>

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ObdeLix.ZENSAZO {
+namespace ObdeLix.ALPO {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -9,40 +9,8 @@ namespace ObdeLix.ZENSAZO {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZENSAZOWebServiceSoap", Namespace="http://mivirex.de/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
-    public partial class ZENSAZOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        public event LoescheBHTReederCodeCompletedEventHandler LoescheBHTReederCodeCompleted;
-        
-        public event SpeichereBHTReederCodesCompletedEventHandler SpeichereBHTReederCodesCompleted;
-        
-        public event SucheBHTSchiffCompletedEventHandler SucheBHTSchiffCompleted;
-        
-        public event SucheBHTSchiff_pageCompletedEventHandler SucheBHTSchiff_pageCompleted;
-        
-        public event LoescheBHTSchiffCompletedEventHandler LoescheBHTSchiffCompleted;
-        
-        public event CountBHTSchiffe_pagingCompletedEventHandler CountBHTSchiffe_pagingCompleted;
-        
-        public event GetBHTSchiffe_pagingCompletedEventHandler GetBHTSchiffe_pagingCompleted;
-        
-        public event SpeichereBHTSchiffCompletedEventHandler SpeichereBHTSchiffCompleted;
-        
-        public event SucheBHTStatusCodeCompletedEventHandler SucheBHTStatusCodeCompleted;
-        
-        public event SucheBHTStatusCode_pageCompletedEventHandler SucheBHTStatusCode_pageCompleted;
-        
-        public event LoescheBHTStatusCodeCompletedEventHandler LoescheBHTStatusCodeCompleted;
-        
-        public event SpeichereBHTStatusCodeCompletedEventHandler SpeichereBHTStatusCodeCompleted;
-        
-        public event StartUpdateCompletedEventHandler StartUpdateCompleted;
-        
-        public event GetAuftragsartBezeichnungenCompletedEventHandler GetAuftragsartBezeichnungenCompleted;
+    public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]

@@ -1,18 +1,14 @@
-namespace ObdeLix.ZENSAZO {
+namespace ObdeLix.ALPO {
     using System.Data;
     
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectDTO))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZENSAZOWebServiceSoap", Namespace="http://soap-service.example/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class ZENSAZOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class ALPOWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_GetIMDGbyIMDGUN", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetIMDGbyIMDGUN", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetIMDGbyIMDGUN(string imdgCode, string unNr) {
             object[] results = this.Invoke("Ixleria_GetIMDGbyIMDGUN", new object[] {
                         imdgCode,
@@ -44,7 +40,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_GetVerpackungscodeListe", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetVerpackungscodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetVerpackungscodeListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetVerpackungscodeListe", new object[] {
                         sprachId,
@@ -76,7 +72,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_GetUSPcodeListe", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetUSPcodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetUSPcodeListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetUSPcodeListe", new object[] {
                         sprachId,
@@ -108,7 +104,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_GetUmschlaghinweiscodeListe", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetUmschlaghinweiscodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetUmschlaghinweiscodeListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetUmschlaghinweiscodeListe", new object[] {
                         sprachId,
@@ -140,7 +136,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_GetZollversandstatusListe", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetZollversandstatusListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetZollversandstatusListe(string sprachId, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetZollversandstatusListe", new object[] {
                         sprachId,
@@ -172,7 +168,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_GetAuftragartKonventionell", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_GetAuftragartKonventionell", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Ixleria_GetAuftragartKonventionell(string sprachId, IXLERIAAuftragkopfDTO kopfdto, bool mitAltdaten) {
             object[] results = this.Invoke("Ixleria_GetAuftragartKonventionell", new object[] {
                         sprachId,
@@ -206,7 +202,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_CountAuftragart", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountAuftragart", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountAuftragart(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_CountAuftragart", new object[] {
                         suchObjektDto,
@@ -238,7 +234,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_CountLaenderCode", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountLaenderCode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountLaenderCode(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_CountLaenderCode", new object[] {
                         suchObjektDto,
@@ -270,7 +266,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_CountSchiff", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountSchiff", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountSchiff(SuchObjektDTO suchObjektDto) {
             object[] results = this.Invoke("Ixleria_CountSchiff", new object[] {
                         suchObjektDto});
@@ -300,7 +296,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_CountSchuppencode", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountSchuppencode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountSchuppencode(SuchObjektDTO suchObjektDto) {
             object[] results = this.Invoke("Ixleria_CountSchuppencode", new object[] {
                         suchObjektDto});
@@ -330,7 +326,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_CountVerkehrstraeger", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountVerkehrstraeger", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountVerkehrstraeger(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_CountVerkehrstraeger", new object[] {
                         suchObjektDto,
@@ -362,7 +358,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_CountWarencode", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountWarencode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountWarencode(SuchObjektDTO suchObjektDto, string sprachId) {
             object[] results = this.Invoke("Ixleria_CountWarencode", new object[] {
                         suchObjektDto,
@@ -394,7 +390,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_CountIMDGcode", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CountIMDGcode", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Ixleria_CountIMDGcode(SuchObjektDTO suchObjektDto) {
             object[] results = this.Invoke("Ixleria_CountIMDGcode", new object[] {
                         suchObjektDto});
@@ -424,7 +420,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/Ixleria_CopyAuftragkopf_Absetzer", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/Ixleria_CopyAuftragkopf_Absetzer", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public IXLERIAAuftragkopfDTO Ixleria_CopyAuftragkopf_Absetzer(IXLERIAAuftragkopfDTO anliefererAuftragskopfDto, IXLERIAAuftragartDTO absetzerAuftragsartDto) {
             object[] results = this.Invoke("Ixleria_CopyAuftragkopf_Absetzer", new object[] {
                         anliefererAuftragskopfDto,
@@ -456,7 +452,7 @@ namespace ObdeLix.ZENSAZO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-service.example/getIxleria_MaklercodeListe", RequestNamespace="http://soap-service.example/", ResponseNamespace="http://soap-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/getIxleria_MaklercodeListe", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet getIxleria_MaklercodeListe(bool mitAltdaten) {
             object[] results = this.Invoke("getIxleria_MaklercodeListe", new object[] {
                         mitAltdaten});

@@ -1,0 +1,54 @@
+namespace ObdeLix.ALPO {
+    using System.Xml.Serialization;
+    
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.0.30319.34281")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://mivirex.de/")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public class BHTUspCodeDTO : ObjectDTO
+    {
+        private string idField;
+        private string uSPCodeField;
+        private System.DateTime aenderung_amField;
+        private string aenderung_vonField;
+        private System.DateTime gueltig_abField;
+        private System.DateTime gueltig_bisField;
+
+        public string ID
+        {
+            get { return this.idField; }
+            set { this.idField = value; }
+        }
+
+        public string USPCode
+        {
+            get { return this.uSPCodeField; }
+            set { this.uSPCodeField = value; }
+        }
+
+        public System.DateTime Aenderung_am
+        {
+            get { return this.aenderung_amField; }
+            set { this.aenderung_amField = value; }
+        }
+
+        public string Aenderung_von
+        {
+            get { return this.aenderung_vonField; }
+            set { this.aenderung_vonField = value; }
+        }
+
+        public System.DateTime Gueltig_ab
+        {
+            get { return this.gueltig_abField; }
+            set { this.gueltig_abField = value; }
+        }
+
+        public System.DateTime Gueltig_bis
+        {
+            get { return this.gueltig_bisField; }
+            set { this.gueltig_bisField = value; }
+        }
+    }
+}
