@@ -41,9 +41,14 @@ INSERT INTO CORE_Benutzer (ID, Login, Passwort, Vorname, Nachname, EMail, Mandan
         'b1f3c2d4-1111-4a6b-8c7d-000000000001', 'b1f3c2d4-2222-4a6b-8c7d-000000000001', 'b1f3c2d4-4444-4a6b-8c7d-000000000003',
         '1', false, false, localtimestamp, 'setup');
 
-INSERT INTO CORE_Abteilung_Benutzer (abteilung_id, Benutzer_ID) VALUES
-    ('b1f3c2d4-3333-4a6b-8c7d-000000000001', 'b1f3c2d4-6666-4a6b-8c7d-000000000001'),
-    ('b1f3c2d4-3333-4a6b-8c7d-000000000001', 'b1f3c2d4-6666-4a6b-8c7d-000000000002');
+INSERT INTO CORE_Profil (ID, Name, Archiviert, Mandant_ID, aenderung_am, aenderung_von) VALUES
+    ('b1f3c2d4-7777-4a6b-8c7d-000000000001', 'Standard', false, 'b1f3c2d4-1111-4a6b-8c7d-000000000001', localtimestamp, 'setup');
+INSERT INTO CORE_Standort_Profil (Profil_ID, Standort_ID) VALUES
+    ('b1f3c2d4-7777-4a6b-8c7d-000000000001', 'b1f3c2d4-2222-4a6b-8c7d-000000000001');
+
+INSERT INTO CORE_Abteilung_Benutzer (abteilung_id, Benutzer_ID, Profil_id) VALUES
+    ('b1f3c2d4-3333-4a6b-8c7d-000000000001', 'b1f3c2d4-6666-4a6b-8c7d-000000000001', 'b1f3c2d4-7777-4a6b-8c7d-000000000001'),
+    ('b1f3c2d4-3333-4a6b-8c7d-000000000001', 'b1f3c2d4-6666-4a6b-8c7d-000000000002', 'b1f3c2d4-7777-4a6b-8c7d-000000000001');
 
 -- The database version the login compares with the program's version (tenant '0' holds the global properties).
 INSERT INTO CORE_Eigenschaften (mandant_ID, key, wert) VALUES ('0', 'DBVERSION', '1.40.0.0');

@@ -43,7 +43,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public int Width
         {
             get { return label.Width; }
-            set { label.AutoSize = false; label.Width = value; }
+            set { label.AutoSize = sizingMode == PanelSizingMode.AutoSize; label.Width = value; }
         }
 
         /// <summary>The width the panel's text and image need.</summary>

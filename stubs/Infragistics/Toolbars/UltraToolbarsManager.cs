@@ -90,7 +90,7 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         private readonly RootToolsCollection tools;
         private readonly UltraToolbarsCollection toolbars;
-        private readonly List<UltraToolbarsDockArea> dockAreas = new List<UltraToolbarsDockArea>();
+        internal readonly List<UltraToolbarsDockArea> dockAreas = new List<UltraToolbarsDockArea>();
         private int initializing;
         private bool filterInstalled;
 
@@ -260,7 +260,7 @@ namespace Infragistics.Win.UltraWinToolbars
         }
     }
 
-    /// <summary>An edge of the container that shows the toolbars docked there (all toolbars show at the top).</summary>
+    /// <summary>An edge of the container that shows the toolbars docked there (all toolbars show in the first top area).</summary>
     public class UltraToolbarsDockArea : Panel
     {
         private UltraToolbarsManager manager;
@@ -310,7 +310,7 @@ namespace Infragistics.Win.UltraWinToolbars
             SuspendLayout();
             Controls.Clear();
             int extent = 0;
-            if (manager != null && dockedPosition == DockedPosition.Top)
+            if (manager != null && dockedPosition == DockedPosition.Top && manager.dockAreas.Find(delegate (UltraToolbarsDockArea a) { return a.DockedPosition == DockedPosition.Top; }) == this)
             {
                 SortedDictionary<int, List<UltraToolbar>> rows = new SortedDictionary<int, List<UltraToolbar>>();
                 foreach (UltraToolbar t in manager.Toolbars)
