@@ -5,6 +5,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# A German program: German dates and numbers, as on the desktops it was written for.
+export LANG=de_DE.UTF-8
 [ -f bin/PresentationLayer.exe ] || dotnet build Logistik.sln -nologo -v q
 bash db/start-db.sh
 data="$HOME/mivirex/AdvantageLPO"

@@ -8,7 +8,7 @@ namespace VELRALIN
     /// Auftragkopf Data Transfer Object. Used to transfer data between different parts of the application
     /// </summary>
     [Serializable]
-    [DTOInfo("BHT_Auftragskopf")]
+    [DTOInfo("LANRIREN_Auftragskopf")]
     public class LanbeViaskopfDTO : ObjectDTO
     {
         /// <summary>

@@ -98,7 +98,7 @@ namespace CynoRex
                             "auftragsarten", "TALRENO_AUFTRAGSART"));
             modulItems.Add(createModulItem("CynoRex.UserControls.LANRIRENContainerBauartControl__Neu",
                 "container_bauarten", "TALRENO_CONTAINERBAUART"));
-            modulItems.Add(createModulItem("CynoRex.UserControls.LANRIRENContainerISOControl__Neu",
+            modulItems.Add(createModulItem("CynoRex.UserControls.BHTContainerISOControl__Neu",
                 "container_iso_codes", "TALRENO_ISOCODE"));
                        modulItems.Add(createModulItem("CynoRex.UserControls.LANRIRENHafenCodeControl",
             "hafencodes", "TALRENO_HAFENCODE"));
@@ -114,7 +114,7 @@ namespace CynoRex
                 "statuscodes", "TALRENO_STATUSCODE"));
             modulItems.Add(createModulItem("CynoRex.UserControls.LANRIRENSchiffControl__Neu",
                 "sis_schiffsdaten", "TALRENO_SIS"));
-            modulItems.Add(createModulItem("CynoRex.UserControls.LANRIRENUmschlaghinweisControl",
+            modulItems.Add(createModulItem("CynoRex.UserControls.BHTUmschlaghinweisControl",
                 "umschlagshinweiscode", "TALRENO_UMSCHLAGHINWEISCODE"));
             modulItems.Add(createModulItem("CynoRex.UserControls.BHTUNLocationCodeControl",
                 "unlocationcodes", "TALRENO_UNLOCATIONCODE"));

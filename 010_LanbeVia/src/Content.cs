@@ -12,8 +12,6 @@ using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinToolbars;
 
 using DTO;
-using Statics;
-using VELRALIN.ViewModels;
 
 namespace LanbeVia
 {
@@ -193,7 +191,7 @@ namespace LanbeVia
             // StartPlugin, so both look up the same key.
             if(className.Equals("StartFrame"))
             {
-                className = "LanbeVia.GUI.UserControls.LANRIRENStartFrame";
+                className = "LanbeVia.GUI.UserControls.BHTStartFrame";
             }
          
             // Requires the plugins to be loaded already; there is no lazy load here.
@@ -288,7 +286,7 @@ namespace LanbeVia
             // keyed by the full name.
             if(className.Equals("StartFrame"))
             {
-                className = "LanbeVia.GUI.UserControls.LANRIRENStartFrame";
+                className = "LanbeVia.GUI.UserControls.BHTStartFrame";
             }
 
             if (plugins != null)

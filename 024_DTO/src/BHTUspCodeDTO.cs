@@ -6,7 +6,7 @@ namespace DTO
     /// <summary>
     /// Summary description for DTOClass_BHTUSPCode.
     /// </summary>
-    [DTOInfo("BHT_USPCode")]
+    [DTOInfo("LANRIREN_USPCode")]
     public class BHTUspCodeDTO : ObjectDTO
     {
         /// <summary>

@@ -1,5 +1,4 @@
 using ALPO_Spring;
-using Mivirex.Zensazo.Zapp.BusinessObject.WAWI;
 using Infragistics.Win.UltraWinExplorerBar;
 using PORTBASE_GUI.util;
 using ZAPP_Proxy.PORTBASE;
@@ -10,7 +9,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Resources;
 using System.Threading;
-using BusinessLayer.BusinessObjectTypes;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -18,8 +16,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Interfaces;
 using Interfaces.Core;
 using PORTBASE_Util;
-using PORTBASE_Util.Util;
-using ZAPP_BusinessObjects.WAWI.OrganisationBO;
 
 
 namespace PORTBASE_GUI {
@@ -34,6 +30,7 @@ namespace PORTBASE_GUI {
         private static BackgroundWorker bw = new BackgroundWorker();
 
         private String mKey;
+        private ResourceManager rm;
 
 
         public override List<UltraExplorerBarItem> GetModulItems() {
@@ -130,6 +127,8 @@ namespace PORTBASE_GUI {
         public override void InitializeContentClass(String modulKey, IHost host) {
             this.mKey = modulKey;
             this.objHost = host;
+            // createModulItem liest die Texte der Einträge hieraus
+            this.ResourceManager = new ResourceManager("PORTBASE_GUI.PORTBASEGUIResource", Assembly.GetAssembly(typeof (Content)));
 
             // The handler is added on each call to the shared worker, so a second call adds it
             // again, and RunWorkerAsync throws while the worker is still busy.

@@ -5,10 +5,7 @@ using System.Text;
 using System.Threading;
 using Interfaces;
 using Interfaces.Core;
-using ALPO.Core;
-using BHT_Stammdaten;
 using Infragistics.Win.UltraWinToolbars;
-using ALPO.Util;
 using ZAPP_Stammdaten;
 
 namespace ZAPP_Stammdaten
@@ -18,6 +15,7 @@ namespace ZAPP_Stammdaten
         private string DEFAULT_ITEM_TAG = "StartFrame";
         private string DEFAULT_ITEM_KEY = "StartFrame";
         private string mKey;
+        private System.Resources.ResourceManager rm;
         /// <summary>
         /// Gibt eine Liste an Programm-Bereichen zurück, die als Items in der NavigationBox angezeigt werden
         /// </summary>
@@ -179,6 +177,7 @@ namespace ZAPP_Stammdaten
         {
             this.mKey = modulKey;
             this.objHost = host;
+            this.ResourceManager = new System.Resources.ResourceManager("ZAPP_Stammdaten.ZAPPStammdatenResource", typeof(Content).Assembly);
         }
 
         /// <summary>

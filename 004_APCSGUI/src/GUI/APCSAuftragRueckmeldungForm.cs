@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using APCS_Util.Enums;
 using CORE_Util;
+using EnumHelper = CORE_Util.EnumHelper;
 using DTO;
 using Infragistics.Win.UltraWinToolTip;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;

@@ -20,7 +20,6 @@ using CORE_Validation.ValidationObjects.APCS;
 using DTO;
 using CORE_Validation.ValidationObjects.Base;
 using CORE_Controls;
-using CORE_Validation.Flags;
 using ZAPP_Proxy;
 
 

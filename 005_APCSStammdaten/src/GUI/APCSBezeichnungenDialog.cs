@@ -9,11 +9,8 @@ using System.Windows.Forms;
 using CORE_Base;
 using CORE_Util;
 using DTO;
-using Mivirex.Zensazo.Spring.Util;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
-using Mivirex.Zensazo.Zapp.BusinessObject.BDE;
-using Mivirex.Zensazo.Zapp.BusinessObject.SAP;
 
 using BusinessLayer;
 
@@ -153,11 +150,11 @@ namespace APCS_Stammdaten.GUI
 					return false;
 				}
 				APCSBezeichnung selected_bez = null;
-				// A record without a label set gets an empty HashedSet, so the loop below finds
+				// A record without a label set gets an empty HashSet, so the loop below finds
 				// nothing and the new label can be added.
 				if(this.currentDatensatz.Bezeichnungen == null)
 				{
-					this.currentDatensatz.Bezeichnungen = new Iesi.Collections.HashedSet();
+					this.currentDatensatz.Bezeichnungen = new HashSet<APCSBezeichnung>();
 				}
 				foreach (APCSBezeichnung apcsBez in this.currentDatensatz.Bezeichnungen)
 				{

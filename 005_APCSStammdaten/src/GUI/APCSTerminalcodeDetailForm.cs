@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Collections;
+using System.Linq;
 using System.Resources;
 using System.ComponentModel;
 using System.Reflection;
@@ -121,7 +122,7 @@ namespace APCS_Stammdaten.GUI
 				{
 					// The grid binds to a copy of the list, so later changes to Bezeichnungen show
 					// only after a rebind.
-					IList datasource = new System.Collections.ArrayList(currentAPCSTerminal.Bezeichnungen);
+					IList datasource = new System.Collections.ArrayList(currentAPCSTerminal.Bezeichnungen.ToList());
 					uGridBezeichnungen.DataSource = datasource;
 				}
 				else
@@ -456,7 +457,7 @@ namespace APCS_Stammdaten.GUI
 						break;
 					}
 				}
-				IList datasource = new ArrayList(currentAPCSTerminal.Bezeichnungen);
+				IList datasource = new ArrayList(currentAPCSTerminal.Bezeichnungen.ToList());
 				uGridBezeichnungen.DataSource = datasource;
 			}
 		}
@@ -490,7 +491,7 @@ namespace APCS_Stammdaten.GUI
 			hatAenderungen = hatAenderungen || frm.HatAenderungenGespeichert;
 			if(currentAPCSTerminal.Bezeichnungen != null && currentAPCSTerminal.Bezeichnungen.Count > 0)
 			{
-				IList datasource = new ArrayList(currentAPCSTerminal.Bezeichnungen);
+				IList datasource = new ArrayList(currentAPCSTerminal.Bezeichnungen.ToList());
 				uGridBezeichnungen.DataSource = datasource;
 				// Binding a plain list shows every property, so the technical columns are hidden
 				// again after each rebind.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
@@ -523,7 +524,7 @@ namespace APCS_Stammdaten.GUI {
                     // The grid is bound to a new list holding the same items, not to Bezeichnungen
                     // itself. Every change to Bezeichnungen therefore needs a rebind, as in
                     // loescheBezeichnung and zeigeBezeichnungenDialog.
-                    IList datasource = new ArrayList(currentAPCSZolldokumentTyp.Bezeichnungen);
+                    IList datasource = new ArrayList(currentAPCSZolldokumentTyp.Bezeichnungen.ToList());
                     this.uGridBezeichnungen.DataSource = datasource;
                 } else {
                     // An empty table with only Sprache and Text columns keeps the grid's layout
@@ -813,7 +814,7 @@ namespace APCS_Stammdaten.GUI {
                         break;
                     }
                 }
-                IList datsource = new ArrayList(currentAPCSZolldokumentTyp.Bezeichnungen);
+                IList datsource = new ArrayList(currentAPCSZolldokumentTyp.Bezeichnungen.ToList());
                 this.uGridBezeichnungen.DataSource = datsource;
             }
         }
@@ -846,7 +847,7 @@ namespace APCS_Stammdaten.GUI {
             this.hatAenderungen = (this.hatAenderungen || dialog.HatAenderungenGespeichert);
             
             if (currentAPCSZolldokumentTyp.Bezeichnungen != null && currentAPCSZolldokumentTyp.Bezeichnungen.Count > 0) {
-                IList datasource = new ArrayList(currentAPCSZolldokumentTyp.Bezeichnungen);
+                IList datasource = new ArrayList(currentAPCSZolldokumentTyp.Bezeichnungen.ToList());
                 this.uGridBezeichnungen.DataSource = datasource;
                 // Rebinding to a fresh list can bring the data columns back. All except Sprache
                 // and Text are hidden again.

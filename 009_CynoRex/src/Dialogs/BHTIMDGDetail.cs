@@ -19,7 +19,7 @@ namespace CynoRex.Dialogs
         /// Must match the table name in the dataset returned by GetLANRIRENImdgbyImdgUN; otherwise
         /// Tables[...] yields null and reading Rows throws.
         /// </summary>
-        private const string IMDG_TABELLEN_NAME = "LANRIREN_IMDGCode";
+        private const string IMDG_TABELLEN_NAME = "BHT_IMDGCode";
 
         private BHTimdgDTO currentIMDGDetailDTO;
         private BenutzerDTO angemeldeterBenutzerDTO;
@@ -422,7 +422,7 @@ namespace CynoRex.Dialogs
         /// <returns>true, wenn doppelter IMDG-Code schon in DB vorhanden, sonst false</returns>
         private bool findeDoppeltenNamen()
         {
-            DataSet dataset = LANRIRENVerwaltungFassade.GetLANRIRENImdgbyImdgUN(utxtImdgCode.Text, utxtUN_nr.Text);
+            DataSet dataset = LANRIRENVerwaltungFassade.GetBHTImdgbyImdgUN(utxtImdgCode.Text, utxtUN_nr.Text);
 
             // A null result is treated as "no duplicate".
             if (dataset == null)

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Data;
 
 using DTO;
+using LANRIRENContainerISODTO = DTO.BHTContainerISODTO;
 using BusinessLayer;
 
 namespace CynoRex.Dialogs
@@ -17,7 +18,7 @@ namespace CynoRex.Dialogs
 	/// </summary>
 	public class BHTISOCodeDetail : System.Windows.Forms.Form
 	{
-        private const string ISOCODE_TABELLEN_NAME = "LANRIREN_Container_ISO";
+        private const string ISOCODE_TABELLEN_NAME = "BHT_Container_ISO";
 
         /// <summary>
         /// Referenz zur ISOCode - DTO

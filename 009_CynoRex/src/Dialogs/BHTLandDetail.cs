@@ -446,7 +446,7 @@ namespace CynoRex.Dialogs
 
         private void zeigeLandBezeichnungenDialog(UltraGridRow row)
         {
-            BHTLandBezeichnungen bezeichnungen = new BHTLandBezeichnungen();
+            LANRIRENLandBezeichnungen bezeichnungen = new LANRIRENLandBezeichnungen();
             bezeichnungen.INITun_code = currentLandDetailDTO.Un_code;
             bezeichnungen.AngemeldeterBenutzerDTO = AngemeldeterBenutzerDTO;
             if (row != null)

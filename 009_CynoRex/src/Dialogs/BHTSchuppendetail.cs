@@ -18,7 +18,6 @@ namespace CynoRex.Dialogs
 	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinSchedule;
 	using Infragistics.Win.UltraWinToolTip;
-	using Infragistics.Documents.Excel;
 	using Infragistics.Win.UltraWinToolbars;
 
 	

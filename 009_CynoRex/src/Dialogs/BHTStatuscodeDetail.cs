@@ -868,7 +868,7 @@ namespace CynoRex.Dialogs
 
 		private void zeigeStatusCodeBezeichnungenDialog(Infragistics.Win.UltraWinGrid.UltraGridRow row)
 		{
-			BHTStatusCodeBezeichnungen frmStatusBezeichnungen = new BHTStatusCodeBezeichnungen ();
+			LANRIRENStatusCodeBezeichnungen frmStatusBezeichnungen = new LANRIRENStatusCodeBezeichnungen ();
 			frmStatusBezeichnungen.INITstatus_code = this.currentBHTStatusDetailDTO.Statuscode ;
 			frmStatusBezeichnungen.AngemeldeterBenutzerDTO = this.AngemeldeterBenutzerDTO;
 			if (row != null)

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using DTO;
+using LANRIRENUspCodeDTO = DTO.BHTUspCodeDTO;
 using BusinessLayer;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

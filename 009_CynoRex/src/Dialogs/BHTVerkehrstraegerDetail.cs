@@ -518,7 +518,7 @@ namespace CynoRex.Dialogs
         /// <param name="row">Ausgewählte Zeile oder null für eine neue Bezeichnung.</param>
         private void zeigeVerkehrstraegerBezeichnungenDialog(UltraGridRow row)
         {
-            BHTVerkehrstraegerBezeichnungen VerkehrstraegerCodeBezDialog = new BHTVerkehrstraegerBezeichnungen();
+            LANRIRENVerkehrstraegerBezeichnungen VerkehrstraegerCodeBezDialog = new LANRIRENVerkehrstraegerBezeichnungen();
             VerkehrstraegerCodeBezDialog.INITverkehrstraeger_code = currentVerkehrstraegerDetailDTO.Verkehrtraeger_code;
             VerkehrstraegerCodeBezDialog.AngemeldeterBenutzerDTO = this.AngemeldeterBenutzerDTO;
 

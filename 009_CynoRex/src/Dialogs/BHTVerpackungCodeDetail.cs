@@ -6,7 +6,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using CynoRex.UIControls;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Reflection;
-using Infragistics.Win.SchedulingUIElements;
-using Infragistics.Win.SchedulingUIElements.Views;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
@@ -13,15 +11,11 @@ using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolTip;
 using System.Text;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 using System.Drawing;
 
 using CynoRex.Properties;
-using CORE_Controls.Util;
 using BusinessLayer;
 
-using DTO.ProduktivTable;
-using DTO.SystemTable;
 
 using CORE_Util;
 

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using CORE_Util;
 using System.Resources;
 using DTO;
+using LANRIRENContainerBauartDTO = DTO.BHTContainerBauartDTO;
 using System.Data;
 using BusinessLayer;
 
@@ -23,7 +24,7 @@ namespace CynoRex.Dialogs
     public class LANRIRENContainerBauartDetail : Form
     {
         // Tabellennamen
-        const string CONTAINERBAUART_TABELLEN_NAME = "LANRIREN_Container_Bauart";
+        const string CONTAINERBAUART_TABELLEN_NAME = "BHT_Container_Bauart";
 
         /// <summary>
         /// Standardkonstruktor
@@ -44,7 +45,7 @@ namespace CynoRex.Dialogs
             get { return newdata; }
             set { newdata = value; }
         }
-        public DTO.LANRIRENContainerBauartDTO CurrentBauartDetailDTO
+        public DTO.BHTContainerBauartDTO CurrentBauartDetailDTO
         {
             get { return currentBauartDetailDTO; }
             set { currentBauartDetailDTO = value; }
@@ -479,7 +480,7 @@ namespace CynoRex.Dialogs
                     case DialogResult.Cancel:
                         return;
                 }
-                LANRIRENVerwaltungFassade.LoescheLANRIRENContainerBartartCode(this.currentBauartDetailDTO.Bauart);
+                LANRIRENVerwaltungFassade.LoescheBHTContainerBartartCode(this.currentBauartDetailDTO.Bauart);
             }
         }
 
@@ -550,7 +551,7 @@ namespace CynoRex.Dialogs
                 }
                 #endregion
 
-                LANRIRENVerwaltungFassade.SpeichereLANRIRENContainerBartartCodes(currentBauartDetailDTO);
+                LANRIRENVerwaltungFassade.SpeichereBHTContainerBartartCodes(currentBauartDetailDTO);
 
                 // Refreshing the snapshot after a save means a later close does not ask again for
                 // changes that are already stored.
@@ -576,7 +577,7 @@ namespace CynoRex.Dialogs
         {
             String suchbegriff = CommonUtil.BestimmeSuchbegriff(utxtBauartCode.Text, null);
             DTO.SuchObjektDTO such = new SuchObjektDTO(suchbegriff, "bauart");
-            DataSet daten = LANRIRENVerwaltungFassade.SucheLANRIRENContainerBauartCode(such);
+            DataSet daten = LANRIRENVerwaltungFassade.SucheBHTContainerBauartCode(such);
 
             // A null result is treated as no duplicate.
             if (daten == null)

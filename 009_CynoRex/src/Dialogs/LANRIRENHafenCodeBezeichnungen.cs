@@ -45,7 +45,7 @@ namespace CynoRex.Dialogs
         {
             InitializeComponent();
             // The type only locates the assembly that holds the form's resource file.
-            rm = new System.Resources.ResourceManager("CynoRex.TalreNoResource", typeof(LANRIRENUmschlaghinweisCodeBezeichnungen).Assembly);
+            rm = new System.Resources.ResourceManager("CynoRex.TalreNoResource", typeof(BHTUmschlaghinweisCodeBezeichnungen).Assembly);
             rmUtil = new System.Resources.ResourceManager("CORE_Util.UtilResource", typeof(ObjectUtil).Assembly);
         }
 

@@ -33,8 +33,8 @@ namespace CynoRex.Dialogs
 		/// These names must match the table names in the DataSets returned by
 		/// LANRIRENVerwaltungFassade.
 		/// </summary>
-		private const String HAFENCODE_TABELLEN_NAME = "LANRIREN_Hafencode";
-		private const String HAFENCODE_BEZEICHNUNGEN_TABELLEN_NAME = "LANRIREN_Hafencode_Bezeichnung";
+		private const String HAFENCODE_TABELLEN_NAME = "BHT_Hafencode";
+		private const String HAFENCODE_BEZEICHNUNGEN_TABELLEN_NAME = "BHT_Hafencode_Bezeichnung";
 		#endregion
 		#region Steuerelemente Deklarationen
 		private UltraGroupBox ugrpLaenderCodeDetail;
@@ -58,8 +58,8 @@ namespace CynoRex.Dialogs
 		private Infragistics.Win.UltraWinToolTip.UltraToolTipManager uToolTipManager;
 		#endregion
 		#region Private Felder
-		private DTO.LANRIRENHafenCodeDTO currentHafenCodeDetailDTO;
-		private DTO.LANRIRENHafenCodeDTO dbHafenCodeDetailsDTO;
+		private DTO.BHTHafenCodeDTO currentHafenCodeDetailDTO;
+		private DTO.BHTHafenCodeDTO dbHafenCodeDetailsDTO;
 		private DTO.BenutzerDTO angemeldeterBenutzerDTO;
 		private System.Resources.ResourceManager rm;
 		private System.Resources.ResourceManager rmUtil;
@@ -556,7 +556,7 @@ namespace CynoRex.Dialogs
 		}
 		#endregion
 		#region Public Properties
-		public DTO.LANRIRENHafenCodeDTO CurrentHafenCodeDetailDTO {
+		public DTO.BHTHafenCodeDTO CurrentHafenCodeDetailDTO {
 			get {
 				return currentHafenCodeDetailDTO;
 			}
@@ -616,7 +616,7 @@ namespace CynoRex.Dialogs
 		{
 			// Names are reloaded from the store by code, so any unsaved edits in the grid are
 			// discarded.
-			dsBezeichnungen = LANRIRENVerwaltungFassade.GetLANRIRENHafenCodeBezeichnungen(currentHafenCodeDetailDTO.HafenCode);
+			dsBezeichnungen = LANRIRENVerwaltungFassade.GetBHTHafenCodeBezeichnungen(currentHafenCodeDetailDTO.HafenCode);
 			uGridBezeichnungen.DataSource = dsBezeichnungen;
 			refreshSprachtextImGrid();
 		}
@@ -642,7 +642,7 @@ namespace CynoRex.Dialogs
 			CORE_Util.CommonUtil.SetIcons(uToolbarsManager);
 			// This snapshot is taken after the fields are filled and serves as the last stored
 			// state.
-			dbHafenCodeDetailsDTO = (DTO.LANRIRENHafenCodeDTO)CORE_Util.ObjectUtil.GetDTOKopie(currentHafenCodeDetailDTO);
+			dbHafenCodeDetailsDTO = (DTO.BHTHafenCodeDTO)CORE_Util.ObjectUtil.GetDTOKopie(currentHafenCodeDetailDTO);
 			CORE_Util.CommonUtil.SetButtonImage(ubtnEntfernen, "CORE_delete_table_row.png");
 			CORE_Util.CommonUtil.SetButtonImage(ubtnHinzufuegen, "CORE_insert_table_row.png");
             uToolbarsManager.Tools["LOESCHEN"].SharedProps.Caption = rm.GetString("caption_loeschen");
@@ -722,7 +722,7 @@ namespace CynoRex.Dialogs
 			switch(e.Tool.Key) 
 			{
 				case "NEU":
-					currentHafenCodeDetailDTO = new DTO.LANRIRENHafenCodeDTO();
+					currentHafenCodeDetailDTO = new DTO.BHTHafenCodeDTO();
 					newdata = true;
 					fuelleElemente();
 					utxtHafenCode.Focus();
@@ -795,8 +795,8 @@ namespace CynoRex.Dialogs
 					if(neu_hafen_code != null && alt_hafen_code != null && !alt_hafen_code.Equals("") && !neu_hafen_code.Equals(alt_hafen_code)) 
 					{
 						// Änderung des Hafencodes
-						LANRIRENVerwaltungFassade.LoescheLANRIRENHafenCode(neu_hafen_code);
-						DataSet newBezeichung = LANRIRENVerwaltungFassade.GetLANRIRENHafenCodeBezeichnungen(neu_hafen_code);
+						LANRIRENVerwaltungFassade.LoescheBHTHafenCode(neu_hafen_code);
+						DataSet newBezeichung = LANRIRENVerwaltungFassade.GetBHTHafenCodeBezeichnungen(neu_hafen_code);
 						DataTable newBezeichnungTabelle = newBezeichung.Tables[HAFENCODE_BEZEICHNUNGEN_TABELLEN_NAME];
 						foreach(DataRow row in bezeichnungen.Rows) 
 						{
@@ -811,18 +811,18 @@ namespace CynoRex.Dialogs
 							newRow["aenderung_am"] = System.DateTime.Now;
 							newRow["aenderung_von"] = angemeldeterBenutzerDTO.Vorname + " " + angemeldeterBenutzerDTO.Nachname;
 						}
-						LANRIRENVerwaltungFassade.SpeichereLANRIRENHafenCodeBezeichnungen(newBezeichung);
-						LANRIRENVerwaltungFassade.LoescheLANRIRENHafenCode(alt_hafen_code);
+						LANRIRENVerwaltungFassade.SpeichereBHTHafenCodeBezeichnungen(newBezeichung);
+						LANRIRENVerwaltungFassade.LoescheBHTHafenCode(alt_hafen_code);
 					} 
 					else 
 					{
-						LANRIRENVerwaltungFassade.SpeichereLANRIRENHafenCodeBezeichnungen(dsBezeichnungen);
+						LANRIRENVerwaltungFassade.SpeichereBHTHafenCodeBezeichnungen(dsBezeichnungen);
 					}
 				}
-				LANRIRENVerwaltungFassade.SpeichereLANRIRENHafenCode(currentHafenCodeDetailDTO);
+				LANRIRENVerwaltungFassade.SpeichereBHTHafenCode(currentHafenCodeDetailDTO);
 				// The baseline copy is refreshed after every successful save, so later comparisons
 				// start from the stored state.
-				dbHafenCodeDetailsDTO = (DTO.LANRIRENHafenCodeDTO)CORE_Util.ObjectUtil.GetDTOKopie(currentHafenCodeDetailDTO);
+				dbHafenCodeDetailsDTO = (DTO.BHTHafenCodeDTO)CORE_Util.ObjectUtil.GetDTOKopie(currentHafenCodeDetailDTO);
 				CORE_Util.CommonUtil.AktualisiereAenderungsdaten(ulblWareAenderung,currentHafenCodeDetailDTO.Aenderung_am, currentHafenCodeDetailDTO.Aenderung_von);
 			}
 			// With no current DTO nothing is checked or saved, yet the method still reports
@@ -840,7 +840,7 @@ namespace CynoRex.Dialogs
 		{
 			String suchSuchbegriff = CommonUtil.BestimmeSuchbegriff(utxtHafenCode.Text, null);
 			DTO.SuchObjektDTO suche = new DTO.SuchObjektDTO(suchSuchbegriff, "Hafencode");
-			DataSet ds = LANRIRENVerwaltungFassade.GetLANRIRENHafenCode(suche, angemeldeterBenutzerDTO.SprachID);
+			DataSet ds = LANRIRENVerwaltungFassade.GetBHTHafenCode(suche, angemeldeterBenutzerDTO.SprachID);
 			if(ds == null) 
 			{
 				return false;
@@ -877,7 +877,7 @@ namespace CynoRex.Dialogs
 					case DialogResult.Cancel:
 						return;
 				}
-				LANRIRENVerwaltungFassade.LoescheLANRIRENHafenCode(currentHafenCodeDetailDTO.HafenCode);
+				LANRIRENVerwaltungFassade.LoescheBHTHafenCode(currentHafenCodeDetailDTO.HafenCode);
 			}
 		}
 #endregion

@@ -8,6 +8,7 @@ namespace CynoRex.Dialogs {
     using BusinessLayer;
     using CORE_Util;
     using DTO;
+    using LANRIRENReederCodeDTO = DTO.BHTReederCodeDTO;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinToolbars;
@@ -16,7 +17,7 @@ namespace CynoRex.Dialogs {
     /// Zeigt den Reeder-Code an.
     /// </summary>
     public partial class LANRIRENReederCodeDetail : Form {
-        private const string REEDER_TABELLEN_NAME = "LANRIREN_Reeder";
+        private const string REEDER_TABELLEN_NAME = "BHT_Reeder";
         private LANRIRENReederCodeDTO currentReederDetailDTO;
         private BenutzerDTO angemeldeterBenutzerDTO;
         private bool newdata;
@@ -47,7 +48,7 @@ namespace CynoRex.Dialogs {
         private void fuelleElemente() {
             // Fuellt das ReederDetail UserControl.
             if (currentReederDetailDTO != null) {
-                utxtReederCode.Text = currentReederDetailDTO.Lanriren_reeder_code;
+                utxtReederCode.Text = currentReederDetailDTO.Bht_reeder_code;
                 utxtReederBezeichnung.Text = currentReederDetailDTO.Bezeichnung;
 
                 CommonUtil.AktualisiereAenderungsdaten(ulblReederAenderung, this.currentReederDetailDTO.Aenderung_am, this.currentReederDetailDTO.Aenderung_von);
@@ -101,7 +102,7 @@ namespace CynoRex.Dialogs {
                     return false;
                 }
 
-                LANRIRENVerwaltungFassade.SpeichereLANRIRENReederCodes(this.currentReederDetailDTO);
+                LANRIRENVerwaltungFassade.SpeichereBHTReederCodes(this.currentReederDetailDTO);
                 // The snapshot is refreshed after a successful save, so a later close finds no
                 // differences and does not prompt again.
                 this.dbReederDetailsDTO = (LANRIRENReederCodeDTO)ObjectUtil.GetDTOKopie(currentReederDetailDTO);
@@ -174,7 +175,7 @@ namespace CynoRex.Dialogs {
                     // Any answer other than No or Cancel confirms the deletion.
                     default:
                         ///Detail löschen
-                        LANRIRENVerwaltungFassade.LoescheLANRIRENReederCode(this.currentReederDetailDTO.Lanriren_reeder_code);
+                        LANRIRENVerwaltungFassade.LoescheBHTReederCode(this.currentReederDetailDTO.Bht_reeder_code);
                         break;
                 }
             }
@@ -202,11 +203,11 @@ namespace CynoRex.Dialogs {
             string suchbegriff;
             string suchspalte;
 
-            suchbegriff = CORE_Util.CommonUtil.BestimmeSuchbegriff(this.utxtReederCode.Text);
-            suchspalte = "lanriren_reeder_code";
+            suchbegriff = CORE_Util.CommonUtil.BestimmeSuchbegriff(this.utxtReederCode.Text, null);
+            suchspalte = "bht_reeder_code";
 
             SuchObjektDTO suchObjektDTO = new SuchObjektDTO(suchbegriff, suchspalte);
-            DataSet resultDataset = LANRIRENVerwaltungFassade.SucheLANRIRENReederCode(suchObjektDTO);
+            DataSet resultDataset = LANRIRENVerwaltungFassade.SucheBHTReederCode(suchObjektDTO);
             if (resultDataset == null) {
                 return false;
             } else {
@@ -228,7 +229,7 @@ namespace CynoRex.Dialogs {
             // A null or empty ID gets a new GUID. An existing ID is kept, so repeated saves update
             // the same record.
             this.currentReederDetailDTO.ID = (this.currentReederDetailDTO.ID == null || this.currentReederDetailDTO.ID.Equals("")) ? Guid.NewGuid().ToString() : currentReederDetailDTO.ID;
-            this.currentReederDetailDTO.Lanriren_reeder_code = this.utxtReederCode.Text;
+            this.currentReederDetailDTO.Bht_reeder_code = this.utxtReederCode.Text;
             this.currentReederDetailDTO.Bezeichnung = this.utxtReederBezeichnung.Text;
             // This is stored as first name, a single space, then last name.
             // AngemeldeterBenutzerDTO must be set before saving or closing.

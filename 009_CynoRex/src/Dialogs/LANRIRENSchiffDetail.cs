@@ -10,6 +10,7 @@ using System.Threading;
 using System.Resources;
 using CORE_Util;
 using DTO;
+using LANRIRENSchiffDTO = DTO.BHTSchiffDTO;
 using BusinessLayer;
 
 namespace CynoRex.Dialogs
@@ -21,7 +22,7 @@ namespace CynoRex.Dialogs
         /// <summary>
         /// This is the name of the table inside the DataSet returned by SucheLANRIRENSchiff.
         /// </summary>
-        private const string SIS_TABELLEN_NAME = "LANRIREN_Schiffsdaten";
+        private const string SIS_TABELLEN_NAME = "BHT_Schiffsdaten";
         /// <summary>
         /// Objekt, das die derzeit im Dialog eingetragenen Daten zum LANRIREN-Schiff enthält. Damit die Benutzung des Formulars auch ohne Businesslayer
         /// funktioniert, ist der öffentliche Zugriff möglich.
@@ -225,7 +226,7 @@ namespace CynoRex.Dialogs
                 }
 
                 //eigentliches Löschen
-                LANRIRENVerwaltungFassade.LoescheLANRIRENSchiff(currentSchiffDetailDTO.Sis_nr, currentSchiffDetailDTO.Import);
+                LANRIRENVerwaltungFassade.LoescheBHTSchiff(currentSchiffDetailDTO.Sis_nr, currentSchiffDetailDTO.Import);
             }
         }
 
@@ -300,7 +301,7 @@ namespace CynoRex.Dialogs
 
                 this.generateCurrentDTO();
 
-                LANRIRENVerwaltungFassade.SpeichereLANRIRENSchiff(currentSchiffDetailDTO);
+                LANRIRENVerwaltungFassade.SpeichereBHTSchiff(currentSchiffDetailDTO);
                 // After saving, the saved state becomes the new baseline, so closing right
                 // afterwards finds no difference and shows no prompt.
                 this.dbSchiffDetailsDTO = (LANRIRENSchiffDTO) ObjectUtil.GetDTOKopie(currentSchiffDetailDTO);
@@ -348,7 +349,7 @@ namespace CynoRex.Dialogs
         }
 
         /// <summary>
-        /// Überprüft, ob für das Attribut "SIS_code" kein vorhandener LANRIREN-Schiffs-Datensatz in der Datenbank (Tabelle "LANRIREN_Schiffsdaten"
+        /// Überprüft, ob für das Attribut "SIS_code" kein vorhandener LANRIREN-Schiffs-Datensatz in der Datenbank (Tabelle "BHT_Schiffsdaten"
         /// existiert. Wird der eingegebene Wert in einem DataSet gefunden, so wird true zurückgegeben. Wird kein passender Datensatz
         /// gefunden, so wird false zurückgegeben.        
         /// </summary>
@@ -376,7 +377,7 @@ namespace CynoRex.Dialogs
             sdto.AddSuchItem(importexport, "import");
 
 
-            System.Data.DataSet ds = LANRIRENVerwaltungFassade.SucheLANRIRENSchiff(sdto);
+            System.Data.DataSet ds = LANRIRENVerwaltungFassade.SucheBHTSchiff(sdto);
             if (ds != null)
             {
                 // Any matching row counts as a duplicate. A null DataSet counts as no duplicate.

@@ -193,7 +193,7 @@ namespace CynoRex.Dialogs
                 DTBezeichnungen.Rows.Add(drueberschreiben);
                 // INITstatus_code links the new row to its status code and must be set before
                 // saving.
-                drueberschreiben["lanriren_status_code"] = this.INITstatus_code;
+                drueberschreiben["bht_status_code"] = this.INITstatus_code;
                 drueberschreiben["Sprach_ID"] = this.ucmbSprache.Value;
                 drueberschreiben["Sprache"] = this.ucmbSprache.Text;
                 drueberschreiben["Bezeichnung"] = this.utxtBezeichnung.Text;

@@ -7,6 +7,7 @@ using CynoRex.Util;
 using BusinessLayer;
 using CORE_Util;
 using DTO;
+using LANRIRENUmschlagshinweisCodeDTO = DTO.BHTUmschlagshinweisCodeDTO;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -25,8 +26,8 @@ namespace CynoRex.Dialogs
 		#region Instanzvariable
 
         // Konstanten
-        private const string UMSCHLAGHINWEISCODE_TABELLEN_NAME               = "LANRIREN_Umschlaghinweiscode";
-        private const string UMSCHLAGHINWEISCODE_BEZEICHNUNGEN_TABELLEN_NAME = "LANRIREN_Umschlaghinweiscode_Bezeichnung";
+        private const string UMSCHLAGHINWEISCODE_TABELLEN_NAME               = "BHT_Umschlaghinweiscode";
+        private const string UMSCHLAGHINWEISCODE_BEZEICHNUNGEN_TABELLEN_NAME = "BHT_Umschlaghinweiscode_Bezeichnung";
         private UltraToolTipManager         uToolTipManager;
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.Misc.UltraGroupBox ugrpLaenderCodeDetail;
@@ -104,7 +105,7 @@ namespace CynoRex.Dialogs
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("lanriren_code");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("bht_code");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Sprach_ID");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Sprache", -1, null, 0, Infragistics.Win.UltraWinGrid.SortIndicator.Ascending, false);
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
@@ -635,7 +636,7 @@ namespace CynoRex.Dialogs
 	    {
 	    	if (currentUmschlaghinweisDetailDTO != null)
 	    	{
-	    		utxtLanrirenCode.Text             				 = currentUmschlaghinweisDetailDTO.LANRIRENCode;
+	    		utxtLanrirenCode.Text             				 = currentUmschlaghinweisDetailDTO.BHTCode;
 	    		
 	    		// DateTime.MinValue stands for "no date" and leaves the calendar empty.
 	    		if (currentUmschlaghinweisDetailDTO.Gueltig_ab != DateTime.MinValue)
@@ -695,7 +696,7 @@ namespace CynoRex.Dialogs
         private void zeigeBezeichnungen()
         {
             dsBezeichnungen =
-                LANRIRENVerwaltungFassade.GetUmschlaghinweisCodeBezeichnungen(currentUmschlaghinweisDetailDTO.LANRIRENCode);
+                LANRIRENVerwaltungFassade.GetUmschlaghinweisCodeBezeichnungen(currentUmschlaghinweisDetailDTO.BHTCode);
             // The grid shows the descriptions stored in the database under the current code.
             uGridBezeichnungen.DataSource = dsBezeichnungen;
             refreshSprachtextImGrid();
@@ -707,8 +708,8 @@ namespace CynoRex.Dialogs
         /// <param name="row"></param>
         private void zeigeUmschlaghinweisCodeBezeichnungenDialog(UltraGridRow row)
         {
-            LANRIRENUmschlaghinweisCodeBezeichnungen dialog = new LANRIRENUmschlaghinweisCodeBezeichnungen();
-            dialog.INITLanriren_code = currentUmschlaghinweisDetailDTO.LANRIRENCode;
+            BHTUmschlaghinweisCodeBezeichnungen dialog = new BHTUmschlaghinweisCodeBezeichnungen();
+            dialog.INITBht_code = currentUmschlaghinweisDetailDTO.BHTCode;
             dialog.AngemeldeterBenutzerDTO = this.AngemeldeterBenutzerDTO;
 
             if (row != null)
@@ -870,7 +871,7 @@ namespace CynoRex.Dialogs
 	                // Any answer other than No or Cancel deletes the code.
 	                default:			    	
 	                    // wenn ja, dann löschen wir den Umschlaghinweiscode
-	                    LANRIRENVerwaltungFassade.LoescheLANRIRENUmschlaghinweisCode(currentUmschlaghinweisDetailDTO.LANRIRENCode);
+	                    LANRIRENVerwaltungFassade.LoescheBHTUmschlaghinweisCode(currentUmschlaghinweisDetailDTO.BHTCode);
 	                    break;
 	            }
 	        }
@@ -884,7 +885,7 @@ namespace CynoRex.Dialogs
 			// An existing ID is kept so later saves update the same record; only a null or empty
 			// ID gets a new GUID string.
 			currentUmschlaghinweisDetailDTO.ID              = (currentUmschlaghinweisDetailDTO.ID == null || currentUmschlaghinweisDetailDTO.ID.Equals(""))?Guid.NewGuid().ToString():currentUmschlaghinweisDetailDTO.ID;
-			currentUmschlaghinweisDetailDTO.LANRIRENCode         = utxtLanrirenCode.Text; 			
+			currentUmschlaghinweisDetailDTO.BHTCode         = utxtLanrirenCode.Text; 			
 			currentUmschlaghinweisDetailDTO.Aenderung_von   = angemeldeterBenutzerDTO.Vorname + " " + angemeldeterBenutzerDTO.Nachname; 
 			currentUmschlaghinweisDetailDTO.Aenderung_am    = DateTime.Now; // stets automatisch gefüllt
 			
@@ -983,7 +984,7 @@ namespace CynoRex.Dialogs
                 this.generateCurrentDTO();
 
 			    // Falls die Bezeichnung umgesetzt wurde
-                string neu = this.currentUmschlaghinweisDetailDTO.LANRIRENCode;
+                string neu = this.currentUmschlaghinweisDetailDTO.BHTCode;
                 string alt = "";
                 DataTable bez = dsBezeichnungen.Tables[UMSCHLAGHINWEISCODE_BEZEICHNUNGEN_TABELLEN_NAME];
                 // With no description rows, neither the rename branch nor any description save
@@ -999,7 +1000,7 @@ namespace CynoRex.Dialogs
                         }
                         // The first non-deleted row supplies the stored code. It is trimmed before
                         // being compared with the text box value.
-                        alt = (row["lanriren_code"] as string).Trim();
+                        alt = (row["bht_code"] as string).Trim();
                         break;
                     }
 				    // Rename case, e.g. the rows carry "ABC" and the text box now holds "XYZ":
@@ -1010,7 +1011,7 @@ namespace CynoRex.Dialogs
 				    {
                        // Deleting under the new code first means the copied rows are not added
                        // next to entries that already exist under that code.
-                       LANRIRENVerwaltungFassade.LoescheLANRIRENUmschlaghinweisCode(neu);
+                       LANRIRENVerwaltungFassade.LoescheBHTUmschlaghinweisCode(neu);
                        // Reloaded after the delete so that the new rows are built in a table with
                        // the schema the facade returns for this code.
                        DataSet neuBezeichnung = LANRIRENVerwaltungFassade.GetUmschlaghinweisCodeBezeichnungen(neu);
@@ -1021,7 +1022,7 @@ namespace CynoRex.Dialogs
                            }
 		                   DataRow newRow = dtNue.NewRow();
 		                   dtNue.Rows.Add(newRow);
-		                   newRow["lanriren_code"]          = neu;
+		                   newRow["bht_code"]          = neu;
 		                   newRow["Sprach_ID"]         = row["Sprach_ID"];
 		                   newRow["Sprache"]           = row["Sprache"];
 			               newRow["Bezeichnung"]       = row["Bezeichnung"];
@@ -1031,7 +1032,7 @@ namespace CynoRex.Dialogs
                        LANRIRENVerwaltungFassade.SpeichereUmschlaghinweisCodeBezeichnungen(neuBezeichnung);
                        // The old code is removed only after the copies under the new code have
                        // been saved.
-                       LANRIRENVerwaltungFassade.LoescheLANRIRENUmschlaghinweisCode(alt);
+                       LANRIRENVerwaltungFassade.LoescheBHTUmschlaghinweisCode(alt);
 				    }
 				    else
 				    {
@@ -1041,7 +1042,7 @@ namespace CynoRex.Dialogs
                 }
                 
 				//das DTO wird an die BusinessLayer-Schicht uebergeben 
-   			    LANRIRENVerwaltungFassade.SpeichereLANRIRENUmschlaghinweisCode(currentUmschlaghinweisDetailDTO);
+   			    LANRIRENVerwaltungFassade.SpeichereBHTUmschlaghinweisCode(currentUmschlaghinweisDetailDTO);
 
 				//die aktuellen Werte des DTO's werden gesichert
                 this.dbUmschlaghinweisDetailsDTO = (LANRIRENUmschlagshinweisCodeDTO) ObjectUtil.GetDTOKopie(currentUmschlaghinweisDetailDTO);
@@ -1062,7 +1063,7 @@ namespace CynoRex.Dialogs
 		private bool findeDoppeltenNamen()
 		{
 			string suchstring = CommonUtil.BestimmeSuchbegriff(utxtLanrirenCode.Text, null);
-			SuchObjektDTO suchobjekt = new SuchObjektDTO(suchstring, "lanriren_code");
+			SuchObjektDTO suchobjekt = new SuchObjektDTO(suchstring, "bht_code");
 			DataSet ds = LANRIRENVerwaltungFassade.GetUmschlaghinweisCode(suchobjekt, angemeldeterBenutzerDTO.SprachID);
 			// If no data could be fetched at all, the code is treated as not duplicated.
 			if (ds == null)  // Es konten überhaupt keine Daten abgerufen werden
@@ -1129,8 +1130,8 @@ namespace CynoRex.Dialogs
 		/// <param name="row"></param>
 		private void zeigeUmschlaghinweiscodeBezeichnungenDialog(UltraGridRow row)
 		{
-			LANRIRENUmschlaghinweisCodeBezeichnungen dialog = new LANRIRENUmschlaghinweisCodeBezeichnungen();
-			dialog.INITLanriren_code = currentUmschlaghinweisDetailDTO.LANRIRENCode;
+			BHTUmschlaghinweisCodeBezeichnungen dialog = new BHTUmschlaghinweisCodeBezeichnungen();
+			dialog.INITBht_code = currentUmschlaghinweisDetailDTO.BHTCode;
 			dialog.AngemeldeterBenutzerDTO = this.AngemeldeterBenutzerDTO;
 
             if (row != null)
@@ -1176,7 +1177,7 @@ namespace CynoRex.Dialogs
 			if (row != null)
 			{
                 Hashtable hash = GridUtil.ErmittleZellenInhalte(row);
-				string lanriren_code = hash["lanriren_code"] as string;
+				string lanriren_code = hash["bht_code"] as string;
 				string sprach_iD = hash["Sprach_ID"] as string;
 				DataTable dt = dsBezeichnungen.Tables[0];
 				foreach (DataRow dr in dt.Rows)
@@ -1186,7 +1187,7 @@ namespace CynoRex.Dialogs
 						continue;
 					}
 
-					string __lanriren_code = dr["lanriren_code"] as string;
+					string __lanriren_code = dr["bht_code"] as string;
 					string __sprach_iD = dr["Sprach_ID"] as string;
 
 					// Matches on code and language together and removes only the first such

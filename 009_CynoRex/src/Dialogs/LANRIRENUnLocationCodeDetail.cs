@@ -11,6 +11,7 @@ namespace CynoRex.Dialogs
     using System.Windows.Forms;
     using System.Threading;
     using DTO;
+    using LANRIRENUnLocationCodeDTO = DTO.BHTUnLocationCodeDTO;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
@@ -27,8 +28,8 @@ namespace CynoRex.Dialogs
         /// These must match the table names in the DataSets returned by
         /// BusinessLayer.LANRIRENVerwaltungFassade.
         /// </summary>
-        private const string UN_LOCATIONCODE_TABELLEN_NAME = "LANRIREN_UNLocationcode";
-        private const string UN_LOCATIONCODE_BEZEICHNUNGEN_TABELLEN_NAME = "LANRIREN_UNLocationcode_Bezeichnung";
+        private const string UN_LOCATIONCODE_TABELLEN_NAME = "BHT_UNLocationcode";
+        private const string UN_LOCATIONCODE_BEZEICHNUNGEN_TABELLEN_NAME = "BHT_UNLocationcode_Bezeichnung";
 
         private UltraGroupBox ugrpLaenderCodeDetail;
         private UltraLabel ulblWareAenderung;
@@ -668,7 +669,7 @@ namespace CynoRex.Dialogs
 
         private void zeigeBezeichnungen()
         {
-            dsBezeichnungen = BusinessLayer.LANRIRENVerwaltungFassade.GetLANRIRENUnLocationCodeBezeichnungen(currentUnLocationCodeDetailDTO.Un_code);
+            dsBezeichnungen = BusinessLayer.LANRIRENVerwaltungFassade.GetBHTUnLocationCodeBezeichnungen(currentUnLocationCodeDetailDTO.Un_code);
             uGridBezeichnungen.DataSource = dsBezeichnungen;
             refreshSprachtextImGrid();
         }
@@ -866,10 +867,10 @@ namespace CynoRex.Dialogs
                     if (altUnLocationcode != null && neuUnLocCode != null && !neuUnLocCode.Equals("") && !altUnLocationcode.Equals(neuUnLocCode))
                     {
                         // neue werden eingetragen
-                        BusinessLayer.LANRIRENVerwaltungFassade.LoescheLANRIRENUnLocationCode(altUnLocationcode);
+                        BusinessLayer.LANRIRENVerwaltungFassade.LoescheBHTUnLocationCode(altUnLocationcode);
                         // This fetch comes after the delete of the same code. The new rows are
                         // added to the table it returns, and that table is saved as a whole.
-                        DataSet neuUnLocCodeDS = BusinessLayer.LANRIRENVerwaltungFassade.GetLANRIRENUnLocationCodeBezeichnungen(altUnLocationcode);
+                        DataSet neuUnLocCodeDS = BusinessLayer.LANRIRENVerwaltungFassade.GetBHTUnLocationCodeBezeichnungen(altUnLocationcode);
                         DataTable neuUnLocCodeBezTable = neuUnLocCodeDS.Tables[UN_LOCATIONCODE_BEZEICHNUNGEN_TABELLEN_NAME];
 
                         foreach (DataRow rowDT in dt.Rows)
@@ -890,19 +891,19 @@ namespace CynoRex.Dialogs
                             neuRow["aenderung_von"] = angemeldeterBenutzerDTO.Vorname + " " + angemeldeterBenutzerDTO.Nachname;
 
                         } // foreach
-                        BusinessLayer.LANRIRENVerwaltungFassade.SpeichereLANRIRENUnLocationCodeBezeichnungen(neuUnLocCodeDS);
+                        BusinessLayer.LANRIRENVerwaltungFassade.SpeichereBHTUnLocationCodeBezeichnungen(neuUnLocCodeDS);
                         // This runs only after the names are saved under the new code, so a
                         // failure before this point still leaves the previous code in place.
-                        BusinessLayer.LANRIRENVerwaltungFassade.LoescheLANRIRENUnLocationCode(neuUnLocCode);
+                        BusinessLayer.LANRIRENVerwaltungFassade.LoescheBHTUnLocationCode(neuUnLocCode);
                     } // if            
                     else
                     {
-                        BusinessLayer.LANRIRENVerwaltungFassade.SpeichereLANRIRENUnLocationCodeBezeichnungen(dsBezeichnungen);
+                        BusinessLayer.LANRIRENVerwaltungFassade.SpeichereBHTUnLocationCodeBezeichnungen(dsBezeichnungen);
                     }
                 }
 
                 // The code itself is saved after its names, including when there are no name rows.
-                BusinessLayer.LANRIRENVerwaltungFassade.SpeichereLANRIRENUnLocationCode(currentUnLocationCodeDetailDTO);
+                BusinessLayer.LANRIRENVerwaltungFassade.SpeichereBHTUnLocationCode(currentUnLocationCodeDetailDTO);
                 dbUnLocationCodeDetailsDTO = (LANRIRENUnLocationCodeDTO)ObjectUtil.GetDTOKopie(currentUnLocationCodeDetailDTO);
                 CORE_Util.CommonUtil.AktualisiereAenderungsdaten(ulblWareAenderung, currentUnLocationCodeDetailDTO.Aenderung_am, currentUnLocationCodeDetailDTO.Aenderung_von);
             }
@@ -918,7 +919,7 @@ namespace CynoRex.Dialogs
             // differs from this object's ID, so saving the same code again passes.
             string suchbegriff = CommonUtil.BestimmeSuchbegriff(utxtHafenCode.Text, null);
             SuchObjektDTO suchObjekt = new SuchObjektDTO(suchbegriff, "un_code");
-            DataSet angelegteUnLocationCodes = BusinessLayer.LANRIRENVerwaltungFassade.GetLANRIRENUnLocationCode(suchObjekt, angemeldeterBenutzerDTO.SprachID);
+            DataSet angelegteUnLocationCodes = BusinessLayer.LANRIRENVerwaltungFassade.GetBHTUnLocationCode(suchObjekt, angemeldeterBenutzerDTO.SprachID);
             // With no result set there is nothing to compare, so it counts as no duplicate.
             if (angelegteUnLocationCodes == null)
             {
@@ -961,7 +962,7 @@ namespace CynoRex.Dialogs
                 }
 
                 // UnLocationCode und alle LANRIRENUnLocationcode_Bezeichnungen werden geloescht
-                BusinessLayer.LANRIRENVerwaltungFassade.LoescheLANRIRENUnLocationCode(currentUnLocationCodeDetailDTO.Un_code);
+                BusinessLayer.LANRIRENVerwaltungFassade.LoescheBHTUnLocationCode(currentUnLocationCodeDetailDTO.Un_code);
             }
         }
 
@@ -971,7 +972,7 @@ namespace CynoRex.Dialogs
         /// <param name="row">Markierte UnLocationCodeRow</param>
         private void zeigeUnLocCodeBezeichnungenDialog(UltraGridRow row)
         {
-            LANRIRENUnLocationCodeBezeichnungen dialog = new LANRIRENUnLocationCodeBezeichnungen();
+            BHTUnLocationCodeBezeichnungen dialog = new BHTUnLocationCodeBezeichnungen();
 
             // The names dialog works on the code as last shown, so for a new code it must be saved
             // first.

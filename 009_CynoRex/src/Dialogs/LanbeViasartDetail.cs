@@ -33,8 +33,8 @@ namespace CynoRex.Dialogs
         /// These names must match the table names in the DataSets returned by
         /// LANRIRENVerwaltungFassade.
         /// </summary>
-        private const string AUFTRAGSART_TABELLEN_NAME = "LANRIREN_Auftragsart";
-        private const string AUFTRAGSART_BEZEICHNUNGEN_TABELLEN_NAME = "LANRIREN_Auftragsart_Bezeichnungen";
+        private const string AUFTRAGSART_TABELLEN_NAME = "BHT_Auftragsart";
+        private const string AUFTRAGSART_BEZEICHNUNGEN_TABELLEN_NAME = "BHT_Auftragsart_Bezeichnungen";
 
         #endregion Constants
 

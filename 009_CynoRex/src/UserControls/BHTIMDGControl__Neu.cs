@@ -28,7 +28,7 @@ namespace CynoRex.UserControls
         /// Must match the table name in the DataSet returned by the facade, or the grid binds to
         /// null.
         /// </summary>
-        private const string IMDG_TABELLEN_NAME = "LANRIREN_IMDGCode";
+        private const string IMDG_TABELLEN_NAME = "BHT_IMDGCode";
 
         public BHTIMDGControl__Neu()
         {

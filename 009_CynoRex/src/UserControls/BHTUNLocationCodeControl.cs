@@ -15,6 +15,7 @@ using Interfaces.Core;
 
 using BusinessLayer;
 using DTO;
+using LANRIRENUnLocationCodeDTO = DTO.BHTUnLocationCodeDTO;
 using CynoRex.Dialogs;
 
 namespace CynoRex.UserControls
@@ -24,7 +25,7 @@ namespace CynoRex.UserControls
     /// </summary>
     public class BHTUNLocationCodeControl : ObjectTable, IPlugin
     {
-        private const string UNCODE_TABELLEN_NAME = "LANRIREN_UNLocationcode";
+        private const string UNCODE_TABELLEN_NAME = "BHT_UNLocationcode";
         private IContainer components = null;
 
         /// <summary>
@@ -222,7 +223,7 @@ namespace CynoRex.UserControls
 
             // SprachID is read from the logged-in user, so that user must be set before the first
             // load; StartPlugin does this before calling getData.
-            DTODataSet = LANRIRENVerwaltungFassade.SucheLANRIRENUnLocationCode_page(objektDTO, from, to, AngemeldeterBenutzerDTO.SprachID);
+            DTODataSet = LANRIRENVerwaltungFassade.SucheBHTUnLocationCode_page(objektDTO, from, to, AngemeldeterBenutzerDTO.SprachID);
 
             // On a null result false is returned and the grid keeps its previous DataSource.
             if (DTODataSet != null)
@@ -244,7 +245,7 @@ namespace CynoRex.UserControls
         protected override int countSpecific(string suchbegriff, string kriterium)
         {
             SuchObjektDTO objektDTO = new SuchObjektDTO(suchbegriff, kriterium);
-            return LANRIRENVerwaltungFassade.CountLANRIRENUnLocationCode(objektDTO, AngemeldeterBenutzerDTO.SprachID);
+            return LANRIRENVerwaltungFassade.CountBHTUnLocationCode(objektDTO, AngemeldeterBenutzerDTO.SprachID);
         }
 
         /// <summary>
@@ -261,7 +262,7 @@ namespace CynoRex.UserControls
             // cell is DBNull.
             string un_code = row["un_code"] as string;
 
-            LANRIRENVerwaltungFassade.LoescheLANRIRENUnLocationCode(un_code);
+            LANRIRENVerwaltungFassade.LoescheBHTUnLocationCode(un_code);
         }
 
         /// <summary>

@@ -269,7 +269,7 @@ namespace CynoRex.UserControls
 
         protected override void showDetailSpecific(UltraGridRow row)
         {
-            BHTUmschlaghinweisCodeDetail detailDlg = new BHTUmschlaghinweisCodeDetail();
+            LANRIRENUmschlaghinweisCodeDetail detailDlg = new LANRIRENUmschlaghinweisCodeDetail();
             detailDlg.CurrentUmschlaghinweisDetailDTO = getUmschlaghinweisDTO(row);
             // A null row means a new entry is being added; the dialog then gets an empty DTO from
             // getUmschlaghinweisDTO.

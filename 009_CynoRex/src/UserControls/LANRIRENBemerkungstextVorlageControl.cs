@@ -15,6 +15,7 @@ using CORE_Base;
 using Interfaces.Core;
 
 using DTO;
+using LANRIRENBemerkungtextvorlageDTO = DTO.BHTBemerkungtextvorlageDTO;
 
 using BusinessLayer;
 
@@ -22,7 +23,7 @@ namespace CynoRex.UserControls
 {
     public class LANRIRENBemerkungstextVorlageControl : CORE_Controls.ObjectTable, Interfaces.Core.IPlugin
     {
-        private const string BEMERKUNGTEXT_TABELLEN_NAME = "LANRIREN_Bemerkungtextvorlage";
+        private const string BEMERKUNGTEXT_TABELLEN_NAME = "BHT_Bemerkungtextvorlage";
 
         /// <summary>
         /// Required designer variable.
@@ -227,7 +228,7 @@ namespace CynoRex.UserControls
             SuchObjektDTO suchObjektDTO = new SuchObjektDTO(suchbegriff, kriterium);
 
             //Befülle das DataSet anhand der Suchkriterien
-            base.DTODataSet = LANRIRENVerwaltungFassade.SucheLANRIRENBemerkungtextvorlage_page(suchObjektDTO, from, to, base.AngemeldeterBenutzerDTO.SprachID);
+            base.DTODataSet = LANRIRENVerwaltungFassade.SucheBHTBemerkungtextvorlage_page(suchObjektDTO, from, to, base.AngemeldeterBenutzerDTO.SprachID);
 
             // With no DataSet the grid keeps its previous DataSource and false is returned.
             if (base.DTODataSet != null)
@@ -251,7 +252,7 @@ namespace CynoRex.UserControls
             SuchObjektDTO suchObjektDTO = new SuchObjektDTO(suchbegriff, kriterium);
             // Uses the same search object and language as the page query, so the count fits the
             // paged data.
-            return LANRIRENVerwaltungFassade.CountLANRIRENBemerkungtextvorlage(suchObjektDTO, base.AngemeldeterBenutzerDTO.SprachID);
+            return LANRIRENVerwaltungFassade.CountBHTBemerkungtextvorlage(suchObjektDTO, base.AngemeldeterBenutzerDTO.SprachID);
         }
 
         /// <summary>
@@ -272,7 +273,7 @@ namespace CynoRex.UserControls
                 // A non-empty value that is not in a Guid format makes this constructor throw a
                 // FormatException.
                 Guid bemerkungtext_id = new Guid(id);
-                LANRIRENVerwaltungFassade.LoescheLANRIRENBemerkungtextvorlage(bemerkungtext_id);
+                LANRIRENVerwaltungFassade.LoescheBHTBemerkungtextvorlage(bemerkungtext_id);
             }
         }
 
@@ -284,7 +285,7 @@ namespace CynoRex.UserControls
         /// <returns></returns>
         protected override void showDetailSpecific(UltraGridRow row)
         {
-            LANRIRENBemerkungTextVorlageDetail detail = new LANRIRENBemerkungTextVorlageDetail();
+            BHTBemerkungTextVorlageDetail detail = new BHTBemerkungTextVorlageDetail();
 
             detail.CurrentBemerkungtextvorlageDetailDTO = this.getBemerkungtextDTO(row);
             // No row means a new record is being created.

@@ -4,13 +4,12 @@ using System.Resources;
 using System.Windows.Forms;
 using CynoRex.Dialogs;
 using DTO;
-using Infragistics.Documents.Excel;
+using LANRIRENContainerBauartDTO = DTO.BHTContainerBauartDTO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 using Infragistics.Win.UltraWinToolbars;
 using Interfaces.Core;
 using CORE_Controls;
@@ -31,7 +30,7 @@ namespace CynoRex.UserControls
         /// Must match the table name in the DataSet returned by
         /// SucheLANRIRENContainerBauartCode_page; all row lookups depend on it.
         /// </summary>
-        private const String CONTAINERBAUART_TABELLEN_NAME = "LANRIREN_Container_Bauart";
+        private const String CONTAINERBAUART_TABELLEN_NAME = "BHT_Container_Bauart";
         #region Konstruktoren
         
         public LANRIRENContainerBauartControl__Neu()
@@ -181,7 +180,7 @@ namespace CynoRex.UserControls
             SuchObjektDTO suchDTO = new SuchObjektDTO(suchbegriff, kriterium);
 
             // zentralisierte Variante des Aufrufs mittels Fassade
-            DTODataSet = LANRIRENVerwaltungFassade.SucheLANRIRENContainerBauartCode_page(suchDTO, from, to);
+            DTODataSet = LANRIRENVerwaltungFassade.SucheBHTContainerBauartCode_page(suchDTO, from, to);
             
             if (DTODataSet != null)
             {
@@ -199,7 +198,7 @@ namespace CynoRex.UserControls
 
             SuchObjektDTO suchDTO = new SuchObjektDTO(suchbegriff, kriterium);
             
-            return LANRIRENVerwaltungFassade.CountLANRIRENContainerbauart(suchDTO);
+            return LANRIRENVerwaltungFassade.CountBHTContainerbauart(suchDTO);
         }
 
        
@@ -211,7 +210,7 @@ namespace CynoRex.UserControls
             DataRow row = DTODataSet.Tables[CONTAINERBAUART_TABELLEN_NAME].Rows[index];
             String bauart = row["bauart"] as String;
             
-            LANRIRENVerwaltungFassade.LoescheLANRIRENContainerBartartCode(bauart);
+            LANRIRENVerwaltungFassade.LoescheBHTContainerBartartCode(bauart);
         }
 
        

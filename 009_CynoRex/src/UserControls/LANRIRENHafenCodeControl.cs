@@ -8,6 +8,7 @@ using BusinessLayer;
 using CORE_Controls;
 using CORE_Util;
 using DTO;
+using LANRIRENHafenCodeDTO = DTO.BHTHafenCodeDTO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
@@ -18,7 +19,7 @@ namespace CynoRex.UserControls
     public class LANRIRENHafenCodeControl : ObjectTable, IPlugin
     {
         #region Private Klassenattribute
-        private const String HAFENCODE_TABELLEN_NAME = "LANRIREN_Hafencode";
+        private const String HAFENCODE_TABELLEN_NAME = "BHT_Hafencode";
         private System.ComponentModel.IContainer components = null;
         #endregion
 
@@ -178,7 +179,7 @@ namespace CynoRex.UserControls
             SuchObjektDTO so = new SuchObjektDTO(suchbegriff, kriterium);
             // from and to bound the page that is fetched; the count for paging comes from
             // countSpecific with the same search object.
-            DTODataSet = LANRIRENVerwaltungFassade.SucheLANRIRENHafenCode_page(so, from, to, this.AngemeldeterBenutzerDTO.SprachID);
+            DTODataSet = LANRIRENVerwaltungFassade.SucheBHTHafenCode_page(so, from, to, this.AngemeldeterBenutzerDTO.SprachID);
             // On null the grid keeps its previous data source and false is returned.
             if (DTODataSet != null)
             {
@@ -193,7 +194,7 @@ namespace CynoRex.UserControls
         protected override int countSpecific(String suchbegriff, String kriterium)
         {
             SuchObjektDTO so = new SuchObjektDTO(suchbegriff, kriterium);
-            return LANRIRENVerwaltungFassade.CountLANRIRENHafenCode(so, AngemeldeterBenutzerDTO.SprachID);
+            return LANRIRENVerwaltungFassade.CountBHTHafenCode(so, AngemeldeterBenutzerDTO.SprachID);
         }
 
         protected override void deleteRowSpecific(int index)
@@ -202,7 +203,7 @@ namespace CynoRex.UserControls
             DataRow row = this.DTODataSet.Tables[HAFENCODE_TABELLEN_NAME].Rows[index];
             // The hafencode value, read as a string, is what is passed to the delete call.
             String id = row["hafencode"] as String;
-            LANRIRENVerwaltungFassade.LoescheLANRIRENHafenCode(id);
+            LANRIRENVerwaltungFassade.LoescheBHTHafenCode(id);
         }
 
         protected override void showDetailSpecific(UltraGridRow row)

@@ -4,6 +4,8 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DTO;
+using LANRIRENLandDTO = DTO.BHTLandDTO;
+using LANRIRENLandSuchDTO = DTO.BHTLandSuchDTO;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Interfaces.Core;
@@ -15,7 +17,6 @@ using BusinessLayer;
 using CORE_Controls;
 using CORE_Util;
 using Infragistics.Win;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Printing;
 
@@ -23,7 +24,7 @@ namespace CynoRex.UserControls
 {
     public class LANRIRENLaenderCodeControl__Neu : ObjectTable, IPlugin
     {
-        private const string LAENDERCODE_TABELLEN_NAME = "LANRIREN_LAND";
+        private const string LAENDERCODE_TABELLEN_NAME = "BHT_Land";
 
         public LANRIRENLaenderCodeControl__Neu()
         {           
@@ -177,7 +178,7 @@ namespace CynoRex.UserControls
             // rows fetched.
             SuchObjektDTO objSuchObjektDTO = new SuchObjektDTO(suchbegriff, kriterium); 
 
-            return LANRIRENVerwaltungFassade.CountLANRIRENLaenderCode(objSuchObjektDTO, AngemeldeterBenutzerDTO.SprachID);
+            return LANRIRENVerwaltungFassade.CountBHTLaenderCode(objSuchObjektDTO, AngemeldeterBenutzerDTO.SprachID);
         }
 
         protected override void deleteRowSpecific(int index)
@@ -197,7 +198,7 @@ namespace CynoRex.UserControls
 
         protected override void showDetailSpecific(UltraGridRow row)
         {
-            LANRIRENLandDetail detail = new LANRIRENLandDetail();
+            BHTLandDetail detail = new BHTLandDetail();
             detail.CurrentLandDetailDTO = getLandDTO(row);
             detail.AngemeldeterBenutzerDTO = AngemeldeterBenutzerDTO;
             // A null row means a new entry, and getLandDTO then returns an empty DTO.

@@ -9,8 +9,8 @@ using CORE_Util;
 using CORE_Controls;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 using DTO;
+using LANRIRENReederCodeDTO = DTO.BHTReederCodeDTO;
 using Interfaces.Core;
 using BusinessLayer;
 
@@ -26,7 +26,7 @@ namespace CynoRex.UserControls
         /// Table name inside the returned DataSet; the grid binding, the delete lookup and the
         /// detail lookup all rely on it.
         /// </summary>
-        private const string REEDER_TABELLEN_NAME = "LANRIREN_Reeder";
+        private const string REEDER_TABELLEN_NAME = "BHT_Reeder";
 
         /// <summary>
         /// Konstruktor 
@@ -66,7 +66,7 @@ namespace CynoRex.UserControls
                 // in the switches below.
                 ColumnKeysArray = new System.Collections.ArrayList();
                 ColumnKeysArray.Add("id");
-                ColumnKeysArray.Add("lanriren_reeder_code");
+                ColumnKeysArray.Add("bht_reeder_code");
                 ColumnKeysArray.Add("bezeichnung");
                 ColumnKeysArray.Add("aenderung_am");
                 ColumnKeysArray.Add("aenderung_von");
@@ -81,7 +81,7 @@ namespace CynoRex.UserControls
             {
                 case "id":
                     return Infragistics.Win.UltraWinGrid.SortIndicator.None;
-                case "lanriren_reeder_code":
+                case "bht_reeder_code":
                     // The shipowner code column is sorted ascending by default.
                     return Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
             }
@@ -95,7 +95,7 @@ namespace CynoRex.UserControls
                 case "id":
                     // id gets a width of only 10, but it is hidden anyway (see ColumnHidden).
                     return 10;
-                case "lanriren_reeder_code":
+                case "bht_reeder_code":
                     return 110;
                 case "bezeichnung":
                     return 110;
@@ -116,7 +116,7 @@ namespace CynoRex.UserControls
                 // Only lanriren_reeder_code and bezeichnung are visible.
                 case "id":
                     return true;
-                case "lanriren_reeder_code":
+                case "bht_reeder_code":
                     return false;
                 case "bezeichnung":
                     return false;
@@ -147,7 +147,7 @@ namespace CynoRex.UserControls
             SuchObjektDTO suchDTO = new SuchObjektDTO(suchbegriff, kriterium);
             // Paged search without a language ID, unlike the goods code search; null leaves the
             // grid unchanged and returns false.
-            DTODataSet = LANRIRENVerwaltungFassade.SucheLANRIRENReederCode_page(suchDTO, from, to);
+            DTODataSet = LANRIRENVerwaltungFassade.SucheBHTReederCode_page(suchDTO, from, to);
             if (DTODataSet != null)
             {
                 UGrid.DataSource = DTODataSet.Tables[REEDER_TABELLEN_NAME];
@@ -163,7 +163,7 @@ namespace CynoRex.UserControls
             SuchObjektDTO suchDTO = new SuchObjektDTO(suchbegriff, kriterium);
             // Counting uses the same criteria as the page query, so the page count stays
             // consistent.
-            return LANRIRENVerwaltungFassade.CountLANRIRENReedercode(suchDTO);
+            return LANRIRENVerwaltungFassade.CountBHTReedercode(suchDTO);
             
         }
 
@@ -172,10 +172,10 @@ namespace CynoRex.UserControls
              // Diese Datenreihe aus der DataTable holen
              DataRow row = DTODataSet.Tables[REEDER_TABELLEN_NAME].Rows[index];
              // Deletion goes by the shipowner code; the as cast gives null for DBNull.
-             string code = row["lanriren_reeder_code"] as string;
+             string code = row["bht_reeder_code"] as string;
 
              // Diesen Datensatz aus der Datenbank loeschen
-             LANRIRENVerwaltungFassade.LoescheLANRIRENReederCode(code);
+             LANRIRENVerwaltungFassade.LoescheBHTReederCode(code);
         }
 
         protected override void showDetailSpecific(Infragistics.Win.UltraWinGrid.UltraGridRow row)
@@ -196,7 +196,7 @@ namespace CynoRex.UserControls
             DefaultIndexEntsprechung = 0;
 
             /// Konfiguration der ComboBox Kriterium (Linke Feld des Suchfilters)
-            UcmbKriterium.Items.Add("lanriren_reeder_code", rm().GetString("lanriren_reeder_code"));
+            UcmbKriterium.Items.Add("bht_reeder_code", rm().GetString("lanriren_reeder_code"));
             UcmbKriterium.Items.Add("bezeichnung", rm().GetString("reeder_bezeichnung"));
 
             /// Welcher Eintrag soll selektiert sein?
@@ -221,7 +221,7 @@ namespace CynoRex.UserControls
                 DataRow dataRow = DTODataSet.Tables[REEDER_TABELLEN_NAME].Rows[index];
 
                 string id = dataRow["id"] as string;
-                string lanriren_reeder_code = dataRow["lanriren_reeder_code"] as string;
+                string lanriren_reeder_code = dataRow["bht_reeder_code"] as string;
                 string bezeichnung = dataRow["bezeichnung"] as string;
                 // A direct cast, so a DBNull in aenderung_am throws out of this method.
                 DateTime aenderungsdatum = (DateTime)dataRow["aenderung_am"];               

@@ -5,13 +5,13 @@ using Infragistics.Win;
 using Interfaces.Core;
 using Infragistics.Win.UltraWinGrid;
 using DTO;
+using LANRIRENSchiffDTO = DTO.BHTSchiffDTO;
 using CORE_Controls;
 using BusinessLayer;
 using System.Data;
 using Infragistics.Win.UltraWinToolbars;
 using CORE_Util;
 using CynoRex.Dialogs;
-using BusinessLayer.Transactions;
 using System.Diagnostics;
 using System.Resources;
 using System.Reflection;
@@ -21,7 +21,6 @@ using System.Reflection;
 using System.Data.SqlClient;
 
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 
 
 namespace CynoRex.UserControls
@@ -36,7 +35,7 @@ namespace CynoRex.UserControls
         /// Key of the table in the returned DataSet that feeds the grid, delete and detail lookups;
         /// it must match the name the facade uses.
         /// </summary>
-        const string SIS_TABELLEN_NAME = "LANRIREN_Schiffsdaten";
+        const string SIS_TABELLEN_NAME = "BHT_Schiffsdaten";
 
         public LANRIRENSchiffControl__Neu()
         {
@@ -183,7 +182,7 @@ namespace CynoRex.UserControls
             SuchObjektDTO so = new SuchObjektDTO(suchbegriff, kriterium);
 
             // Unlike the status code screen, this search takes no language id.
-            DTODataSet = LANRIRENVerwaltungFassade.SucheLANRIRENSchiff_page(so, from, to);
+            DTODataSet = LANRIRENVerwaltungFassade.SucheBHTSchiff_page(so, from, to);
             // A null DataSet leaves the previous grid source in place and reports failure to the
             // base class.
             if (DTODataSet != null)
@@ -201,7 +200,7 @@ namespace CynoRex.UserControls
         {
             SuchObjektDTO so = new SuchObjektDTO(suchbegriff, kriterium);
             // The count uses the same search object as the paged query so the page ranges agree.
-            return LANRIRENVerwaltungFassade.CountLANRIRENSchiff(so);
+            return LANRIRENVerwaltungFassade.CountBHTSchiff(so);
         }
 
         protected override void deleteRowSpecific(int index)
@@ -213,7 +212,7 @@ namespace CynoRex.UserControls
             // A direct cast, so a DBNull in import throws before any delete is attempted.
             bool import = (bool)tablerow["import"];
             // A ship is deleted by SIS number together with its import flag, not by id.
-            LANRIRENVerwaltungFassade.LoescheLANRIRENSchiff(sis_nr, import);
+            LANRIRENVerwaltungFassade.LoescheBHTSchiff(sis_nr, import);
         }
 
         protected override void showDetailSpecific(UltraGridRow row)

@@ -4,13 +4,13 @@ using System.Resources;
 using System.Windows.Forms;
 using CynoRex.Dialogs;
 using DTO;
-using Infragistics.Documents.Excel;
+using LANRIRENSchuppenDTO = DTO.BHTSchuppenDTO;
+using LANRIRENSchuppenSuchDTO = DTO.BHTSchuppenSuchDTO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 using Infragistics.Win.UltraWinToolbars;
 using Interfaces.Core;
 using CORE_Controls;
@@ -31,7 +31,7 @@ namespace CynoRex.UserControls
         /// Must match the table name in the typed DataSet returned by the facade; every lookup into
         /// DTODataSet uses it, so a mismatch yields a null table.
         /// </summary>
-        private const String SCHUPPEN_TABELLEN_NAME = "LANRIREN_Schuppen";
+        private const String SCHUPPEN_TABELLEN_NAME = "BHT_Schuppen";
         #region Konstruktoren
         
         public LANRIRENSchuppenControl__Neu()
@@ -225,7 +225,7 @@ namespace CynoRex.UserControls
         protected override int countSpecific(string suchbegriff, string kriterium)
         {
             SuchObjektDTO suchDTO = new SuchObjektDTO(suchbegriff, kriterium);
-            return LANRIRENVerwaltungFassade.CountLANRIRENSchuppencode(suchDTO);
+            return LANRIRENVerwaltungFassade.CountBHTSchuppencode(suchDTO);
         }
 
        
@@ -247,7 +247,7 @@ namespace CynoRex.UserControls
         /// </summary>
         protected override void showDetailSpecific(Infragistics.Win.UltraWinGrid.UltraGridRow row)
         {
-            LANRIRENSchuppendetail DetailDlg = new LANRIRENSchuppendetail();
+            BHTSchuppendetail DetailDlg = new BHTSchuppendetail();
             DetailDlg.CurrentSchuppenDetailsDTO = getSchuppenDTO(row); //Infos zum ausgewählten Schuppencode werden an den Dialog übergeben
             DetailDlg.AngemeldeterBenutzerDTO = this.AngemeldeterBenutzerDTO; // Der angemeldete Benutzer wird an den Dialog übergeben
             DetailDlg.Newdata = row == null;

@@ -5,6 +5,7 @@ using Infragistics.Win;
 using Interfaces.Core;
 using Infragistics.Win.UltraWinGrid;
 using DTO;
+using LANRIRENStatusDTO = DTO.BHTStatusDTO;
 using CORE_Controls;
 using BusinessLayer;
 using System.Data;
@@ -27,7 +28,7 @@ namespace CynoRex.UserControls
         /// Key of the table in the returned DataSet that feeds the grid, delete and detail lookups;
         /// it must match the name the facade uses.
         /// </summary>
-        const string STATUS_TABELLEN_NAME = "LANRIREN_Statuscode";
+        const string STATUS_TABELLEN_NAME = "BHT_Statuscode";
 
         public LANRIRENStatusCodeControl__Neu()
         {
@@ -68,7 +69,7 @@ namespace CynoRex.UserControls
                 // The id column stays in the list so each grid row still carries its id, though it
                 // is hidden and excluded when grouping.
                 ColumnKeysArray.Add("id");
-                ColumnKeysArray.Add("lanriren_status_code");
+                ColumnKeysArray.Add("bht_status_code");
                 ColumnKeysArray.Add("bezeichnung");
                 ColumnKeysArray.Add("aenderung_am");
                 ColumnKeysArray.Add("aenderung_von");
@@ -85,7 +86,7 @@ namespace CynoRex.UserControls
                 case "id": return SortIndicator.None;
                 // Status codes are initially shown sorted ascending by code; id gets no sort
                 // indicator.
-                case "lanriren_status_code": return SortIndicator.Ascending;
+                case "bht_status_code": return SortIndicator.Ascending;
             }
             return base.ColumnSortIndicator(key);
         }
@@ -95,7 +96,7 @@ namespace CynoRex.UserControls
             switch (key)
             {
                 case "id": return 10;
-                case "lanriren_status_code": return 110;
+                case "bht_status_code": return 110;
                 case "bezeichnung": return 110;
                 case "aenderung_am": return 114;
                 case "aenderung_von": return 118;
@@ -112,7 +113,7 @@ namespace CynoRex.UserControls
                 // Only code and designation are visible; the change stamp and row columns are
                 // loaded but hidden.
                 case "id": return true;
-                case "lanriren_status_code": return false;
+                case "bht_status_code": return false;
                 case "bezeichnung": return false;
                 case "aenderung_am": return true;
                 case "aenderung_von": return true;
@@ -145,7 +146,7 @@ namespace CynoRex.UserControls
 
             // The language id of the logged-in user is passed, so AngemeldeterBenutzerDTO must be
             // set (StartPlugin does this) before the first search.
-            DTODataSet = LANRIRENVerwaltungFassade.SucheLANRIRENStatusCode_page(so, from, to, AngemeldeterBenutzerDTO.SprachID);
+            DTODataSet = LANRIRENVerwaltungFassade.SucheBHTStatusCode_page(so, from, to, AngemeldeterBenutzerDTO.SprachID);
             // A null DataSet leaves the previous grid source in place and reports failure to the
             // base class.
             if (DTODataSet != null)
@@ -164,7 +165,7 @@ namespace CynoRex.UserControls
             SuchObjektDTO so = new SuchObjektDTO(suchbegriff, kriterium);
             // The count uses the same search object and language as the paged query so the page
             // ranges agree.
-            return LANRIRENVerwaltungFassade.CountLANRIRENStatusCode(so, AngemeldeterBenutzerDTO.SprachID);
+            return LANRIRENVerwaltungFassade.CountBHTStatusCode(so, AngemeldeterBenutzerDTO.SprachID);
         }
 
         protected override void deleteRowSpecific(int index)
@@ -172,18 +173,18 @@ namespace CynoRex.UserControls
             // The index refers to the DataSet table, so it must be a table row position, not a
             // visual grid position.
             DataRow tablerow = DTODataSet.Tables[STATUS_TABELLEN_NAME].Rows[index];
-            string status_code = tablerow["lanriren_status_code"] as string;
+            string status_code = tablerow["bht_status_code"] as string;
 
             // Deletion is by status code, not by id.
-            LANRIRENVerwaltungFassade.LoescheLANRIRENStatusCode(status_code);
+            LANRIRENVerwaltungFassade.LoescheBHTStatusCode(status_code);
         }
 
         protected override void showDetailSpecific(UltraGridRow row)
         {
-            LANRIRENStatusCodeDetail statusDetail = new LANRIRENStatusCodeDetail();
+            BHTStatusCodeDetail statusDetail = new BHTStatusCodeDetail();
             // A null row yields an empty DTO, which together with Newdata opens the dialog in
             // create mode.
-            statusDetail.CurrentLANRIRENStatusDetailDTO = getStatusDTO(row);
+            statusDetail.CurrentBHTStatusDetailDTO = getStatusDTO(row);
             statusDetail.Newdata = (row == null) ? true : false;
             statusDetail.AngemeldeterBenutzerDTO = AngemeldeterBenutzerDTO;
             // Modal; control returns here only after the dialog closes.
@@ -193,7 +194,7 @@ namespace CynoRex.UserControls
         private void InitializeTabellenSuchfilter()
         {
             //ComboBox f. Suchkriterien
-            UcmbKriterium.Items.Add("lanriren_status_code", rm().GetString("lanriren_status_code"));
+            UcmbKriterium.Items.Add("bht_status_code", rm().GetString("lanriren_status_code"));
             UcmbKriterium.Items.Add("bezeichnung", rm().GetString("status_bezeichnung"));
             // Index 1 makes the designation the default search field.
             UcmbKriterium.SelectedItem = UcmbKriterium.Items[1];
@@ -216,7 +217,7 @@ namespace CynoRex.UserControls
                 int rowindex = row.ListIndex;
                 DataRow tablerow = DTODataSet.Tables[STATUS_TABELLEN_NAME].Rows[rowindex];
                 string id = tablerow["id"] as string;
-                string lanriren_status_code = tablerow["lanriren_status_code"] as string;
+                string lanriren_status_code = tablerow["bht_status_code"] as string;
                 string bezeichnung = tablerow["bezeichnung"] as string;
                 // A direct cast, so a DBNull in aenderung_am throws here, while the string fields
                 // become null via "as".

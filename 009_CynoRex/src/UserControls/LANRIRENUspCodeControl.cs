@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using CORE_Util;
 using DTO;
+using LANRIRENUspCodeDTO = DTO.BHTUspCodeDTO;
 using Interfaces.Core;
 using BusinessLayer;
 using Infragistics.Win;

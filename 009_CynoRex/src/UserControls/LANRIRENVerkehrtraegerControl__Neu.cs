@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Interfaces.Core;
 using DTO;
+using LANRIRENVerkehrstraegerDTO = DTO.BHTVerkehrstraegerDTO;
 
 #endregion
 
@@ -23,7 +24,7 @@ namespace CynoRex.UserControls
         /// Name of the table inside the result DataSet; paging, delete and detail lookup all index
         /// into this table, so it must match what the facade returns.
         /// </summary>
-        private const string VERKEHRSTRAEGER_TABELLEN_NAME = "LANRIREN_Verkehrstraeger";
+        private const string VERKEHRSTRAEGER_TABELLEN_NAME = "BHT_Verkehrstraeger";
 
         public LANRIRENVerkehrtraegerControl__Neu()
         {
@@ -162,7 +163,7 @@ namespace CynoRex.UserControls
         protected override int countSpecific(string suchbegriff, string kriterium)
         {
             var suchObjekt = new SuchObjektDTO(suchbegriff, kriterium);
-            return LANRIRENVerwaltungFassade.CountLANRIRENVerkehrstraeger(suchObjekt, AngemeldeterBenutzerDTO.SprachID);
+            return LANRIRENVerwaltungFassade.CountBHTVerkehrstraeger(suchObjekt, AngemeldeterBenutzerDTO.SprachID);
         }
 
 
@@ -174,17 +175,17 @@ namespace CynoRex.UserControls
             // Deletion is by code, not by id; a DBNull code yields null here and is passed on as
             // null.
             var verkehrstraeger_code = row["verkehrstraeger_code"] as string;
-            LANRIRENVerwaltungFassade.LoescheLANRIRENVerkehrstraegerCode(verkehrstraeger_code);
+            LANRIRENVerwaltungFassade.LoescheBHTVerkehrstraegerCode(verkehrstraeger_code);
         }
 
         protected override void showDetailSpecific(UltraGridRow row)
         {
-            var detail = new Dialogs.LANRIRENVerkehrstraegerDetail
+            var detail = new Dialogs.BHTVerkehrstraegerDetail
             {
                 CurrentVerkehrstraegerDetailDTO = getVerkehrstraegerDTO(row),
                 Newdata = row == null
             };
-            Dialogs.LANRIRENVerkehrstraegerDetail dialog = detail;
+            Dialogs.BHTVerkehrstraegerDetail dialog = detail;
             {
                 dialog.AngemeldeterBenutzerDTO = AngemeldeterBenutzerDTO;
                 dialog.ShowDialog();

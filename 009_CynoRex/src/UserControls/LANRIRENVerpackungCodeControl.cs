@@ -15,6 +15,7 @@ using Interfaces.Core;
 
 using BusinessLayer;
 using DTO;
+using LANRIRENVerpackungCodeDTO = DTO.BHTVerpackungCodeDTO;
 using CynoRex.Dialogs;
 
 namespace CynoRex.UserControls
@@ -24,7 +25,7 @@ namespace CynoRex.UserControls
     /// </summary>
     public class LANRIRENVerpackungCodeControl : ObjectTable, IPlugin
     {
-        private const string VERPACKUNGCODE_TABELLEN_NAME = "LANRIREN_Verpackungscode";
+        private const string VERPACKUNGCODE_TABELLEN_NAME = "BHT_Verpackungscode";
         private IContainer components = null;
 
         /// <summary>
@@ -83,7 +84,7 @@ namespace CynoRex.UserControls
                 ColumnKeysArray = new ArrayList();
 
                 ColumnKeysArray.Add("id");
-                ColumnKeysArray.Add("lanriren_code");
+                ColumnKeysArray.Add("bht_code");
                 ColumnKeysArray.Add("bezeichnung");
                 ColumnKeysArray.Add("ist_container");
                 ColumnKeysArray.Add("ist_gg_verpackung");
@@ -110,7 +111,7 @@ namespace CynoRex.UserControls
                 // lanriren_code, while bezeichnung gets the base default.
                 case "id":
 
-                case "lanriren_code":
+                case "bht_code":
                     return SortIndicator.Ascending;
             }
 
@@ -127,7 +128,7 @@ namespace CynoRex.UserControls
             {
                 case "id":
                     return 110;
-                case "lanriren_code":
+                case "bht_code":
                     return 145;
                 case "bezeichnung":
                     return 110;
@@ -162,7 +163,7 @@ namespace CynoRex.UserControls
             {
                 case "id":
                     return true;
-                case "lanriren_code":
+                case "bht_code":
                     return false;
                 case "bezeichnung":
                     return false;
@@ -238,7 +239,7 @@ namespace CynoRex.UserControls
         protected override int countSpecific(string suchbegriff, string kriterium)
         {
             SuchObjektDTO objektDTO = new SuchObjektDTO(suchbegriff, kriterium);
-            return LANRIRENVerwaltungFassade.CountLANRIRENVerpackungCode(objektDTO, AngemeldeterBenutzerDTO.SprachID);
+            return LANRIRENVerwaltungFassade.CountBHTVerpackungCode(objektDTO, AngemeldeterBenutzerDTO.SprachID);
         }
 
         /// <summary>
@@ -253,9 +254,9 @@ namespace CynoRex.UserControls
 
             // Deletion is keyed on lanriren_code, not on the id column. A DBNull cell gives null
             // here.
-            string lanriren_code = row["lanriren_code"] as string;
+            string lanriren_code = row["bht_code"] as string;
 
-            LANRIRENVerwaltungFassade.LoescheLANRIRENVerpackungCode(lanriren_code);
+            LANRIRENVerwaltungFassade.LoescheBHTVerpackungCode(lanriren_code);
         }
 
         /// <summary>
@@ -264,7 +265,7 @@ namespace CynoRex.UserControls
         /// <param name="row"></param>
         protected override void showDetailSpecific(UltraGridRow row)
         {
-            LANRIRENVerpackungCodeDetail _verpackungCodeDetail = new LANRIRENVerpackungCodeDetail();
+            BHTVerpackungCodeDetail _verpackungCodeDetail = new BHTVerpackungCodeDetail();
 
             _verpackungCodeDetail.CurrentVerpackungCodeDetailDTO = getVerpackungcodeDTO(row);
             // Newdata is true only when called without a row.
@@ -284,7 +285,7 @@ namespace CynoRex.UserControls
 
             // The first argument is the item's data value and the second is the localized display
             // text.
-            this.UcmbKriterium.Items.Add("lanriren_code", this.rm().GetString("lanriren_code"));
+            this.UcmbKriterium.Items.Add("bht_code", this.rm().GetString("lanriren_code"));
             this.UcmbKriterium.Items.Add("bezeichnung", this.rm().GetString("verkehrstraeger_bezeichnung"));
             this.UcmbKriterium.SelectedItem = UcmbKriterium.Items[DefaultIndexKriterium];
 
@@ -325,7 +326,7 @@ namespace CynoRex.UserControls
                 DataRow gridRow = this.DTODataSet.Tables[VERPACKUNGCODE_TABELLEN_NAME].Rows[intIndex];
 
                 Guid id = (Guid)gridRow["id"];
-                string lanriren_code = gridRow["lanriren_code"] as string;
+                string lanriren_code = gridRow["bht_code"] as string;
                 // Cast without a guard: a DBNull in aenderung_am throws here.
                 DateTime aenderung_am = (DateTime)gridRow["aenderung_am"];
                 string aenderung_von = gridRow["aenderung_von"] as string;

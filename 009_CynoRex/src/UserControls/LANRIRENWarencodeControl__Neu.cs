@@ -9,8 +9,9 @@ using CORE_Util;
 using CORE_Controls;  
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 using DTO;
+using LANRIRENWarencodeDTO = DTO.BHTWarencodeDTO;
+using LANRIRENWarencodeSuchDTO = DTO.BHTWarencodeSuchDTO;
 using Interfaces.Core;
 using BusinessLayer;
 
@@ -27,7 +28,7 @@ namespace CynoRex.UserControls
         /// the delete lookup and the detail lookup all index by it, so it must match the table name
         /// the facade produces.
         /// </summary>
-        private const string WARENCODE_TABELLEN_NAME = "LANRIREN_Warencode_TORNENOR";
+        private const string WARENCODE_TABELLEN_NAME = "BHT_Warencode_BLG";
 
         /// <summary>
         /// Konstruktor LANRIRENWarencodeControl
@@ -165,7 +166,7 @@ namespace CynoRex.UserControls
             // Fetches one page of results, bounded by from and to, in the logged-in user's
             // language. When the facade returns null, the grid keeps its previous data source and
             // false is reported.
-            DTODataSet = LANRIRENVerwaltungFassade.SucheLANRIRENWarenCode_page(lanriRenWarencodeSuchDTO, from, to, AngemeldeterBenutzerDTO.SprachID);
+            DTODataSet = LANRIRENVerwaltungFassade.SucheBHTWarenCode_page(lanriRenWarencodeSuchDTO, from, to, AngemeldeterBenutzerDTO.SprachID);
             if (DTODataSet != null)
             {
                 UGrid.DataSource = DTODataSet.Tables[WARENCODE_TABELLEN_NAME];
@@ -181,7 +182,7 @@ namespace CynoRex.UserControls
              SuchObjektDTO suchDTO = new SuchObjektDTO(suchbegriff, kriterium);
              // The count uses the same search term and criterion as the page query, so that paging
              // stays consistent with the rows that are fetched.
-             return LANRIRENVerwaltungFassade.CountLANRIRENWarencode(suchDTO, this.AngemeldeterBenutzerDTO.SprachID);           
+             return LANRIRENVerwaltungFassade.CountBHTWarencode(suchDTO, this.AngemeldeterBenutzerDTO.SprachID);           
 
         }
 
@@ -202,7 +203,7 @@ namespace CynoRex.UserControls
         protected override void showDetailSpecific(Infragistics.Win.UltraWinGrid.UltraGridRow row)
         {
             // Der aktuell im Grid selektierte Stamm
-            CynoRex.Dialogs.LANRIRENWarencodeDetail detailDialog = new CynoRex.Dialogs.LANRIRENWarencodeDetail();
+            CynoRex.Dialogs.BHTWarencodeDetail detailDialog = new CynoRex.Dialogs.BHTWarencodeDetail();
             detailDialog.CurrentWareDetailDTO = getWarenDTO(row);            
             // A null row means a new record: the dialog receives an empty DTO and Newdata is true.
             detailDialog.Newdata = (row == null);

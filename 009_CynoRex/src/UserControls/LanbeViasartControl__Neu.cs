@@ -11,7 +11,6 @@ using CORE_Controls;
 using System.Resources;
 using System.Diagnostics;
 using CORE_Util;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 using Interfaces.Core;
 using Infragistics.Win.UltraWinToolbars;
 
@@ -23,7 +22,7 @@ namespace CynoRex.UserControls
     /// </summary>
     public class LanbeViasartControl__Neu : ObjectTable, IPlugin
     {
-        private const string AUFTRAGSART_TABELLEN_NAME = "LANRIREN_Auftragsart";
+        private const string AUFTRAGSART_TABELLEN_NAME = "BHT_Auftragsart";
 
         public LanbeViasartControl__Neu()
         {

@@ -783,7 +783,7 @@ ultraGridColumn13});
 			// DTO.
 			if (!IstAuftragsartEinBEA){
 				// für BEA ist es nicht nötig...
-				BHTFolgeauftragPositionDetail aBHTFolgeauftragPositionDetail = new BHTFolgeauftragPositionDetail(this);
+				LANRIRENFolgeauftragPositionDetail aBHTFolgeauftragPositionDetail = new LANRIRENFolgeauftragPositionDetail(this);
 				LanbeViaspositionenRestbestandDTO apRestbestandDTO = this.getLanbeViaspositionenRestbestandDTO(e.Row);
 				aBHTFolgeauftragPositionDetail.CurrentAuftragposRestbestandDTO = apRestbestandDTO;
 				aBHTFolgeauftragPositionDetail.IstAendernErlaubt = istAendernErlaubt;

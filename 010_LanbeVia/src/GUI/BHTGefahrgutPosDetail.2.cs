@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinEditors;
 
 using DTO;
 using VELRALIN;
-using BHT_Stammdaten;
 
 using CORE_Controls;
 using CORE_Util;

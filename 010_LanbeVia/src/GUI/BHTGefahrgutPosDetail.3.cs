@@ -42,7 +42,7 @@ namespace LanbeVia.GUI
             Int32.TryParse(umskAnzahl.Text, out anzahl);
             if (anzahl == 0)
             {
-                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskAnzahl, uToolTipManager);
+                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskAnzahl, uToolTipManager, "");
             }
             decimal brutto_gewicht = 0;
             // Parsed with the current culture. Empty, unparsable, zero and negative weights all
@@ -50,7 +50,7 @@ namespace LanbeVia.GUI
             decimal.TryParse(umskGefBruttoGewicht.Text, out brutto_gewicht);
             if (brutto_gewicht <= 0)
             {
-                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskGefBruttoGewicht, uToolTipManager);
+                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskGefBruttoGewicht, uToolTipManager, "");
             }
 
             istOk = MandatoryFieldChecker.IstPflichtfeldGefuellt(ucmbeVerpackungsgruppe, uToolTipManager) && istOk;
@@ -62,7 +62,7 @@ namespace LanbeVia.GUI
                 // passes, while label "8" fails. A label with no IMDG code is also an error.
                 if (string.IsNullOrEmpty(ucmbIMDG.Text) || !ucmbIMDG.Text[0].Equals(utxtPrimLabel.Text[0]))
                 {
-                    istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(utxtPrimLabel, uToolTipManager);
+                    istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(utxtPrimLabel, uToolTipManager, "");
                 }
             }
 
@@ -77,7 +77,7 @@ namespace LanbeVia.GUI
                     decimal.TryParse(umskExplosivgewicht.Text.Trim(), out exp_gew);
                     if (exp_gew <= 0)
                     {
-                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskExplosivgewicht, uToolTipManager) && istOk;
+                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskExplosivgewicht, uToolTipManager, "") && istOk;
                     }
                     istOk = MandatoryFieldChecker.IstPflichtfeldChecked(uchkSprengstoffschein, uToolTipManager) && istOk;
                 }
@@ -95,7 +95,7 @@ namespace LanbeVia.GUI
                         // pass, e.g. "2".
                         if (aktiv < 1 || aktiv.ToString().Contains(","))
                         {
-                            istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(utxtAktivitaet, uToolTipManager) && istOk;
+                            istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(utxtAktivitaet, uToolTipManager, "") && istOk;
                         }
                     }
 
@@ -127,7 +127,7 @@ namespace LanbeVia.GUI
                     decimal.TryParse(umskExplosivgewicht.Text.Trim(), out exp_gew);
                     if (exp_gew <= 0)
                     {
-                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskExplosivgewicht, uToolTipManager) && istOk;
+                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskExplosivgewicht, uToolTipManager, "") && istOk;
                     }
                     istOk = MandatoryFieldChecker.IstPflichtfeldChecked(uchkSprengstoffschein, uToolTipManager) && istOk;
                 }
@@ -139,7 +139,7 @@ namespace LanbeVia.GUI
                         decimal.TryParse(utxtAktivitaet.Text.Trim(), out aktiv);
                         if (aktiv < 1 || aktiv.ToString().Contains(","))
                         {
-                            istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(utxtAktivitaet, uToolTipManager) && istOk;
+                            istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(utxtAktivitaet, uToolTipManager, "") && istOk;
                         }
                     }
 
@@ -168,7 +168,7 @@ namespace LanbeVia.GUI
                 decimal.TryParse(umskKritikalitaet.Text, out krit);
                 if (krit <= 0)
                 {
-                    istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskKritikalitaet, uToolTipManager) && istOk;
+                    istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskKritikalitaet, uToolTipManager, "") && istOk;
                 }
             }
 
@@ -184,7 +184,7 @@ namespace LanbeVia.GUI
                     // fails.
                     if (umskTransportindex.Text.Length == 0 || transindex != 0)
                     {
-                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskTransportindex, uToolTipManager);
+                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskTransportindex, uToolTipManager, "");
                     }
                 }
 
@@ -194,7 +194,7 @@ namespace LanbeVia.GUI
                     // Example: "0" fails, "0.5" passes.
                     if (umskTransportindex.Text.Length < 1 || !(transindex > 0))
                     {
-                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskTransportindex, uToolTipManager);
+                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskTransportindex, uToolTipManager, "");
                     }
                 }
             }
@@ -216,13 +216,13 @@ namespace LanbeVia.GUI
             Int32.TryParse(umskAnzahl.Text, out anzahl);
             if (anzahl == 0)
             {
-                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskAnzahl, uToolTipManager);
+                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskAnzahl, uToolTipManager, "");
             }
             decimal brutto_gewicht = 0;
             decimal.TryParse(umskGefBruttoGewicht.Text, out brutto_gewicht);
             if (brutto_gewicht <= 0)
             {
-                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskGefBruttoGewicht, uToolTipManager);
+                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskGefBruttoGewicht, uToolTipManager, "");
             }
 
             // Value is compared with string codes, so it must hold the bht_code of the selected
@@ -248,7 +248,7 @@ namespace LanbeVia.GUI
             }
             else
             {
-                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(ucmbLandKZ, uToolTipManager);
+                istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(ucmbLandKZ, uToolTipManager, "");
             }
 
             // Only the first character of the class is looked at, e.g. "1.4" counts as class 1.
@@ -282,7 +282,7 @@ namespace LanbeVia.GUI
                         decimal.TryParse(utxtAktivitaet.Text.Trim(), out aktiv);
                         if (aktiv < 1 || aktiv.ToString().Contains(","))
                         {
-                            istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(utxtAktivitaet, uToolTipManager) && istOk;
+                            istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(utxtAktivitaet, uToolTipManager, "") && istOk;
                         }
                     }
                 }
@@ -298,7 +298,7 @@ namespace LanbeVia.GUI
                 decimal.TryParse(umskKritikalitaet.Text, out krit);
                 if (krit <= 0)
                 {
-                    istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskKritikalitaet, uToolTipManager) && istOk;
+                    istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskKritikalitaet, uToolTipManager, "") && istOk;
                 }
             }
 
@@ -311,7 +311,7 @@ namespace LanbeVia.GUI
                     // or " 0" fail.
                     if (umskTransportindex.Text.Length != 1 || !umskTransportindex.Text.Equals("0"))
                     {
-                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskTransportindex, uToolTipManager);
+                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskTransportindex, uToolTipManager, "");
                     }
                 }
 
@@ -324,7 +324,7 @@ namespace LanbeVia.GUI
                     decimal.TryParse(umskTransportindex.Text.Trim(), out transindex);
                     if (umskTransportindex.Text.Length < 1 || transindex <= 0)
                     {
-                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskTransportindex, uToolTipManager);
+                        istOk = MandatoryFieldChecker.SetzePflichtfeldFehler(umskTransportindex, uToolTipManager, "");
                     }
                 }
             }

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
-using BusinessLayer.BusinessObjects;
 
 using System.Data.OleDb;
 

@@ -20,7 +20,7 @@ namespace LanbeVia.GUI
     {
         #region Controls
 
-        private UltraGroupBox ugrpBHTGefahrgutdaten;
+        private UltraGroupBox ugrpLANRIRENGefahrgutdaten;
         private UltraTabControl utabGefahrgut;
         private UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private UltraTabPageControl utabpgGefahrgut;
@@ -42,10 +42,10 @@ namespace LanbeVia.GUI
         private UltraTabPageControl utabpgGefahrgutradio;
         private UltraGroupBox ugrpGefahrgutRadio;
         private UltraToolbarsManager ultraToolbarsManager1;
-        private UltraToolbarsDockArea _BHTGefahrgutPosDetail_Toolbars_Dock_Area_Left;
-        private UltraToolbarsDockArea _BHTGefahrgutPosDetail_Toolbars_Dock_Area_Right;
-        private UltraToolbarsDockArea _BHTGefahrgutPosDetail_Toolbars_Dock_Area_Top;
-        private UltraToolbarsDockArea _BHTGefahrgutPosDetail_Toolbars_Dock_Area_Bottom;
+        private UltraToolbarsDockArea _LANRIRENGefahrgutPosDetail_Toolbars_Dock_Area_Left;
+        private UltraToolbarsDockArea _LANRIRENGefahrgutPosDetail_Toolbars_Dock_Area_Right;
+        private UltraToolbarsDockArea _LANRIRENGefahrgutPosDetail_Toolbars_Dock_Area_Top;
+        private UltraToolbarsDockArea _LANRIRENGefahrgutPosDetail_Toolbars_Dock_Area_Bottom;
         private UltraTextEditor utxtStaumethode;
         private UltraLabel lblStaumethode;
         private UltraTextEditor utxtSekLabel2;

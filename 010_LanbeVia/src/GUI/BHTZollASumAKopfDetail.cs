@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
 
 namespace LanbeVia.GUI
@@ -61,11 +60,11 @@ namespace LanbeVia.GUI
         private UltraButton ubtnHinzufuegen;
         private UltraButton ubtnEntfernen;
         private UltraToolTipManager ultraToolTipManager1;
-        private UltraToolbarsDockArea _BHTZollASumAKopfDetail_Toolbars_Dock_Area_Left;
+        private UltraToolbarsDockArea _LANRIRENZollASumAKopfDetail_Toolbars_Dock_Area_Left;
         private UltraToolbarsManager ultraToolbarsManager1;
-        private UltraToolbarsDockArea _BHTZollASumAKopfDetail_Toolbars_Dock_Area_Right;
-        private UltraToolbarsDockArea _BHTZollASumAKopfDetail_Toolbars_Dock_Area_Bottom;
-        private UltraToolbarsDockArea _BHTZollASumAKopfDetail_Toolbars_Dock_Area_Top;
+        private UltraToolbarsDockArea _LANRIRENZollASumAKopfDetail_Toolbars_Dock_Area_Right;
+        private UltraToolbarsDockArea _LANRIRENZollASumAKopfDetail_Toolbars_Dock_Area_Bottom;
+        private UltraToolbarsDockArea _LANRIRENZollASumAKopfDetail_Toolbars_Dock_Area_Top;
         private UltraTextEditor utxtKontrollmassnahme;
         private UltraTextEditor utxtMRNStatus;
         private UltraPanel uplnKopfFelder;

@@ -19,7 +19,7 @@ namespace LanbeVia.GUI
             bool erfolg = MandatoryFieldChecker.IstPflichtfeldGefuellt(utxtMRNNr, uToolTipManager);
             // Runs after the filled check, so an empty or malformed MRN is marked with the
             // specific invalid-MRN tooltip.
-            if (!Validation.MRN.CheckValidity(this.utxtMRNNr.Text))
+            if (!CORE_Util.Validation.MRN.CheckValidity(this.utxtMRNNr.Text))
             {
                 MandatoryFieldChecker.SetzePflichtfeldFehler(utxtMRNNr, uToolTipManager, rm.GetString("tooltip_mrn_ungueltig"));
                 erfolg = false;

@@ -2,19 +2,15 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using LanbeVia.util;
-using BHT_Stammdaten;
 using DataAccessLayer;
 using CORE_Base;
-using ZAPP_BusinessObjects;
 using DTO;
 using VELRALIN;
 using Infragistics.Win.UltraWinGrid;
 using System.Data;
 using BusinessLayer;
-using DataTransferObject;
 using CORE_Util.Validation;
 using CORE_Util;
-using CORE_UtilErrorLog;
 
 namespace LanbeVia.GUI
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
-using Infragistics.Win.ToolTips;
 using Infragistics.Win.UltraWinGrid;
 
 using Infragistics.Win.UltraWinToolbars;
@@ -12,9 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using CORE_Controls;
 using CORE_Util;
 using BusinessLayer;
-using GUI;
-using BHT;
-using GUI.BasisForms;
 using VELRALIN;
 
 namespace LanbeVia.GUI

@@ -39,7 +39,7 @@ namespace LanbeVia.GUI
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager uToolTipManager;
         private System.Resources.ResourceManager rm;
 
-        LANRIRENFolgeauftragPositionen m_parent;
+        BHTFolgeauftragPositionen m_parent;
         /// <summary>
         /// The caller's instance, changed in place by generateCurrentDTO. It must be set through
         /// CurrentAuftragposRestbestandDTO before Load, since fuelleElemente reads it.
@@ -57,7 +57,7 @@ namespace LanbeVia.GUI
         /// Initialisierungsverfahren mit Angabe der entsprechenden globalen Parameter
         /// </summary>
         /// <param name="parent">Das aufrufende Element</param>
-        public LANRIRENFolgeauftragPositionDetail(LANRIRENFolgeauftragPositionen parent)
+        public LANRIRENFolgeauftragPositionDetail(BHTFolgeauftragPositionen parent)
         {
             //
             // Required for Windows Form Designer support

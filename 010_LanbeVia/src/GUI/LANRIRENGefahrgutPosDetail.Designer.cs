@@ -15,13 +15,13 @@ namespace LanbeVia.GUI
     using Infragistics.Win.UltraWinToolTip;
     using Appearance = Infragistics.Win.Appearance;
 
-    public partial class LANRIRENGefahrgutPosDetail : Form
+    public partial class BHTGefahrgutPosDetail : Form
     {
         private void InitializeComponent()
         {
             this.components = new Container();
             Appearance appearance1 = new Appearance();
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(GUI.LANRIRENGefahrgutPosDetail));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(GUI.BHTGefahrgutPosDetail));
             Appearance appearance2 = new Appearance();
             Appearance appearance3 = new Appearance();
             Appearance appearance4 = new Appearance();
@@ -1658,8 +1658,8 @@ namespace LanbeVia.GUI
             this.Controls.Add(this._LANRIRENGefahrgutPosDetail_Toolbars_Dock_Area_Bottom);
             this.Controls.Add(this._LANRIRENGefahrgutPosDetail_Toolbars_Dock_Area_Top);
             this.Name = "LANRIRENGefahrgutPosDetail";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LANRIRENGefahrgutPosDetail_FormClosing);
-            this.Load += new System.EventHandler(this.LANRIRENGefahrgutPosDetail_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BHTGefahrgutPosDetail_FormClosing);
+            this.Load += new System.EventHandler(this.BHTGefahrgutPosDetail_Load);
 
             this.utabpgGefahrgut.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ugrpGefahrgut)).EndInit();

@@ -67,7 +67,7 @@ namespace LanbeVia.GUI
             Icon = CORE_Util.CommonUtil.GetMIVIREXIcon();
 
             // Only the assembly of the given type matters for locating the resource file.
-            rm = new ResourceManager("LanbeVia.LanbeViaResource", typeof(LANRIRENFolgeauftragPositionen).Assembly);
+            rm = new ResourceManager("LanbeVia.LanbeViaResource", typeof(BHTFolgeauftragPositionen).Assembly);
         }
 
 
@@ -386,7 +386,7 @@ namespace LanbeVia.GUI
         private void ugridPackauftragPositionen_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
 
-            LANRIRENPackauftragPositionDetail packauftragPositionDetail = new LANRIRENPackauftragPositionDetail();
+            BHTPackauftragPositionDetail packauftragPositionDetail = new BHTPackauftragPositionDetail();
 
             LanbeViaspositionenRestbestandDTO auftragposRestandDTO = getLanbeViaspositionenRestbestandDTO(e.Row);
             packauftragPositionDetail.CurrentAuftragposRestbestandDTO = auftragposRestandDTO;

@@ -1,13 +1,13 @@
 namespace LanbeVia.GUI
 {
-    public partial class LANRIRENZollASumAKopfDetail : System.Windows.Forms.Form
+    public partial class BHTZollASumAKopfDetail : System.Windows.Forms.Form
     {
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LANRIRENZollASumAKopfDetail));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BHTZollASumAKopfDetail));
             Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.Appearance appearance44 = new Infragistics.Win.Appearance();
@@ -1346,7 +1346,7 @@ namespace LanbeVia.GUI
             this.Controls.Add(this._LANRIRENZollASumAKopfDetail_Toolbars_Dock_Area_Top);
             this.Name = "LANRIRENZollASumAKopfDetail";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LANRIRENZollASumAKopfDetail_FormClosing);
-            this.Load += new System.EventHandler(this.LANRIRENZollASumAKopfDetail_Load);
+            this.Load += new System.EventHandler(this.BHTZollASumAKopfDetail_Load);
             this.uplnKopfFelder.ClientArea.ResumeLayout(false);
             this.uplnKopfFelder.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ugrpASumAVariante)).EndInit();

@@ -22,7 +22,7 @@ namespace LanbeVia.GUI
     /// <summary>
     /// Detaildialog ASumAKopf.
     /// </summary>
-    public partial class LANRIRENZollASumAKopfDetail : Form
+    public partial class BHTZollASumAKopfDetail : Form
     {
         /// <summary>
         /// Methode, um die ComboBox mit den Daten zu füllen.
@@ -88,7 +88,7 @@ namespace LanbeVia.GUI
 
         private void getZollASumAPositiondata()
         {
-            ZollAsumAPosDS = LANRIRENVerwaltungFassade.GetZollASumAPositionBySumAKopfId(currentLANRIRENZollASumAKopfDTO.ZollASumAKopfId);
+            ZollAsumAPosDS = LANRIRENVerwaltungFassade.GetZollASumAPositionBySumAKopfId(currentBHTZollASumAKopfDTO.ZollASumAKopfId);
 
             if (ZollAsumAPosDS != null)
             {
@@ -157,10 +157,10 @@ namespace LanbeVia.GUI
             generateCurrentDTO();
             // The change timestamp and user are copied onto the stored snapshot so that they alone
             // never count as an unsaved change.
-            dbBHTzollasumakopfDTO.AenderungAm = currentLANRIRENZollASumAKopfDTO.AenderungAm;
-            dbBHTzollasumakopfDTO.AenderungVon = currentLANRIRENZollASumAKopfDTO.AenderungVon;
+            dbBHTzollasumakopfDTO.AenderungAm = currentBHTZollASumAKopfDTO.AenderungAm;
+            dbBHTzollasumakopfDTO.AenderungVon = currentBHTZollASumAKopfDTO.AenderungVon;
 
-            if (!ObjectUtil.ObjectsEqual(currentLANRIRENZollASumAKopfDTO, dbBHTzollasumakopfDTO))
+            if (!ObjectUtil.ObjectsEqual(currentBHTZollASumAKopfDTO, dbBHTzollasumakopfDTO))
             {
                 CORE_MessageBoxYNC msgBoxSchliessen = new CORE_MessageBoxYNC();
                 msgBoxSchliessen.MessageText.Text = rm.GetString("quest_fenster_schliessen");
@@ -395,12 +395,12 @@ namespace LanbeVia.GUI
         {
             // The current header values are gathered first, because the item dialog gets this DTO.
             generateCurrentDTO();
-            LANRIRENZollASumAPositionDetail dlgZollASumAPositionDetail = new LANRIRENZollASumAPositionDetail();
-            dlgZollASumAPositionDetail.CurrentLanrirenZollASumAPositionDto = getZollASumAPositionDTO(null);
-            dlgZollASumAPositionDetail.CurrentZollASumAKopfDto = currentLANRIRENZollASumAKopfDTO;
+            BHTZollASumAPositionDetail dlgZollASumAPositionDetail = new BHTZollASumAPositionDetail();
+            dlgZollASumAPositionDetail.CurrentBhtZollASumAPositionDto = getZollASumAPositionDTO(null);
+            dlgZollASumAPositionDetail.CurrentZollASumAKopfDto = currentBHTZollASumAKopfDTO;
             dlgZollASumAPositionDetail.Newdata = true;
             dlgZollASumAPositionDetail.IstAendernErlaubt = IstAendernErlaubt;
-            dlgZollASumAPositionDetail.SumAKopfId = currentLANRIRENZollASumAKopfDTO.ZollASumAKopfId;
+            dlgZollASumAPositionDetail.SumAKopfId = currentBHTZollASumAKopfDTO.ZollASumAKopfId;
             dlgZollASumAPositionDetail.AngemeldeterBenutzerDto = angemeldeterBenutzerDTO;
             dlgZollASumAPositionDetail.IstASumAHinzufuegenEntfernenErlaubt = istASumAHinzufuegenEntfernenErlaubt;
             dlgZollASumAPositionDetail.ShowDialog();
@@ -416,9 +416,9 @@ namespace LanbeVia.GUI
             getZollASumAPositiondata();
         }
 
-        private LANRIRENZollASumAPositionDTO getZollASumAPositionDTO(UltraGridRow row)
+        private BHTZollASumAPositionDTO getZollASumAPositionDTO(UltraGridRow row)
         {
-            LANRIRENZollASumAPositionDTO lanrirenZollASumAPositionDTO = new LANRIRENZollASumAPositionDTO();
+            BHTZollASumAPositionDTO lanrirenZollASumAPositionDTO = new BHTZollASumAPositionDTO();
 
             // Without a row an empty DTO is returned, which is the starting point for a new item.
             if (row != null)
@@ -438,12 +438,12 @@ namespace LanbeVia.GUI
             // filter row, and are ignored.
             if (e.Row.ListIndex > -1)
             {
-                LANRIRENZollASumAPositionDetail dlgZollASumAPositionDetail = new LANRIRENZollASumAPositionDetail();
-                dlgZollASumAPositionDetail.CurrentLanrirenZollASumAPositionDto = getZollASumAPositionDTO(e.Row);
-                dlgZollASumAPositionDetail.CurrentZollASumAKopfDto = currentLANRIRENZollASumAKopfDTO;
+                BHTZollASumAPositionDetail dlgZollASumAPositionDetail = new BHTZollASumAPositionDetail();
+                dlgZollASumAPositionDetail.CurrentBhtZollASumAPositionDto = getZollASumAPositionDTO(e.Row);
+                dlgZollASumAPositionDetail.CurrentZollASumAKopfDto = currentBHTZollASumAKopfDTO;
                 dlgZollASumAPositionDetail.Newdata = false;
                 dlgZollASumAPositionDetail.IstAendernErlaubt = IstAendernErlaubt;
-                dlgZollASumAPositionDetail.SumAKopfId = currentLANRIRENZollASumAKopfDTO.ZollASumAKopfId;
+                dlgZollASumAPositionDetail.SumAKopfId = currentBHTZollASumAKopfDTO.ZollASumAKopfId;
                 dlgZollASumAPositionDetail.AngemeldeterBenutzerDto = angemeldeterBenutzerDTO;
                 dlgZollASumAPositionDetail.IstASumAHinzufuegenEntfernenErlaubt = istASumAHinzufuegenEntfernenErlaubt;
                 dlgZollASumAPositionDetail.ShowDialog();
@@ -458,10 +458,10 @@ namespace LanbeVia.GUI
             // Same unsaved-changes check as on closing, so the copy is always made from a saved
             // header.
             generateCurrentDTO();
-            dbBHTzollasumakopfDTO.AenderungAm = currentLANRIRENZollASumAKopfDTO.AenderungAm;
-            dbBHTzollasumakopfDTO.AenderungVon = currentLANRIRENZollASumAKopfDTO.AenderungVon;
+            dbBHTzollasumakopfDTO.AenderungAm = currentBHTZollASumAKopfDTO.AenderungAm;
+            dbBHTzollasumakopfDTO.AenderungVon = currentBHTZollASumAKopfDTO.AenderungVon;
 
-            if (!ObjectUtil.ObjectsEqual(currentLANRIRENZollASumAKopfDTO, dbBHTzollasumakopfDTO))
+            if (!ObjectUtil.ObjectsEqual(currentBHTZollASumAKopfDTO, dbBHTzollasumakopfDTO))
             {
                 CORE_MessageBoxYNC msgBoxSpeichern = new CORE_MessageBoxYNC();
                 msgBoxSpeichern.MessageText.Text = rm.GetString("quest_fenster_schliessen");
@@ -477,7 +477,7 @@ namespace LanbeVia.GUI
                         // so the form is reset to an empty DTO and the copy is skipped.
                         if (newdata)
                         {
-                            currentLANRIRENZollASumAKopfDTO = new LANRIRENZollASumAKopfDTO();
+                            currentBHTZollASumAKopfDTO = new BHTZollASumAKopfDTO();
                             fuelleElemente();
                             kopierenErlaubt = false;
                         }
@@ -494,11 +494,11 @@ namespace LanbeVia.GUI
 
             if (kopierenErlaubt)
             {
-                string kopfId = currentLANRIRENZollASumAKopfDTO.ZollASumAKopfId;
+                string kopfId = currentBHTZollASumAKopfDTO.ZollASumAKopfId;
                 // The copy replaces the current DTO, and the snapshot is reset to it, so the
                 // freshly loaded copy counts as unchanged.
-                currentLANRIRENZollASumAKopfDTO = LANRIRENVerwaltungFassade.CopyZollASumAKopf(kopfId);
-                dbBHTzollasumakopfDTO = (LANRIRENZollASumAKopfDTO)ObjectUtil.GetDTOKopie(currentLANRIRENZollASumAKopfDTO);
+                currentBHTZollASumAKopfDTO = LANRIRENVerwaltungFassade.CopyZollASumAKopf(kopfId);
+                dbBHTzollasumakopfDTO = (BHTZollASumAKopfDTO)ObjectUtil.GetDTOKopie(currentBHTZollASumAKopfDTO);
                 newdata = false;
                 fuelleElemente();
             }
@@ -506,9 +506,9 @@ namespace LanbeVia.GUI
 
         private void refreshFensterTitel()
         {
-            if (currentLANRIRENZollASumAKopfDTO != null)
+            if (currentBHTZollASumAKopfDTO != null)
             {
-                int lfdNr = currentLANRIRENZollASumAKopfDTO.ZollASumAKopfLfdNr;
+                int lfdNr = currentBHTZollASumAKopfDTO.ZollASumAKopfLfdNr;
                 int anzahl = 0;
                 // Single quotes in the position id are doubled before it is placed inside the
                 // quoted SQL literal, so an id containing an apostrophe still yields a valid

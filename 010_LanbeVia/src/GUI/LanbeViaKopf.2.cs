@@ -6,7 +6,6 @@ using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using VELRALIN;
-using BHT_Stammdaten;
 using LanbeVia.GUI.UserControls;
 using BusinessLayer;
 using CORE_Util;
@@ -66,7 +65,7 @@ namespace LanbeVia.GUI
             lblKopfNr.Text = currentLanbeViaskopfDTO.KopfNr;
 
             #region BHT-Referenznummer-Anzeige
-            lblBHTRef.Text = string.Empty + currentLanbeViaskopfDTO.BHTRef;
+            lblLANRIRENRef.Text = string.Empty + currentLanbeViaskopfDTO.BHTRef;
             #endregion
 
             #region Zusammensetzung Auftragsnummer

@@ -16,15 +16,11 @@ using Infragistics.Win.Misc;
 using Infragistics.Shared ;
 
 using CORE_Util ;
-using CORE_BusinessLayer ;
-using CORE_Base_Client ;
 using CORE_Base ;
 using CORE_Controls;
 using VELRALIN ;
-using LanbeVia.BA ;
 using LanbeVia;
 using CynoRex.Util ;
-using CORE_Exceptions;
 using BusinessLayer;
 
 #endregion
@@ -65,9 +61,9 @@ namespace LanbeVia.GUI
 						break;
 
 					case "LCL":
-						this.ugridBHTPackpos.DataSource = PositionDS.Tables[0];
-						this.ugridBHTPackpos.ActiveRow = this.ugridBHTPackpos.GetRow(ChildRow.First);
-						GridUtil.SetGridHeader(ugridBHTPackpos, null);
+						this.ugridLANRIRENPackpos.DataSource = PositionDS.Tables[0];
+						this.ugridLANRIRENPackpos.ActiveRow = this.ugridLANRIRENPackpos.GetRow(ChildRow.First);
+						GridUtil.SetGridHeader(ugridLANRIRENPackpos, null);
 						// The add button state depends on the row count, so it is refreshed after
 						// every reload of the pack-position grid.
 						refreshPackposHinzufuegenButtonEnabled();
@@ -82,9 +78,9 @@ namespace LanbeVia.GUI
 
 		private void refreshPackposHinzufuegenButtonEnabled()
 		{
-			if ( this.ugridBHTPackpos != null )
+			if ( this.ugridLANRIRENPackpos != null )
 			{
-				int rowCount = this.ugridBHTPackpos.Rows.Count;
+				int rowCount = this.ugridLANRIRENPackpos.Rows.Count;
 
 				// At most 99 pack positions can be added, and only while changes are allowed. For
 				// example, with 99 rows the button is disabled.

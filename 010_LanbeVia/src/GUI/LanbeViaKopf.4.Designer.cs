@@ -3,24 +3,15 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
-using BO;
 using CORBL = BusinessLayer;
 using CORDTO = DTO;
 using CORDAL = DataAccessLayer;
-using BHTBL = cor_bl.BHT;
-using VELRALIN = Papierkram.BHT;
-using BHTDAL = cor_dal.BHT;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CORUI = CORControls;
 using CORINF = Interfaces;
-using CORUTIL = CORUtil;
 using WADTO = VELRALIN;
-using WABL = cor_bl.Logistik;
-using ZAPPBO = ZAPP_BusinessObjects;
 using ZAPPPROXY = ZAPP_Proxy;
-using CORBASE = CORBase;
 
 
 namespace LanbeVia.GUI
@@ -617,32 +608,32 @@ namespace LanbeVia.GUI
             // 
             // ugrpPackauftrag
             // 
-            this.ugrpPackauftrag.Controls.Add(this.ugridBHTPackpos);
+            this.ugrpPackauftrag.Controls.Add(this.ugridLANRIRENPackpos);
             this.ugrpPackauftrag.Controls.Add(this.ubtnPackposHinzufuegen);
             this.ugrpPackauftrag.Controls.Add(this.ubtnPackposEntfernen);
             resources.ApplyResources(this.ugrpPackauftrag, "ugrpPackauftrag");
             this.ugrpPackauftrag.Name = "ugrpPackauftrag";
             this.ugrpPackauftrag.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2007;
             // 
-            // ugridBHTPackpos
+            // ugridLANRIRENPackpos
             // 
-            resources.ApplyResources(this.ugridBHTPackpos, "ugridBHTPackpos");
+            resources.ApplyResources(this.ugridLANRIRENPackpos, "ugridLANRIRENPackpos");
             appearance101.BackColor = System.Drawing.Color.White;
             appearance101.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(221)))), ((int)(((byte)(221)))));
             appearance101.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
             appearance101.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(21)))), ((int)(((byte)(27)))), ((int)(((byte)(85)))));
-            this.ugridBHTPackpos.DisplayLayout.AddNewBox.Appearance = appearance101;
-            this.ugridBHTPackpos.DisplayLayout.AddNewBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ugridLANRIRENPackpos.DisplayLayout.AddNewBox.Appearance = appearance101;
+            this.ugridLANRIRENPackpos.DisplayLayout.AddNewBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             appearance102.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(21)))), ((int)(((byte)(27)))), ((int)(((byte)(85)))));
             appearance102.ImageBackgroundAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
             appearance102.ImageBackgroundStretchMargins = new Infragistics.Win.ImageBackgroundStretchMargins(6, 3, 6, 3);
             appearance102.ImageBackgroundStyle = Infragistics.Win.ImageBackgroundStyle.Stretched;
-            this.ugridBHTPackpos.DisplayLayout.AddNewBox.ButtonAppearance = appearance102;
-            this.ugridBHTPackpos.DisplayLayout.AddNewBox.ButtonConnectorColor = System.Drawing.Color.FromArgb(((int)(((byte)(21)))), ((int)(((byte)(27)))), ((int)(((byte)(85)))));
-            this.ugridBHTPackpos.DisplayLayout.AddNewBox.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
+            this.ugridLANRIRENPackpos.DisplayLayout.AddNewBox.ButtonAppearance = appearance102;
+            this.ugridLANRIRENPackpos.DisplayLayout.AddNewBox.ButtonConnectorColor = System.Drawing.Color.FromArgb(((int)(((byte)(21)))), ((int)(((byte)(27)))), ((int)(((byte)(85)))));
+            this.ugridLANRIRENPackpos.DisplayLayout.AddNewBox.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             appearance103.BackColor = System.Drawing.Color.White;
-            this.ugridBHTPackpos.DisplayLayout.Appearance = appearance103;
-            this.ugridBHTPackpos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
+            this.ugridLANRIRENPackpos.DisplayLayout.Appearance = appearance103;
+            this.ugridLANRIRENPackpos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
         }
     }
 }

@@ -142,7 +142,7 @@ namespace LanbeVia.GUI
             }
 
             dto.KopfNr = lblKopfNr.Text;
-            dto.BHTRef = lblBHTRef.Text;
+            dto.BHTRef = lblLANRIRENRef.Text;
             dto.Erfasser = utxtSachbearbeiter.Text;
             dto.ErfasserTelefon = utxtTelefon.Text;
             dto.AbteilungAG = utxtAbteilung.Text;
@@ -396,7 +396,7 @@ namespace LanbeVia.GUI
                     }
                     break;
                 case "LCL":
-                    if (ugridBHTPackpos.Rows.Count == 0)
+                    if (ugridLANRIRENPackpos.Rows.Count == 0)
                     {
                         uTabControl.Tabs[3].Appearance.Image = CORE_Util.CommonUtil.GetSmallWarningImage();
                         inf = new UltraToolTipInfo();

@@ -615,7 +615,7 @@ namespace LanbeVia.GUI
 			}
 		}
 
-		private void ugridBHTPackpos_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
+		private void ugridLANRIRENPackpos_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
 		{
 			// Opening a pack position does not save the header first, unlike the container and
 			// goods grids.
@@ -694,7 +694,7 @@ namespace LanbeVia.GUI
 
 		private void ubtnPackposEntfernen_Click(object sender, EventArgs e)
 		{
-			deletePosRow(ugridBHTPackpos);
+			deletePosRow(ugridLANRIRENPackpos);
 			getPosData();
 			refreshAktionsControlsEnabled();
 		}

@@ -289,13 +289,13 @@ namespace LanbeVia.GUI
             this.ugrpAuftragPos.ResumeLayout(false);
             this.ultraPanel2.ClientArea.ResumeLayout(false);
             this.ultraPanel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.uGridLANRIRENContainerPos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uGridBHTContainerPos)).EndInit();
             this.ultraPanel1.ClientArea.ResumeLayout(false);
             this.ultraPanel1.ResumeLayout(false);
             this.ultraTabPageControl3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ugrpWarenPos)).EndInit();
             this.ugrpWarenPos.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.uGridLANRIRENWarenPos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uGridBHTWarenPos)).EndInit();
             this.ultraTabPageControl4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ugrpPackauftrag)).EndInit();
             this.ugrpPackauftrag.ResumeLayout(false);

@@ -13,8 +13,6 @@ using CORE_Controls;
 using DTO;
 
 using VELRALIN;
-using BHT_Stammdaten.GUI;
-using BHT_Stammdaten.SystemCode.BasisDaten;
 using DataAccessLayer;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -246,7 +246,7 @@ namespace LanbeVia.GUI
         /// Returns the new order number, or "ERROR" after a ParallelerZugriffException. Other
         /// exceptions are passed to the caller.
         /// </summary>
-        private string createSOLASAuftrag(LanbeViaspositionDTO auftragpos)
+        internal string createSOLASAuftrag(LanbeViaspositionDTO auftragpos)
         {
             String auftragsNr = string.Empty;
 
@@ -335,7 +335,7 @@ namespace LanbeVia.GUI
         /// Reads the first row of the site table into the responsible person fields. If the DataSet
         /// is null, the values from an earlier call are kept.
         /// </summary>
-        private void getSOLASStandortInfo(string standortId)
+        internal void getSOLASStandortInfo(string standortId)
         {
             //hole das Dataset aus der DB
             DataSet ds = BenutzerVerwaltungFassade.GetStandort(standortId);

@@ -15,10 +15,6 @@ using CORE_Util;
 using CORE_Controls;
 using DTO;
 using VELRALIN;
-using BHT_Stammdaten;
-using LayoutTools;
-using LanbeVia.bll;
-using DataAccessLayer.DAO;
 using CORE_Util.drucken;
 using LanbeVia.GUI;
 using Interfaces.Core;
@@ -26,8 +22,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinMaskedEdit;
-using LanbeVia.Properties;
-using CORE_Controls.Logging;
 
 namespace LanbeVia.GUI
 {
@@ -192,8 +186,8 @@ namespace LanbeVia.GUI
         private Infragistics.Win.Misc.UltraLabel lblStatusText;
         private Infragistics.Win.Misc.UltraLabel lblStatus;
         private Infragistics.Win.Misc.UltraLabel ulblAuftragNr;
-        private Infragistics.Win.Misc.UltraLabel lblBHTReferenz;
-        private Infragistics.Win.Misc.UltraLabel lblBHTRef;
+        private Infragistics.Win.Misc.UltraLabel lblLANRIRENReferenz;
+        private Infragistics.Win.Misc.UltraLabel lblLANRIRENRef;
         private Infragistics.Win.Misc.UltraLabel lblKopfnummer;
         private Infragistics.Win.Misc.UltraLabel lblKopfNr;
         private Infragistics.Win.Misc.UltraLabel ulblImdgAenderung;
@@ -211,7 +205,7 @@ namespace LanbeVia.GUI
         private Infragistics.Win.Misc.UltraGroupBox ugrpPackauftrag;
         private Infragistics.Win.Misc.UltraButton ubtnPackposEntfernen;
         private Infragistics.Win.Misc.UltraButton ubtnPackposHinzufuegen;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ugridBHTPackpos;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ugridLANRIRENPackpos;
         private Infragistics.Win.Misc.UltraButton ubtnSchiffssuche;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtSISNr;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit umskOfferte;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.ValueEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolbars;
@@ -15,17 +14,14 @@ using CORE_Base;
 using CORE_Controls;
 
 using DTO;
-using DAO;
 using BusinessLayer;
 using VELRALIN;
-using ELLARA;
 using LanbeVia.util;
 
 namespace LanbeVia.GUI
 {
 	public partial class LanbeViaPositionContainerReiter : System.Windows.Forms.Form
 	{
-		private System.ComponentModel.IContainer components = null;
 
 		public string Warenrichtungscode
         {

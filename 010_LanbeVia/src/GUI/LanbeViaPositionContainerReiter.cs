@@ -17,24 +17,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Documents;
 using Infragistics.Documents.Reports.Report;
 
-using CTS;
-using BHT.GUI;
-using CORE.DataAccessLayer;
-using CORE.BusinessLayer;
-using CORE.DataAccessLayer.User;
-using CORE.DataAccessLayer.Util;
-using DAL = CORE.DataAccessLayer;
-using CORE.BusinessLayer.Constants;
-using CORE.BusinessLayer.Enums;
 using DTO;
 using VELRALIN;
-using DO = BHT.DataAccessLayer;
-using CORE.BusinessLayer.Exceptions;
-using BHT.DataAccessLayer.Constants;
-using BHT.BusinessLayer.Search;
-using BHT.DataAccessLayer.Serializer;
-using CORE.BusinessLayer.Validation;
-using CORE.DataAccessLayer.Filter;
 
 #endregion using directives
 

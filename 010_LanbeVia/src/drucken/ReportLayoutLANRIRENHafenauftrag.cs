@@ -14,7 +14,7 @@ namespace LanbeVia.drucken
 	/// <summary>
 	/// Summary description for ReportLayoutLANRIRENHafenauftrag.
 	/// </summary>
-	public class ReportLayoutLANRIRENHafenauftrag : CORE_Util.drucken.ReportLayout
+	public class ReportLayoutBHTHafenauftrag : CORE_Util.drucken.ReportLayout
 	{
 		#region Konstanten
 
@@ -725,7 +725,7 @@ namespace LanbeVia.drucken
 				// All customs positions of an item share one grid. Each fill method calls initGrid
 				// on that shared grid before adding its own rows.
 				IGrid zPositionGrid  = headerCell.AddGrid();
-				foreach (LANRIRENZollpositionDTO zPosition in ZollPositionen(iPosition))
+				foreach (BHTZollpositionDTO zPosition in ZollPositionen(iPosition))
 				{
 					if (zPosition != null)
 					{
@@ -747,7 +747,7 @@ namespace LanbeVia.drucken
 #region ASumAKopf
 
 				IGrid aSumAKoepfeGrid = headerCell.AddGrid();
-				foreach (LANRIRENZollASumAKopfDTO aSumAKopf in aSumAKoepfe(iPosition))
+				foreach (BHTZollASumAKopfDTO aSumAKopf in aSumAKoepfe(iPosition))
 				{
 					if (aSumAKopf != null)
 					{
@@ -760,7 +760,7 @@ namespace LanbeVia.drucken
 #region GefahrgutPositionen
 
 				IGrid gefhargutGrid  = headerCell.AddGrid();
-				foreach (LANRIRENGefahrgutpositionDTO gPosition in GefahrgutPositionen(iPosition))
+				foreach (BHTGefahrgutpositionDTO gPosition in GefahrgutPositionen(iPosition))
 				{
 					if (gPosition != null)
 					{
@@ -832,7 +832,7 @@ namespace LanbeVia.drucken
 			}
 		}
 
-		private void fillWithGefahrgutPosition(IGrid grid, LANRIRENGefahrgutpositionDTO gPosition)
+		private void fillWithGefahrgutPosition(IGrid grid, BHTGefahrgutpositionDTO gPosition)
 		{
 			if (gPosition != null)
 			{
@@ -903,7 +903,7 @@ namespace LanbeVia.drucken
 			}
 		}
 
-		private void fillWithZollPositionNormal(IGrid grid, LANRIRENZollpositionDTO zPosition)
+		private void fillWithZollPositionNormal(IGrid grid, BHTZollpositionDTO zPosition)
 		{
 			if (zPosition != null && grid != null)
 			{
@@ -969,7 +969,7 @@ namespace LanbeVia.drucken
 			}
 		}
 
-		private void fillWithZollPositionAES(IGrid grid, LANRIRENZollpositionDTO aePosition)
+		private void fillWithZollPositionAES(IGrid grid, BHTZollpositionDTO aePosition)
 		{
 			if (aePosition != null && grid != null)
 			{
@@ -1001,7 +1001,7 @@ namespace LanbeVia.drucken
 			}
 		}
 
-		private void fillWithASumAKopf(IGrid grid, LANRIRENZollASumAKopfDTO aSumAKopf)
+		private void fillWithASumAKopf(IGrid grid, BHTZollASumAKopfDTO aSumAKopf)
 		{
 			if (grid != null && aSumAKopf != null)
 			{
@@ -1096,7 +1096,7 @@ namespace LanbeVia.drucken
 					aSumAKoepfeCell = aSumAKoepfeRow.AddCell();
 					aSumAKoepfeCell.ColSpan = 14;
 					IGrid aSumAPositioneGrid = aSumAKoepfeCell.AddGrid();
-					foreach (LANRIRENZollASumAPositionDTO aSumAPosition in aSumAPositionen(aSumAKopf))
+					foreach (BHTZollASumAPositionDTO aSumAPosition in aSumAPositionen(aSumAKopf))
 					{
 						if (aSumAPosition != null)
 						{
@@ -1107,7 +1107,7 @@ namespace LanbeVia.drucken
 			}
 		}
 
-		private void fillWithASumAPosition(IGrid grid, LANRIRENZollASumAPositionDTO aSumAPosition)
+		private void fillWithASumAPosition(IGrid grid, BHTZollASumAPositionDTO aSumAPosition)
 		{
 			// This method has no null check of its own. It depends on the caller skipping null
 			// positions.
@@ -1185,7 +1185,7 @@ namespace LanbeVia.drucken
 			// The same arrangement appears in the packages grid below it.
 			aSumAPositionCell.ColSpan = 12;
 			IGrid aSumAPackstueckeGrid = aSumAPositionCell.AddGrid();
-			foreach (LANRIRENZollASumAPackstueckDTO aSumAPackstueck in aSumAPackstuecke(aSumAPosition))
+			foreach (BHTZollASumAPackstueckDTO aSumAPackstueck in aSumAPackstuecke(aSumAPosition))
 			{
 				if (aSumAPackstueck != null)
 				{
@@ -1194,7 +1194,7 @@ namespace LanbeVia.drucken
 			}
 		}
 		
-		private void fillWithASumAPackstueck(IGrid grid, LANRIRENZollASumAPackstueckDTO aSumAPackstueck)
+		private void fillWithASumAPackstueck(IGrid grid, BHTZollASumAPackstueckDTO aSumAPackstueck)
 		{
 			CORE_Util.drucken.ReportUtil.initGrid(grid, 12, 0);
 			IGridRow aSumAPackstueckRow = grid.AddRow();
@@ -1225,9 +1225,9 @@ namespace LanbeVia.drucken
 		/// </summary>
 		/// <param name="aPosition"></param>
 		/// <returns></returns>
-		private static List<LANRIRENGefahrgutpositionDTO> GefahrgutPositionen(LanbeViaspositionDTO aPosition)
+		private static List<BHTGefahrgutpositionDTO> GefahrgutPositionen(LanbeViaspositionDTO aPosition)
 		{
-			return ObjectDTO.ToList<LANRIRENGefahrgutpositionDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetGefahrgutposition_posid(aPosition.AuftragsPositionID));
+			return ObjectDTO.ToList<BHTGefahrgutpositionDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetGefahrgutposition_posid(aPosition.AuftragsPositionID));
 		}
 
 		/// <summary>
@@ -1235,9 +1235,9 @@ namespace LanbeVia.drucken
 		/// </summary>
 		/// <param name="zPosition"></param>
 		/// <returns></returns>
-		private static List<LANRIRENZollpositionDTO> ZollPositionen(LanbeViaspositionDTO zPosition)
+		private static List<BHTZollpositionDTO> ZollPositionen(LanbeViaspositionDTO zPosition)
 		{
-			return ObjectDTO.ToList<LANRIRENZollpositionDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetZollposition_posid(zPosition.AuftragsPositionID));
+			return ObjectDTO.ToList<BHTZollpositionDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetZollposition_posid(zPosition.AuftragsPositionID));
 		}
 
 		/// <summary>
@@ -1250,21 +1250,21 @@ namespace LanbeVia.drucken
 			return ObjectDTO.ToList<BHTLCLVerweisDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetLCLVerweis(lPosition.AuftragsPositionID));
 		}
 		#region A SumA
-		private static List<LANRIRENZollASumAKopfDTO> aSumAKoepfe(LanbeViaspositionDTO pos)
+		private static List<BHTZollASumAKopfDTO> aSumAKoepfe(LanbeViaspositionDTO pos)
 		{
-			return ObjectDTO.ToList<LANRIRENZollASumAKopfDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetZollASumAKopfByPosId(
+			return ObjectDTO.ToList<BHTZollASumAKopfDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetZollASumAKopfByPosId(
 				pos.AuftragsPositionID));
 		}
 
-		private static List<LANRIRENZollASumAPositionDTO> aSumAPositionen(LANRIRENZollASumAKopfDTO aSumAKopf)
+		private static List<BHTZollASumAPositionDTO> aSumAPositionen(BHTZollASumAKopfDTO aSumAKopf)
 		{
-			return ObjectDTO.ToList<LANRIRENZollASumAPositionDTO>(
+			return ObjectDTO.ToList<BHTZollASumAPositionDTO>(
 				BusinessLayer.LANRIRENVerwaltungFassade.GetZollASumAPositionBySumAKopfId(aSumAKopf.ZollASumAKopfId));
 		}
 
-		private static List<LANRIRENZollASumAPackstueckDTO> aSumAPackstuecke(LANRIRENZollASumAPositionDTO aSumAPosition)
+		private static List<BHTZollASumAPackstueckDTO> aSumAPackstuecke(BHTZollASumAPositionDTO aSumAPosition)
 		{
-			return ObjectDTO.ToList<LANRIRENZollASumAPackstueckDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetZollASumAPackstueckBySumAPosId(
+			return ObjectDTO.ToList<BHTZollASumAPackstueckDTO>(BusinessLayer.LANRIRENVerwaltungFassade.GetZollASumAPackstueckBySumAPosId(
 				aSumAPosition.ZollASumAPositionId));
 		}
 		#endregion
@@ -1326,7 +1326,7 @@ namespace LanbeVia.drucken
 			return rval;
 		}
 
-		private static string GetBezeichnung(string role, LANRIRENGefahrgutpositionDTO gPosition)
+		private static string GetBezeichnung(string role, BHTGefahrgutpositionDTO gPosition)
 		{
 			string rval = string.Empty;
 			switch (role)
@@ -1424,7 +1424,7 @@ namespace LanbeVia.drucken
 			}
 			return rval;
 		}
-		private string GetBezeichnung(string role, LANRIRENZollASumAKopfDTO aSumAKopf)
+		private string GetBezeichnung(string role, BHTZollASumAKopfDTO aSumAKopf)
 		{
 			string rval = string.Empty;
 			switch (role)
@@ -1489,7 +1489,7 @@ namespace LanbeVia.drucken
 			}
 			return rval;
 		}
-		private string GetBezeichnung(string role, LANRIRENZollASumAPositionDTO aSumAPosition)
+		private string GetBezeichnung(string role, BHTZollASumAPositionDTO aSumAPosition)
 		{
 			string rval = string.Empty;
 			switch (role)

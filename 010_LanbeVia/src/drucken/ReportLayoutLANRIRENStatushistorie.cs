@@ -16,7 +16,7 @@ namespace LanbeVia.drucken
     /// Prints the status history of one order head. Set AuftragkopfDTO, StatuskoepfeDS and
     /// optionally SelectedIDs before the layout is filled.
     /// </summary>
-    public class ReportLayoutLANRIRENStatushistorie : ReportLayout
+    public class ReportLayoutBHTStatushistorie : ReportLayout
     {
         /// <summary>
         /// Set only in fill, from Auftragsvariante. It controls whether the container number block
@@ -345,7 +345,7 @@ namespace LanbeVia.drucken
                 {
                     if (row2 != null)
                     {
-                        LANRIRENStatuskopfDTO tdto = new LANRIRENStatuskopfDTO();
+                        BHTStatuskopfDTO tdto = new BHTStatuskopfDTO();
                         tdto.StatuskopfID = row2["STATUSKOPF_ID"].ToString();
                         tdto.AenderungAm = (DateTime) row2["Zeitpunkt"];
                         tdto.PositionNr = row2["Pos"].ToString();
@@ -386,7 +386,7 @@ namespace LanbeVia.drucken
                                 IGrid grid2 = cell2.AddGrid();
                                 foreach (DataRow row3 in table3.Rows)
                                 {
-                                    LANRIRENStatuszeileDTO tdto2 = new LANRIRENStatuszeileDTO();
+                                    BHTStatuszeileDTO tdto2 = new BHTStatuszeileDTO();
                                     // Statuszeile_Nr must be a non-null int column, or the
                                     // unboxing cast throws. The text columns become null when they
                                     // hold DBNull.
@@ -402,7 +402,7 @@ namespace LanbeVia.drucken
             }
         }
 
-        private static void fillWithStatuszeile(IGrid grid, LANRIRENStatuszeileDTO zeilenDto)
+        private static void fillWithStatuszeile(IGrid grid, BHTStatuszeileDTO zeilenDto)
         {
             if (zeilenDto != null)
             {

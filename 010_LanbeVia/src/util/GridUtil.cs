@@ -2,7 +2,6 @@ using System.Resources;
 using System.Collections;
 using Infragistics.Win.UltraWinGrid;
 using System;
-using Infragistics.Win.FormattedLinkLabel;
 
 namespace LanbeVia.util
 {
@@ -81,7 +80,7 @@ namespace LanbeVia.util
         /// Mehrsprachig => Gibt die Spaltenüberschriften im Grid an.
         /// </summary>
         /// <param name="grid">Grid</param>
-        public static void SetGridHeader(UltraGrid grid, string fensterBez)
+        public static void SetGridHeader(UltraGrid grid, string fensterBez = null)
         {
             ResourceManager res = new ResourceManager("LanbeVia.LanbeViaResource", (typeof(GridUtil)).Assembly);
             // Only the first band is captioned; child bands keep their captions.
@@ -109,7 +108,7 @@ namespace LanbeVia.util
         /// <summary>
         /// Same caption lookup as SetGridHeader, applied to a combo's dropdown grid.
         /// </summary>
-        public static void SetComboGridHeader(UltraCombo uCombo, string fensterBez)
+        public static void SetComboGridHeader(UltraCombo uCombo, string fensterBez = null)
         {
             ResourceManager res = new ResourceManager("LanbeVia.LanbeViaResource", (typeof(GridUtil)).Assembly);
             UltraGridBand band = (UltraGridBand)uCombo.DisplayLayout.Bands.GetItem(0);

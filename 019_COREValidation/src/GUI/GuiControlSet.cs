@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Infragistics.Win.UltraWinToolTip;
 using CORE_Util;
 using CORE_Validation.ValidationObjects.Base;
-using Mivirex.Zensazo.Zapp.BusinessObject.Global;
 
 namespace CORE_Validation.GUI
 {

@@ -9,7 +9,6 @@ namespace SOLAS_GUI.GUI
 
 	using Infragistics.Win;
 	using Infragistics.Win.AppStyling;
-	using Infragistics.Win.AppStyling.Runtime;
 	using Infragistics.Win.Misc;
 	using Infragistics.Win.UltraWinToolbars;
 

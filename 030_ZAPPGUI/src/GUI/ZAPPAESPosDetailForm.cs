@@ -540,7 +540,7 @@ namespace ZAPP_GUI.GUI
             fuelleElemente();
 
             // grid erstellen
-            ResourceManager rm = new ResourceManager("Zapp_GUI.ZAPPGUIResource", typeof(ZAPPAuftragkopfForm).Assembly);
+            ResourceManager rm = new ResourceManager("ZAPP_GUI.ZAPPGUIResource", typeof(ZAPPAuftragkopfForm).Assembly);
             // The grid must exist before FuelleAESWarenpositionen, which calls SetObjects on it.
             zappAESWarenpositionenGrid = new ZAPPAESWarenpositionenGrid(this, rm);
             zappAESWarenpositionenGrid.IstAendernErlaubt = istAendernErlaubt;

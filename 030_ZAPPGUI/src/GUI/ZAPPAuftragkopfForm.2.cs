@@ -19,8 +19,6 @@ using ZAPP_Proxy;
 using ZAPP_GUI.util;
 using System.Resources;
 using CORE_Util;
-using CORE_Controls.controls;
-using CORE_Controls.commands;
 using Infragistics.Win.UltraWinTabControl;
 using ALPO_Spring;
 using Infragistics.Shared;
@@ -35,25 +33,12 @@ namespace ZAPP_GUI.GUI
 
     public partial class ZAPPAuftragkopfForm : System.Windows.Forms.Form
     {
-        private const string SCHUPPEN_TABELLEN_NAME = "ZAPP_Schuppencode";
-        private const string REEDER_TABELLEN_NAME = "ZAPP_Reedercode";
-        private const string MAKLER_TABELLEN_NAME = "ZAPP_Maklercode";
 
         #region Attribute
 
-        private UltraCombo ucmbSchuppenCode;
-        private UltraButton ubtnWarenPosEntfernen;
-        private UltraButton ubtnWarenPosHinzufuegen;
 
-        private UltraToolbarsManager ultraToolbarsManager1;
-        private UltraCheckEditor uchkGefahrgut;
-        private UltraOptionSet uoptsetAuftragvariante1;
-        private UltraOptionSet uoptsetZollVariante;
-        private Panel panelAuftragPositionenGrid;
 
-        private System.ComponentModel.IContainer components = null;
 
-        private BenutzerDTO angemeldeterBenutzerDTO;
         /// <summary>
         /// Enthält den angemeldeten Benutzer als BenutzerDTO.
         /// </summary>
@@ -63,9 +48,7 @@ namespace ZAPP_GUI.GUI
             set { angemeldeterBenutzerDTO = value; }
         }
 
-        private GUI.UserControls.ZAPPAuftragpositionenGrid auftragposGrid;
 
-        private ZAPPAuftragkopf currentZAPPAuftragskopf;
 
         /// <summary>
         /// enthält den zur Bearbeitung ausgewählten Formularkopf.
@@ -76,9 +59,7 @@ namespace ZAPP_GUI.GUI
             set { currentZAPPAuftragskopf = value; }
         }
 
-        private bool hatAenderungen;
 
-        private string mandantID;
 
         private bool istAendernErlaubt = true;
 
@@ -100,7 +81,6 @@ namespace ZAPP_GUI.GUI
             set { mandantID = value; }
         }
 
-        private bool newdata;
 
         /// <summary>
         /// Liefert True falls ein neuer Datensatz angelegt wird.
@@ -113,7 +93,6 @@ namespace ZAPP_GUI.GUI
         }
 
 
-        private IHost objHost;
 
         /// <summary>
         /// enthält den Standort-Server
@@ -124,9 +103,7 @@ namespace ZAPP_GUI.GUI
             set { objHost = value; }
         }
 
-        private System.Resources.ResourceManager rm;
 
-        private string standortID;
         /// <summary>
         /// enthaelt das Standortkuerzel
         /// </summary>
@@ -136,7 +113,6 @@ namespace ZAPP_GUI.GUI
             set { standortID = value; }
         }
 
-        private bool folgeAuftragLoeschen;
 
         /// <summary>
         /// Flag, das anzeigt ob der Folgeauftrag gelöscht wird.
@@ -153,8 +129,6 @@ namespace ZAPP_GUI.GUI
         /// enthält die Abfahrt_Nr die mit der aktuellen Datensatz in der DB steht
         /// </summary>
         private string currentAbfahrtNr = string.Empty;
-        private UltraCombo ucmbReeder;
-        private UltraCombo ucmbMakler;
 
         public ZAPPAuftragkopfForm()
         {
@@ -169,7 +143,7 @@ namespace ZAPP_GUI.GUI
             
             // rm is only created in this constructor. The parameterless one leaves it null, and
             // Load and the toolbar setup read strings from it.
-            rm = new ResourceManager("Zapp_GUI.ZAPPGUIResource", typeof(ZAPPAuftragkopfForm).Assembly);
+            rm = new ResourceManager("ZAPP_GUI.ZAPPGUIResource", typeof(ZAPPAuftragkopfForm).Assembly);
 
             Cursor = Cursors.WaitCursor;
             ObjHost = paraObjHost;

@@ -15,7 +15,6 @@ using CORE_Controls;
 using CORE_Util;
 using CORE_Util.drucken;
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -26,7 +25,6 @@ using Iesi.Collections;
 using ZAPP_Proxy;
 using ZAPP_GUI.GUI.UserControls;
 using ZAPP_GUI.util;
-using ZAPP_GUI.util.Filter;
 using BusinessLayer;
 
 namespace ZAPP_GUI.GUI
@@ -297,7 +295,7 @@ namespace ZAPP_GUI.GUI
                 utxtFOBKaikonto.Text = currentZAPPAuftragskopf.ZahlungpflichtigerKaikonto;
 
                 // ZA - Dakosy-Code
-                utxtFOBDakosyCode.Text = currentZAPPAuftragskopf.ZahlungpflichtigerCode;
+                utxtFOBCymerelCode.Text = currentZAPPAuftragskopf.ZahlungpflichtigerCode;
 
                 // ZA - Eori-Nr.
                 utxtFOBEoriNr.Text = currentZAPPAuftragskopf.ZahlungspflichtigerEORINr;

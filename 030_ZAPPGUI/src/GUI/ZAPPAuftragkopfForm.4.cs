@@ -13,18 +13,14 @@ using Mivirex.Zensazo.Zapp.BusinessObject;
 using ZAPP_Proxy;
 using DTO;
 using ALPO_Spring;
-using Mivirex.Zensazo.Zapp.Util;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
-using CORE_Controls.Theme;
-using Infragistics.Win.DataSource;
 using CORE_Base;
 using ZAPP_GUI.data;
 using Infragistics.Win.UltraWinMaskedEdit;
 using ZAPP_GUI.GUI.UserControls;
 using CORE_Util;
-using CORE_Base.enums;
 using CORE_Base.exception;
 using CORE_Controls;
 
@@ -252,7 +248,7 @@ namespace ZAPP_GUI.GUI
             currentZAPPAuftragskopf.AusstellerSachbearbeiterName = utxtSachbearbeiter.Text;
             currentZAPPAuftragskopf.AusstellerSachbearbeiterTelefon = utxtTelefon.Text;
             currentZAPPAuftragskopf.AusstellerOfferte = umskOfferte.Text;
-            currentZAPPAuftragskopf.ZahlungpflichtigerCode = utxtFOBDakosyCode.Text.Trim();
+            currentZAPPAuftragskopf.ZahlungpflichtigerCode = utxtFOBCymerelCode.Text.Trim();
             currentZAPPAuftragskopf.ZahlungpflichtigerKaikonto = utxtFOBKaikonto.Text.Trim();
             currentZAPPAuftragskopf.ZahlungpflichtigerName = utxtFOBName.Text.Trim();
             currentZAPPAuftragskopf.ZahlungspflichtigerPosition = utxtFOBPosition.Text.Trim();

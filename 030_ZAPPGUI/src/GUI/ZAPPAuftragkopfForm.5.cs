@@ -20,7 +20,6 @@ using ALPO_Spring;
 using BusinessLayer;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using CORE_Base;
-using ZAPP_GUI.Klassen;
 
 namespace ZAPP_GUI.GUI
 {
@@ -48,7 +47,7 @@ namespace ZAPP_GUI.GUI
             MandatoryFieldChecker.PflichtfeldWarnungEntfernen(utxtFOBName, ultraToolTipManager1);
             MandatoryFieldChecker.PflichtfeldWarnungEntfernen(utxtFOBPosition, ultraToolTipManager1);
             MandatoryFieldChecker.PflichtfeldWarnungEntfernen(utxtFOBKaikonto, ultraToolTipManager1);
-            MandatoryFieldChecker.PflichtfeldWarnungEntfernen(utxtFOBDakosyCode, ultraToolTipManager1);
+            MandatoryFieldChecker.PflichtfeldWarnungEntfernen(utxtFOBCymerelCode, ultraToolTipManager1);
             MandatoryFieldChecker.PflichtfeldWarnungEntfernen(ucmbFormularart, ultraToolTipManager1);
             MandatoryFieldChecker.PflichtfeldWarnungEntfernen(utxtAbfahrtNr, ultraToolTipManager1);
             MandatoryFieldChecker.PflichtfeldWarnungEntfernen(ultraCalendarCombo1, ultraToolTipManager1);
@@ -104,16 +103,16 @@ namespace ZAPP_GUI.GUI
             if (utxtFOBName.Text.Trim().Length > 0 ||
                 utxtFOBPosition.Text.Trim().Length > 0 ||
                 utxtFOBKaikonto.Text.Trim().Length > 0 ||
-                utxtFOBDakosyCode.Text.Trim().Length > 0)
+                utxtFOBCymerelCode.Text.Trim().Length > 0)
             {
                 // Because && binds tighter than ||, this branch runs when Kaikonto is empty, or
                 // when both the Dakosy code and the FOB name are empty. A Kaikonto alone is not
                 // enough: without a name or Dakosy code it still lands here.
                 if (utxtFOBKaikonto.Text.Trim().Length == 0 ||
-                    utxtFOBDakosyCode.Text.Trim().Length == 0 &&
+                    utxtFOBCymerelCode.Text.Trim().Length == 0 &&
                     utxtFOBName.Text.Trim().Length == 0)
                 {
-                    returnvalue = MandatoryFieldChecker.IstPflichtfeldGefuellt(utxtFOBDakosyCode, ultraToolTipManager1) ? returnvalue : false;
+                    returnvalue = MandatoryFieldChecker.IstPflichtfeldGefuellt(utxtFOBCymerelCode, ultraToolTipManager1) ? returnvalue : false;
                     returnvalue = MandatoryFieldChecker.IstPflichtfeldGefuellt(utxtFOBKaikonto, ultraToolTipManager1) ? returnvalue : false;
                 }
 

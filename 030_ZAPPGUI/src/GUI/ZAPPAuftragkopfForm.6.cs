@@ -18,7 +18,6 @@ using CORE_Util;
 using ZAPP_Proxy;
 using ALPO_Spring;
 
-using Mivirex.Zensazo.Zapp.DTO;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 #endregion
 

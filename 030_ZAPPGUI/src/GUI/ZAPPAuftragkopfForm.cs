@@ -2,27 +2,18 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 
-using ALPO.Cst;
 using Infragistics.Win;
 using Infragistics.Win.Printing;
 using Infragistics.Win.Misc;
 
 using Interfaces.Core;
-using ENTITIES;
-using ENTITIES.Util;
-using ZAPP_GUI.UserControls;
 using ZAPP_GUI;
-using ZAPP_GUI.GUI.Util;
 using ZAPP_GUI.GUI.UserControls;
-using ALPO.BusinessLayer;
-using Core.GUI;
-using ZAPP_BusinessObjects;
+using Mivirex.Zensazo.Zapp.BusinessObject;
 using CORE_Util;
 using BusinessLayer;
-using UserControls;
 using CORE_Controls;
 using DTO;
-using Person;
 
 
 namespace ZAPP_GUI.GUI
@@ -101,7 +92,7 @@ namespace ZAPP_GUI.GUI
 
         private Infragistics.Win.Misc.UltraGroupBox ugrpAbweichenderAuftraggeber;
 
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtFOBDakosyCode;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtFOBCymerelCode;
 
         private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtFOBPosition;
 
@@ -109,11 +100,11 @@ namespace ZAPP_GUI.GUI
 
         private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtFOBName;
 
-        private Infragistics.Win.Misc.UltraLabel lblAbwDakosyCode;
+        private Infragistics.Win.Misc.UltraLabel lblAbwCymerelCode;
 
         private Infragistics.Win.Misc.UltraLabel lblAbwPosition;
 
-        private Infragistics.Win.Misc.UltraLabel lblAbwHHLANr;
+        private Infragistics.Win.Misc.UltraLabel lblAbwDALLANIANr;
 
         private Infragistics.Win.Misc.UltraLabel lblAbwAuftraggeber;
 

@@ -73,7 +73,7 @@ namespace ZAPP_GUI.GUI
             CORE_Util.CommonUtil.SetIcons(ultraToolbarsManager1);
 
             System.Resources.ResourceManager rmm = new System.Resources.ResourceManager(
-                "Zapp_GUI.ZAPPGUIResource", typeof(ZAPPHafensuchDialog).Assembly);
+                "ZAPP_GUI.ZAPPGUIResource", typeof(ZAPPHafensuchDialog).Assembly);
 
             // DataGrid-Initialisierung
             this.zappHafenGrid = new ZAPP_GUI.GUI.UserControls.ZAPPHafenGrid(this, rmm);

@@ -7,8 +7,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using CORE_Controls.MIVIREXDesign;
-using CORE_Controls.MIVIREXDesign.Infragistics;
 using CORE_Util;
 using Infragistics.Shared;
 using Infragistics.Win;

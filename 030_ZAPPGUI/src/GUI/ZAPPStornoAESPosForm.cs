@@ -232,7 +232,7 @@ namespace ZAPP_GUI.GUI
         /// </summary>
         private void ZAPPStornoAESPosForm_Load(object sender, EventArgs e)
         {
-            ResourceManager rm = new ResourceManager(@"Zapp_GUI.ZAPPGUIResource",
+            ResourceManager rm = new ResourceManager(@"ZAPP_GUI.ZAPPGUIResource",
                                                typeof(ZAPPAuftragkopfForm).Assembly);
 
             aesStornoGrid = new ZAPPStornoAESPositionGrid(this, rm);

@@ -301,7 +301,7 @@ namespace ZAPP_GUI.GUI
         {
             // The resource manager set in the constructor is replaced here with a different base
             // name and assembly; both are used for the texts below.
-            rm = new System.Resources.ResourceManager("Zapp_GUI.ZAPPGUIResource", typeof(ZAPPAuftragkopfForm).Assembly);
+            rm = new System.Resources.ResourceManager("ZAPP_GUI.ZAPPGUIResource", typeof(ZAPPAuftragkopfForm).Assembly);
             zappZollwareGrid = new ZAPPZollwareGrid(this, rm);
             zappZollwareGrid.IstAendernErlaubt = this.istAendernErlaubt;
             zappZollwareGrid.Formularart = this.formularart;

@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
 using Interfaces;
-using ZAPP_BusinessObjects;
+using Mivirex.Zensazo.Zapp.BusinessObject;
 using ZAPP_Proxy;
 
 #endregion

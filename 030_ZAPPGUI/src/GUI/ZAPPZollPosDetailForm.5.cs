@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.Misc;
-using ZAPP_BusinessObjects;
+using Mivirex.Zensazo.Zapp.BusinessObject;
 using Spring.Transaction.Interceptor;
 
 using BusinessLayer;

@@ -6,12 +6,9 @@ using DTO;
 using ZAPP_GUI.util;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using ZAPP_GUI.control;
 using Infragistics.Win.UltraWinToolbars;
 using System.Resources;
 using BusinessLayer;
-using SystemGatewayDO;
-using SystemGatewayProxy;
 using Iesi.Collections.Generic;
 
 namespace ZAPP_GUI.GUI

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using CORE_Util.drucken;
 using Infragistics.Documents.Reports.Graphics;
 using Infragistics.Documents.Reports.Report;
-using Infragistics.Documents.Reports.Report.Document;
 using Infragistics.Documents.Reports.Report.Grid;
 using Infragistics.Documents.Reports.Report.Section;
 using ZAPP_Proxy;

@@ -1,7 +1,6 @@
 using ALPO_Spring;
 using APCS_Util.Enums;
 using CORE_Controls;
-using CORE_Util.Resources;
 using APCS_GUI.GUI.UltraDatasources;
 using Infragistics.Win.UltraWinGrid;
 using ZAPP_Proxy.APCS;

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Shared;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 using Infragistics.Win.Misc;
 using Interfaces.Core;
 using CORE_Base;

@@ -12,7 +12,6 @@ using CORE_Base;
 using ALPO_Spring;
 using ZAPP_Proxy.APCS;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
-using Mivirex.Zensazo.Zapp.BusinessObject.Standort;
 using System.Diagnostics;
 
 using Infragistics.Win.UltraWinToolbars;

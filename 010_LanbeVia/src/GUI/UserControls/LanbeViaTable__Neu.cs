@@ -2419,7 +2419,7 @@ namespace LanbeVia.GUI.UserControls
             LanbeViaskopfDTO lanbeViaskopf = new LanbeViaskopfDTO();
 
             DataSet ds = BHTVerwaltungFassade.GetAuftragskopf(auftragkopfId);
-            DataTable table = ds.Tables["BHT_Auftragskopf"];
+            DataTable table = ds.Tables["LANRIREN_Auftragskopf"];
             if (table.Rows.Count > 0)
             {
                 DataRow row = table.Rows[0];

@@ -8,7 +8,6 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 
-using LANRIREN_Stammdaten;
 
 using CORE_Base;
 using CORE_Controls;
@@ -17,7 +16,6 @@ using CORE_Util;
 using Infragistics.Win.UltraWinGrid;
 
 using Interfaces.Core;
-using Interfaces.zapp.genericservices;
 
 using VELRALIN;
 using System.Data.Common;

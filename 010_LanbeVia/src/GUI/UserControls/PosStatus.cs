@@ -59,6 +59,48 @@ namespace LanbeVia.GUI.UserControls
             set { _PendingAmount = value; }
         }
         private int _PendingAmount;
+        /// <summary>Menge der Position im Status ERU.</summary>
+        public int Eru
+        {
+            get { return _Eru; }
+            set { _Eru = value; }
+        }
+        private int _Eru;
+        /// <summary>Menge der Position im Status FRZ.</summary>
+        public int Frz
+        {
+            get { return _Frz; }
+            set { _Frz = value; }
+        }
+        private int _Frz;
+        /// <summary>Menge der Position im Status IDU.</summary>
+        public int Idu
+        {
+            get { return _Idu; }
+            set { _Idu = value; }
+        }
+        private int _Idu;
+        /// <summary>Menge der Position im Status NEU.</summary>
+        public int Neu
+        {
+            get { return _Neu; }
+            set { _Neu = value; }
+        }
+        private int _Neu;
+        /// <summary>Menge der Position im Status TVU.</summary>
+        public int Tvu
+        {
+            get { return _Tvu; }
+            set { _Tvu = value; }
+        }
+        private int _Tvu;
+        /// <summary>Menge der Position im Status ZAZ.</summary>
+        public int Zaz
+        {
+            get { return _Zaz; }
+            set { _Zaz = value; }
+        }
+        private int _Zaz;
 
         #endregion
     }

@@ -2,17 +2,17 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using CORE_Validation.ValidationObjects.Base;
-using Mivirex.Zensazo.Zapp.BusinessObject.Global;
+using CheckLevel = CORE_Validation.ValidationObjects.Base.ValidationEnums.CheckLevel;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using ALPO_Spring;
 using CORE_Base;
 using CORE_Util;
 using CORE_Validation.GUI;
-using Mivirex.Zensazo.Zapp.BusinessObject.IT2ISCOC;
 using APCS_Util.Enums;
 using System.Resources;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using ZAPP_Proxy.APCS;
 
 namespace CORE_Validation.ValidationObjects.APCS
@@ -235,7 +235,7 @@ namespace CORE_Validation.ValidationObjects.APCS
             // server by the position Id.
             try
             {
-                list = new ArrayList(pos.ZollPositionen);
+                list = new ArrayList(pos.ZollPositionen.ToList());
             }
             catch {}
             if (list == null)

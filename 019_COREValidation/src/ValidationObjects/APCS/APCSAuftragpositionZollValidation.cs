@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using CORE_Validation.ValidationObjects.Base;
-using Mivirex.Zensazo.Zapp.BusinessObject.Global;
+using CheckLevel = CORE_Validation.ValidationObjects.Base.ValidationEnums.CheckLevel;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using ALPO_Spring;
 using CORE_Base;

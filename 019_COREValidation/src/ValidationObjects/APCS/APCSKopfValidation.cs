@@ -4,9 +4,10 @@ using System.Collections.Generic;
 using APCS_Util.Enums;
 using CORE_Base;
 using CORE_Util;
+using EnumHelper = CORE_Util.EnumHelper;
 using CORE_Validation.ValidationObjects.Base;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
-using Iesi.Collections;
+using System.Linq;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using System.Resources;
 using System.Text;
@@ -124,7 +125,7 @@ namespace CORE_Validation.ValidationObjects.APCS
                     if (!kopf.Id.Equals(Guid.Empty))
                     {
                         ZAPP_Proxy.APCS.IAPCSAuftragPositionProxy proxyPos = ALPO_Spring.ProxyLocator.GetInstance().GetAPCSAuftragpositionProxy();
-                        kopf.Positionen = new HashedSet(proxyPos.FindFilteredParentID(kopf.Id));
+                        kopf.Positionen = new HashSet<APCSAuftragposition>(proxyPos.FindFilteredParentID(kopf.Id).Cast<APCSAuftragposition>());
                     }
                 }
 

@@ -19,7 +19,13 @@ namespace CORE_Validation.ValidationObjects.Base
             LOESCHEN = 0x4,
             SENDEN = 0x8,
             STORNO = 0x10,
-            KOPIEREN = 0x20
+            KOPIEREN = 0x20,
+            // Namen, unter denen die Masken (004, 026, 027) dieselben Aktionen abfragen
+            AenderungenErlaubt = AENDERN, AEF = AENDERN,
+            Loeschen = LOESCHEN, LoeschenErlaubt = LOESCHEN, LDF = LOESCHEN,
+            Senden = SENDEN, FreigebenErlaubt = SENDEN, SF = SENDEN,
+            Storno = STORNO, StornoErlaubt = STORNO, STORNIEREN = STORNO,
+            Kopieren = KOPIEREN, KopierenErlaubt = KOPIEREN, KsF = KOPIEREN, ANLEGEN_ERLAUBT = KOPIEREN
         }
         [Flags]
         public enum CheckLevel : int
@@ -30,7 +36,12 @@ namespace CORE_Validation.ValidationObjects.Base
             /// <summary>
             /// ALL is 0x7, the OR of the three levels.
             /// </summary>
-            ALL = 0x7
+            ALL = 0x7,
+            // Namen, unter denen die Masken (004, 026, 027) dieselben Ebenen anfordern
+            PFLICHTFELDERPRUEFUNG = PFLICHTFELDER, MANDATORYFIELD = PFLICHTFELDER, MandatoryFieldsOnly = PFLICHTFELDER,
+            Speichern = PFLICHTFELDER, SAVECHECK = PFLICHTFELDER, SAVE_CHECKS_ONLY = PFLICHTFELDER,
+            Aktion = AKTIONEN, UPDATE = AKTIONEN, PartialCheck = AKTIONEN, NICHTLEERPRUEFUNG = AKTIONEN,
+            Senden = AKTIONENSENDEN, SendingCheck = AKTIONENSENDEN, PFLICHTFELDER_SENDEN = AKTIONENSENDEN, SENSIBLE = AKTIONENSENDEN
         }
         [Flags]
         public enum ResultLevel : int
@@ -42,7 +53,10 @@ namespace CORE_Validation.ValidationObjects.Base
             OK = 0x1,
             PFLICHTFELDWARNUNG = 0x2,
             PFLICHTFELDERROR = 0x4,
-            INFORMATION = 0x8
+            INFORMATION = 0x8,
+            // Namen, unter denen die Masken (004, 026, 027) dieselben Ergebnisse abfragen
+            Ok = OK, OKAY = OK, Success = OK, VOLLSTAENDIG = OK,
+            ERROR = PFLICHTFELDERROR, PFLICHTFELDERFEHLER = PFLICHTFELDERROR, HardCoreError = PFLICHTFELDERROR, Senden = PFLICHTFELDERROR
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 using System.Text;
 
@@ -10,6 +11,7 @@ using Mivirex.Zensazo.Zapp.BusinessObject;
 using CORE_Validation.ValidationObjects.Base;
 using ALPO_Spring;
 using CORE_Util;
+using EnumHelper = CORE_Util.EnumHelper;
 using PORTBASE_Util.Enums;
 
 
@@ -111,7 +113,7 @@ namespace CORE_Validation.ValidationObjects.Portbase
                     if (!this.kopf.Id.Equals(Guid.Empty))
                     {
                         IPORTBASEAuftragPositionProxy proxyPortbasePosition = ALPO_Spring.ProxyLocator.GetInstance().GetPortbaseAuftragpositionProxy();
-                        this.kopf.Positionen = new Iesi.Collections.HashedSet(proxyPortbasePosition.FindFilteredParentID(this.kopf.Id));
+                        this.kopf.Positionen = new HashSet<PORTBASEAuftragposition>(proxyPortbasePosition.FindFilteredParentID(this.kopf.Id).Cast<PORTBASEAuftragposition>());
                     }
                 }
 

@@ -1,6 +1,4 @@
 using CORE_Controls;
-using CORE_Controls.queryspec;
-using CORE_Util.queryspec;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 using Infragistics.Win;

@@ -8,7 +8,6 @@ using PORTBASE_GUI.util;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 using ZAPP_Proxy.PORTBASE;
 using ALPO_Spring;
-using PORTBASE_Util.Util;
 
 namespace PORTBASE_GUI.GUI.UserControls
 {

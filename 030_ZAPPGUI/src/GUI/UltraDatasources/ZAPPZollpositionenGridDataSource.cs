@@ -13,7 +13,7 @@ namespace ZAPP_GUI.GUI.UltraDatasources
 	public class ZAPPZollpositionenGridDataSource : AbstractGridDataSource
 	{
 		// Konstanten
-		private const string COL_id = "id";
+		public const string COL_id = "id";
 		private const string COL_positionnummer = "positionnummer";
 		private const string COL_anmeldungsartcode = "anmeldungsartcode";
 		private const string COL_bestimmungslandcode = "bestimmungslandcode";

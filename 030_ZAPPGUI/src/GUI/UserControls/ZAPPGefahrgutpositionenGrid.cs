@@ -7,15 +7,11 @@ using Infragistics.Win;
 
 
 using CORE_Controls;
-using CORE_Util.Message;
-using CORE_Util.GUI;
 
 using ALPO_Spring;
 
 using Mivirex.Zensazo.Zapp.BusinessObject;
-using Mivirex.Zensazo.Zapp.DTO;
 using ZAPP_GUI.GUI.UltraDatasources;
-using ZAPP_GUI.GUI.Helper;
 using ZAPP_Proxy;
 
 

@@ -5,7 +5,6 @@ using System.Resources;
 using Infragistics.Win.UltraWinGrid;
 
 using CORE_Controls;
-using ZAPP_GUI.GUI.ZAPPDialogs;
 using ZAPP_GUI.GUI.UltraDatasources;
 
 namespace ZAPP_GUI.GUI.UserControls

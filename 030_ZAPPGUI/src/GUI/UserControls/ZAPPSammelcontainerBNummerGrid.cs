@@ -5,8 +5,6 @@ using Infragistics.Win.UltraWinDataSource;
 using ZAPP_GUI.GUI.UltraDatasources;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using System.Resources;
-using ZAPP_GUI.Helper;
-using Mivirex.Zensazo.Core.BusinessObject;
 using CORE_Controls;
 using Infragistics.Win.UltraWinToolbars;
 using ALPO_Spring;

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinDataSource;
 using ZAPP_GUI.GUI.UltraDatasources;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using System.Resources;
-using ZAPP_GUI.Helper;
 using CORE_Controls;
 
 

@@ -8,7 +8,6 @@ using CORE_Base;
 using CORE_Controls;
 using CORE_Util;
 using DTO;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
@@ -154,7 +153,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             //The sorted columns information have to be set
             if (UGrid.DisplayLayout.Bands.Count > 0)
             {
-                IList sortedColumns = getSortedColumns();
+                DTO.ColumnDescriptionDTO[] sortedColumns = getSortedColumns();
                 objDbSuch.SortedColumns = sortedColumns;
             }
 

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Resources;
 using System.Windows.Forms;
-using ALPO.Util;
-using ALPO.Core;
-using ALPO.Gui;
 using System.Data;
 using Interfaces.Core;
 using Infragistics.Win.UltraWinEditors;
@@ -17,14 +14,9 @@ using Mivirex.Zensazo.Zapp.BusinessObject;
 using ALPO_Spring;
 
 using CORE_Base;
-using BusinessLayer.Objects;
-using CORE_Proxy.Exceptions;
-using UTIL;
 using CORE_Controls;
 using CORE_Util;
-using ExceptionHandling;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 namespace ZAPP_Stammdaten.GUI.UserControls
 {

@@ -1,0 +1,224 @@
+using System;
+using System.Data;
+using System.Linq;
+using DTO;
+using ELLARA;
+using IXLERIA_DAO;
+using IXLERIA_DTO;
+using Tests.Data;
+using VELRALIN;
+using Xunit;
+
+namespace Tests.Ellara
+{
+    // The LANRIREN/BHT order jobs of 007 ELLARA and the IXLERIA orders of 021, through their DAOs against PostgreSQL.
+    [Collection("Datenbank")]
+    public class EllaraTests
+    {
+        public EllaraTests()
+        {
+            Datenbank.Verbinden();
+        }
+
+        private static LanbeViaskopfDTO NeuerAuftrag()
+        {
+            LanbeViaskopfDTO kopf = new LanbeViaskopfDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            kopf.KopfNr = "001";
+            kopf.MandantID = Datenbank.MandantID;
+            kopf.StandortID = Datenbank.StandortID;
+            kopf.Warenrichtung = "E";
+            kopf.Auftragsvariante = "FCL";
+            kopf.Schiff_ets = DateTime.Today.AddDays(2);
+            kopf.Schiff_eta = DateTime.Today.AddDays(12);
+            kopf.AnlageAm = DateTime.Now;
+            LanbeViaskopfDAO.SpeichereAuftragskopf(kopf);
+            return kopf;
+        }
+
+        private static LanbeViaspositionDTO NeuePosition(LanbeViaskopfDTO kopf, string containerNr)
+        {
+            LanbeViaspositionDTO position = new LanbeViaspositionDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            position.AuftragkopfID = kopf.Id;
+            position.AuftragNr = kopf.AuftragNr;
+            position.ContainerNr = containerNr;
+            LanbeViaspositionDAO.SpeichereAuftragsposition(position);
+            return position;
+        }
+
+        private static void NeuerStatus(LanbeViaskopfDTO kopf, string statusCode, int kritisch)
+        {
+            LanbeViastatusDTO status = new LanbeViastatusDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            status.AuftragkopfID = kopf.Id;
+            status.StatusCode = statusCode;
+            status.Kritisch = kritisch;
+            status.StatusAm = DateTime.Now;
+            LanbeViastatusDAO.SpeichereAuftragstatus(status);
+        }
+
+        // J17: a new order gets its number from a new order reference; its positions are numbered 1, 2 and read back.
+        [Fact]
+        public void AuftragMitPositionenWirdGespeichertUndGelesen()
+        {
+            LanbeViaskopfDTO kopf = NeuerAuftrag();
+            NeuePosition(kopf, "MSCU1234565");
+            NeuePosition(kopf, "HLXU7654321");
+
+            Assert.True(kopf.AuftragNr > 0);
+            LanbeViaskopfDTO gelesen = new LanbeViaskopfDTO(LanbeViaskopfDAO.GetAuftragskopf(kopf.Id).Tables[0].Rows[0]);
+            Assert.Equal(kopf.AuftragNr, gelesen.AuftragNr);
+            Assert.Equal(kopf.Ref_ID, gelesen.Ref_ID);
+            DataTable positionen = LanbeViaspositionDAO.GetAuftragsposition_byKopfID(kopf.Id).Tables[0];
+            Assert.Equal(new[] { 1, 2 }, positionen.Rows.Cast<DataRow>().Select(r => (int)r["Position_Nr"]));
+            Assert.Equal("HLXU7654321", positionen.Rows[1]["Container_Nr"]);
+        }
+
+        // J17: the order overview finds the order by its number, with its leading status; the count agrees.
+        [Fact]
+        public void AuftragsuebersichtFindetAuftragMitStatus()
+        {
+            LanbeViaskopfDTO kopf = NeuerAuftrag();
+            NeuePosition(kopf, "MSCU1234565");
+            NeuerStatus(kopf, "NEW", 0);
+            AuftragSuchDTO suche = new AuftragSuchDTO(kopf.AuftragNr.ToString(), "auftrag_nr", false, false, false, false, "LANRIREN_AUFTRAGUEBERSICHT");
+
+            DataSet treffer = LanbeViaskopfDAO.SucheAuftragskopf_page(suche, 1, 20, Datenbank.MandantID, Datenbank.StandortID);
+
+            Assert.NotNull(treffer);
+            DataRow zeile = Assert.Single(treffer.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(kopf.Id, zeile["ID"]);
+            Assert.Equal("NEW", zeile["StatusCode"]);
+            Assert.Equal(1, LanbeViaskopfDAO.CountAuftragskopf(suche, Datenbank.MandantID, "alle_standorte"));
+        }
+
+        // J17: the current status is the critical one before the newer; saving a status again replaces it.
+        [Fact]
+        public void AktuellerStatusIstDerKritische()
+        {
+            LanbeViaskopfDTO kopf = NeuerAuftrag();
+            NeuerStatus(kopf, "MOB", 1);
+            NeuerStatus(kopf, "NEW", 0);
+            NeuerStatus(kopf, "NEW", 0);
+
+            Assert.Equal("MOB", LanbeViastatusDAO.GetAktuellenStatuswert(kopf.Id).Tables[0].Rows[0]["status_code"]);
+            Assert.Single(LanbeViastatusDAO.GetAuftragskopfbyKopfID(kopf.Id, "NEW", ALPOProperties.getConnection_URL()).Tables[0].Rows);
+        }
+
+        // J17: settling a critical status makes it uncritical and writes two INF lines into its status report history.
+        [Fact]
+        public void StatusErledigenSchreibtStatushistorie()
+        {
+            LanbeViaskopfDTO kopf = NeuerAuftrag();
+            NeuerStatus(kopf, "MOB", 1);
+            NeuerStatus(kopf, "NEW", 0);
+            BHTStatuskopfDTO meldung = new BHTStatuskopfDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            meldung.AuftragkopfID = kopf.Id;
+            meldung.AuftragNr = kopf.AuftragNr;
+            meldung.StatusCode = "MOB";
+            BHTStatuskopfDAO.SpeichereStatuskopf(meldung);
+            kopf.Statuscode = "MOB";
+
+            LanbeViastatusDAO.UpdateAuftragstatusKritisch("STATUS_ERLEDIGEN", kopf, 0, "tester");
+
+            Assert.Equal("NEW", LanbeViastatusDAO.GetAktuellenStatuswert(kopf.Id).Tables[0].Rows[0]["status_code"]);
+            Assert.Equal(meldung.StatuskopfID, BHTStatuskopfDAO.getlastStatuskopf_byAuftragId(kopf.Id).StatuskopfID);
+            SuchObjektDTO suche = new SuchObjektDTO();
+            suche.AddSuchItem(meldung.StatuskopfID, "Statuskopf_ID");
+            DataTable zeilen = BHTStatuszeileDAO.SucheStatuszeile(suche).Tables[0];
+            Assert.Equal(new[] { "INF", "INF" }, zeilen.Rows.Cast<DataRow>().Select(r => (string)r["Status_Meldungstyp"]));
+            Assert.Contains("tester", zeilen.Rows.Cast<DataRow>().Select(r => (string)r["Status_Meldungszeile"]));
+        }
+
+        // J17: dangerous goods positions of an order position are numbered 1, 2 in the order they are saved.
+        [Fact]
+        public void GefahrgutpositionenWerdenNummeriert()
+        {
+            LanbeViaskopfDTO kopf = NeuerAuftrag();
+            LanbeViaspositionDTO position = NeuePosition(kopf, "MSCU1234565");
+            foreach (string unNr in new[] { "1203", "1090" })
+            {
+                BHTGefahrgutpositionDTO gefahrgut = new BHTGefahrgutpositionDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+                gefahrgut.PositionID = position.AuftragsPositionID;
+                gefahrgut.UNNr = unNr;
+                BHTGefahrgutpositionDAO.SpeichereGefahrgutposition(gefahrgut);
+            }
+
+            DataTable gefahrgueter = BHTGefahrgutpositionDAO.GetGefahrgutpositionByPosID(position.AuftragsPositionID).Tables[0];
+
+            Assert.Equal(new[] { 1, 2 }, gefahrgueter.Rows.Cast<DataRow>().Select(r => (int)r["Gefahrgutposition_Nr"]));
+            Assert.Equal("1090", gefahrgueter.Rows[1]["UN_Nr"]);
+        }
+
+        // J17: copying an order makes a new order (new number) with copies of its positions and their dangerous goods.
+        [Fact]
+        public void AuftragWirdKopiert()
+        {
+            LanbeViaskopfDTO vorlage = NeuerAuftrag();
+            LanbeViaspositionDTO position = NeuePosition(vorlage, "MSCU1234565");
+            BHTGefahrgutpositionDTO gefahrgut = new BHTGefahrgutpositionDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            gefahrgut.PositionID = position.AuftragsPositionID;
+            gefahrgut.UNNr = "1203";
+            BHTGefahrgutpositionDAO.SpeichereGefahrgutposition(gefahrgut);
+            string vorlageId = vorlage.Id;
+            int vorlageNr = vorlage.AuftragNr;
+            BenutzerDTO benutzer = new BenutzerDTO();
+            benutzer.ID = Guid.NewGuid().ToString();
+            vorlage.BenutzerID = benutzer.ID;
+
+            LanbeViaskopfDTO kopie = LanbeViaskopfDAO.copyAuftragkopf_compled(vorlage, "tester", "", benutzer);
+
+            Assert.NotEqual(vorlageId, kopie.Id);
+            Assert.True(kopie.AuftragNr > vorlageNr);
+            DataRow kopiePosition = Assert.Single(LanbeViaspositionDAO.GetAuftragsposition_byKopfID(kopie.Id).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("MSCU1234565", kopiePosition["Container_Nr"]);
+            Assert.NotEqual(position.AuftragsPositionID, kopiePosition["Auftragpos_ID"]);
+            DataRow kopieGefahrgut = Assert.Single(BHTGefahrgutpositionDAO.GetGefahrgutpositionByPosID((string)kopiePosition["Auftragpos_ID"]).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("1203", kopieGefahrgut["UN_Nr"]);
+            Assert.Single(LanbeViaspositionDAO.GetAuftragsposition_byKopfID(vorlageId).Tables[0].Rows);
+        }
+
+        // J17: deleting an order removes the head with its positions, statuses and status reports in one transaction.
+        [Fact]
+        public void AuftragWirdKomplettGeloescht()
+        {
+            LanbeViaskopfDTO kopf = NeuerAuftrag();
+            NeuePosition(kopf, "MSCU1234565");
+            NeuerStatus(kopf, "NEW", 0);
+            BHTStatuskopfDTO meldung = new BHTStatuskopfDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            meldung.AuftragkopfID = kopf.Id;
+            BHTStatuskopfDAO.SpeichereStatuskopf(meldung);
+
+            Assert.True(LanbeViaskopfDAO.LoescheAuftragskopf_Komplett(kopf.Id, "test"));
+
+            Assert.Empty(LanbeViaskopfDAO.GetAuftragskopf(kopf.Id).Tables[0].Rows);
+            Assert.Empty(LanbeViaspositionDAO.GetAuftragsposition_byKopfID(kopf.Id).Tables[0].Rows);
+            Assert.Empty(LanbeViastatusDAO.GetAktuellenStatuswert(kopf.Id).Tables[0].Rows);
+            Assert.Empty(BHTStatuskopfDAO.GetStatuskopf(meldung.StatuskopfID).Tables[0].Rows);
+        }
+
+        // J26: an IXLERIA order gets its number from its reference; what a follow-up position takes from a position is
+        // no longer left of it.
+        [Fact]
+        public void IxleriaAuftragMitRestmenge()
+        {
+            IXLERIAAuftragkopfDTO kopf = new IXLERIAAuftragkopfDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            kopf.KopfNr = "001";
+            kopf.MandantID = Datenbank.MandantID;
+            kopf.StandortID = Datenbank.StandortID;
+            IXLERIAAuftragkopfDAO.SpeichereAuftragskopf(kopf);
+            IXLERIAAuftragpositionDTO position = new IXLERIAAuftragpositionDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            position.AuftragkopfID = kopf.Id;
+            position.Anzahl = 10;
+            IXLERIAAuftragpositionDAO.SpeichereAuftragsposition(position);
+            IXLERIAAuftragpositionDTO folge = new IXLERIAAuftragpositionDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
+            folge.AuftragkopfID = kopf.Id;
+            folge.Anzahl = 4;
+            folge.Von_Auftragpos_ID = position.AuftragsPositionID;
+            IXLERIAAuftragpositionDAO.SpeichereAuftragsposition(folge);
+
+            Assert.True(kopf.AuftragNr > 0);
+            Assert.Equal(2, folge.PositionNr);
+            DataTable rest = IXLERIAAuftragpositionDAO.SucheBHTRestMengenUndGewichte(Datenbank.MandantID, position.AuftragsPositionID).Tables[0];
+            Assert.Equal(6, (int)rest.Rows[0]["Rest_Anzahl"]);
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using CORE_Base;
+using CynoRex.Dialogs;
+using CynoRex.UserControls;
+using DTO;
+using Tests.Data;
+using Xunit;
+
+namespace Tests.Plugins
+{
+    // J16: the CynoRex code lists, through the plug-in's own detail dialog and table control (local mode,
+    // facade 011 over the DataSet path, test database from db/). The mandatory-field marker loads its icon from
+    // the data folder, so the tests point it at one that has the icon, and run alone.
+    [Collection("DataPath")]
+    public class CynoRexTests
+    {
+        public CynoRexTests()
+        {
+            Datenbank.Verbinden();
+            // local mode, as the login sets it
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            DatenordnerMitIcons();
+        }
+
+        internal static void DatenordnerMitIcons()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "pl" + Path.GetRandomFileName());
+            Directory.CreateDirectory(Path.Combine(data, "icons", "16x16"));
+            foreach (string name in new[] { "CORE_important.png", "CORE_field_check_warn.png", "CORE_locationbar_erase.png" })
+                using (Bitmap icon = new Bitmap(16, 16))
+                    icon.Save(Path.Combine(data, "icons", "16x16", name), ImageFormat.Png);
+            DeploymentInfo.Instance().DataPath = data;
+            PathInfo.setInstance(null);
+            PathInfo.Instance();
+        }
+
+        private static object Aufruf(object ziel, string methode, params object[] argumente)
+        {
+            return ziel.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(ziel, argumente);
+        }
+
+        private static void Feld(object ziel, string feld, string text)
+        {
+            ((Control)ziel.GetType().GetField(feld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ziel)).Text = text;
+        }
+
+        private static bool Speichern(string code, string bezeichnung)
+        {
+            LANRIRENReederCodeDetail dialog = new LANRIRENReederCodeDetail();
+            dialog.CurrentReederDetailDTO = new BHTReederCodeDTO();
+            dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
+            Feld(dialog, "utxtReederCode", code);
+            Feld(dialog, "utxtReederBezeichnung", bezeichnung);
+            return (bool)Aufruf(dialog, "speichereReederCode");
+        }
+
+        // Shipowner codes: an empty mandatory field and a second record with the same code are refused; the
+        // saved code is found by the table's search under its LANRIREN column and deleted from there.
+        [Fact]
+        public void ReedercodeAnlegenSuchenUndLoeschen()
+        {
+            Assert.False(Speichern("", "Reederei ohne Code"));
+            Assert.True(Speichern("ZRX", "Reederei Zet"));
+            Assert.False(Speichern("ZRX", "Doppelt"));
+
+            LANRIRENReedercodeControl__Neu tabelle = new LANRIRENReedercodeControl__Neu();
+            Assert.True((bool)Aufruf(tabelle, "getDataSpecific", "ZRX", "bht_reeder_code", 1, 25));
+            DataRow zeile = tabelle.DTODataSet.Tables[0].Rows[0];
+            Assert.Equal("Reederei Zet", zeile["bezeichnung"]);
+
+            Aufruf(tabelle, "deleteRowSpecific", 0);
+            Assert.Equal(0, (int)Aufruf(tabelle, "countSpecific", "ZRX", "bht_reeder_code"));
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using CORE_Base;
+using Mivirex.Zensazo.Zapp.BusinessObject;
+using Tests.Data;
+using Xunit;
+using ZAPP_Stammdaten.GUI;
+
+namespace Tests.Plugins
+{
+    // J19: the ZAPP master data, through the plug-in's own detail form (local mode: ProxyLocator, Spring files
+    // next to the tests, NHibernate on the test database from db/).
+    [Collection("DataPath")]
+    public class ZappStammdatenTests
+    {
+        public ZappStammdatenTests()
+        {
+            Datenbank.Verbinden();
+            CynoRexTests.DatenordnerMitIcons();
+            CoreData.GetInstance().AngemeldeterBenutzerSprachID = "1";
+        }
+
+        private static bool Speichern(string code, string text)
+        {
+            ZAPPFehlercodeDetailForm form = new ZAPPFehlercodeDetailForm();
+            form.CurrentZAPPFehler = new ZAPPFehler();
+            form.Newdata = true;
+            foreach (string feld in new[] { "utxtCode", "utxtBezeichnung" })
+                ((Control)typeof(ZAPPFehlercodeDetailForm).GetField(feld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = feld == "utxtCode" ? code : text;
+            bool gespeichert = (bool)typeof(ZAPPFehlercodeDetailForm).GetMethod("saveObject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            if (gespeichert)
+            {
+                ZAPPFehler fehler = ALPO_Spring.ProxyLocator.GetInstance().GetFehlerProxy().FindById(form.CurrentZAPPFehler.Id);
+                fehler.SetzeAnzuzeigendeBezeichnung("1");
+                Assert.Equal(text, fehler.AnzuzeigendeBezeichnung);
+            }
+            return gespeichert;
+        }
+
+        // Error codes: an empty mandatory field and a second record with the same code are refused; a saved
+        // code carries its text in the user's language.
+        [Fact]
+        public void FehlercodeMitTextAnlegen()
+        {
+            Assert.False(Speichern("", "ohne Code"));
+            Assert.True(Speichern("ZF9", "Container nicht gestellt"));
+            Assert.False(Speichern("ZF9", "doppelt"));
+        }
+    }
+}

@@ -1,0 +1,212 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Principal;
+using System.Threading;
+using ALPO_Spring;
+using Infragistics.Win.UltraWinExplorerBar;
+using Interfaces;
+using Interfaces.Util;
+using Mivirex.Zensazo.Zapp.BusinessObject;
+using Tests.Data;
+using Xunit;
+using ZAPP_Proxy;
+using ZAPP_GUI;
+using ZAPP_GUI.GUI;
+using ZAPP_GUI.GUI.UserControls;
+
+namespace Tests.ZappGui
+{
+    // The ZAPP order plug-in (030, J18): found and started by the host, the status rules of its order list,
+    // and its position windows. Windows and database together, so these run alone, like the CynoRex tests.
+    [Collection("DataPath")]
+    public class ZappGuiTests
+    {
+        // The host scans its folder for IContentClass: ZAPP_GUI.dll offers its Content, which shows the order
+        // list, critical orders, order entry and templates (texts from ZAPP_GUI.ZAPPGUIResource), to Root or to
+        // users with the ZAPP module only.
+        [Fact]
+        public void PluginWirdGefundenUndZeigtSeineEintraege()
+        {
+            string dll = typeof(Content).Assembly.Location;
+            AvailablePlugin[] gefunden = AbstractContent.FindPlugins(dll, Path.GetDirectoryName(dll), "Interfaces.Core.IContentClass");
+            Assert.Contains(gefunden, p => p.ClassName == "ZAPP_GUI.Content");
+
+            Content content = new Content();
+            content.InitializeContentClass(dll, null);
+            UltraExplorerBarItem[] items = content.GetModulItems().ToArray();
+            Assert.Equal(new[] { "ZAPP_AUFTRAGUEBERSICHT", "ZAPP_KRITISCHE_AUFTRAEGE", "ZAPP_AUFTRAGERFASSEN", "ZAPP_AUFTRAGVORLAGEN" },
+                items.Select(i => (string)i.Tag));
+            Assert.Equal("ZAPP_GUI.GUI.UserControls.ZAPPAuftragVorlagenTable", items[3].Key);
+            Assert.Equal("ZAPP Aufträge", items[0].Text);
+            Assert.Equal("ZAPP", content.GetModulText());
+
+            IPrincipal vorher = Thread.CurrentPrincipal;
+            try
+            {
+                Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("benutzer"), new[] { "Benutzer" });
+                Assert.True(content.HasRightForModul(new Hashtable { { "ZAPP", "ZAPP" } }));
+                Assert.False(content.HasRightForModul(new Hashtable { { "PORTBASE", "PORTBASE" } }));
+            }
+            finally
+            {
+                Thread.CurrentPrincipal = vorher;
+            }
+        }
+
+        private static ZAPPAuftragkopf Kopf(string status, string bnummer)
+        {
+            ZAPPAuftragkopf kopf = new ZAPPAuftragkopf();
+            kopf.Statuscode = status;
+            kopf.Bnummer = bnummer;
+            kopf.Formularart = "HDS";
+            return kopf;
+        }
+
+        // The order list offers delete and cancel by status: a new order can be deleted but not cancelled; once
+        // the port has accepted it (AOK) it can only be cancelled; after an error it is cancelled when it already
+        // has a B number, else deleted; a sent order (SND) can be neither.
+        [Fact]
+        public void LoeschenUndStornierenHaengenVomStatusAb()
+        {
+            ZAPPAuftragTable.Aktionen loeschen = ZAPPAuftragTable.Aktionen.LOESCHEN;
+            ZAPPAuftragTable.Aktionen storno = ZAPPAuftragTable.Aktionen.STORNIEREN;
+
+            Assert.True(ZAPPAuftragTable.CheckStatus(loeschen, Kopf("NEW", null)));
+            Assert.False(ZAPPAuftragTable.CheckStatus(storno, Kopf("NEW", null)));
+            Assert.True(ZAPPAuftragTable.CheckStatus(storno, Kopf("AOK", "B1")));
+            Assert.False(ZAPPAuftragTable.CheckStatus(loeschen, Kopf("AOK", "B1")));
+            Assert.True(ZAPPAuftragTable.CheckStatus(storno, Kopf("FEH", "B1")));
+            Assert.True(ZAPPAuftragTable.CheckStatus(loeschen, Kopf("FEH", null)));
+            Assert.False(ZAPPAuftragTable.CheckStatus(storno, Kopf("FEH", null)));
+            Assert.False(ZAPPAuftragTable.CheckStatus(loeschen, Kopf("SND", null)));
+            Assert.False(ZAPPAuftragTable.CheckStatus(storno, Kopf("SND", null)));
+            Assert.False(ZAPPAuftragTable.CheckStatus(ZAPPAuftragTable.Aktionen.AENDERN, Kopf("AOK", "B1")));
+        }
+
+        // A dangerous-goods position without IMDG class, UN number and technical name is refused; the flash
+        // point must be written +/-000.
+        [Fact]
+        public void GefahrgutpositionOhnePflichtfelderWirdAbgelehnt()
+        {
+            Bilder();
+            using (ZAPPGefahrgutPosDetailForm form = new ZAPPGefahrgutPosDetailForm())
+            {
+                MethodInfo pruefen = typeof(ZAPPGefahrgutPosDetailForm).GetMethod("checkPflichtfelder", BindingFlags.NonPublic | BindingFlags.Instance);
+                form.CurrentZAPPGefahrgutposition = new ZAPPGefahrgutposition();
+
+                Assert.False((bool)pruefen.Invoke(form, null));
+
+                Feld(form, "umskAnzahl").Text = "2";
+                Feld(form, "ucmbVerpackung").Text = "CT";
+                Feld(form, "ucmbIMDG").Text = "3";
+                Feld(form, "ucmbUNnummer").Text = "1993";
+                Feld(form, "utxtTechBezeichnung").Text = "Farbe";
+                Feld(form, "utxtFlammpunkt").Text = "23";
+                Assert.False((bool)pruefen.Invoke(form, null));
+
+                Feld(form, "utxtFlammpunkt").Text = "+023";
+                Assert.True((bool)pruefen.Invoke(form, null));
+            }
+        }
+
+        // A goods position of an order is saved from its window with the numbers typed in and gets the next
+        // position number of its order; without content it is refused and nothing is stored.
+        [Fact]
+        public void WarenpositionWirdGespeichertUndNummeriert()
+        {
+            ZAPPAuftragkopf kopf = ZappDatenbank.NeuerAuftrag();
+            Bilder();
+            using (ZAPPWarenpositionDetailForm form = new ZAPPWarenpositionDetailForm())
+            {
+                MethodInfo speichern = typeof(ZAPPWarenpositionDetailForm).GetMethod("speichereWarenposition", BindingFlags.NonPublic | BindingFlags.Instance);
+                form.CurrentZAPPAuftragsposition = new ZAPPAuftragposition { IdAuftragkopf = kopf.Id };
+                form.IstAendernErlaubt = true;
+                Feld(form, "utxtAnzahl").Text = "3";
+                Feld(form, "utxtVerpackungCode").Text = "CT";
+                Feld(form, "utxtGewicht").Text = "1250";
+                Assert.False((bool)speichern.Invoke(form, null));
+
+                Feld(form, "utxtInhalt").Text = "Maschinenteile";
+                Assert.True((bool)speichern.Invoke(form, null));
+            }
+
+            ZAPPAuftragposition gelesen = ProxyLocator.GetInstance().GetAuftragpositionProxy().FindFilteredParentID(kopf.Id).Cast<ZAPPAuftragposition>().Single();
+            Assert.Equal(1, gelesen.PositionNummer);
+            Assert.Equal(3, gelesen.Anzahl);
+            Assert.Equal("Maschinenteile", gelesen.Inhalt);
+        }
+
+        // The form icon and the warning signs come from the data folder; blank images stand in for the files.
+        private static void Bilder()
+        {
+            Type util = typeof(CORE_Util.CommonUtil);
+            util.GetField("mivirexFormIcon", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, SystemIcons.Application);
+            Hashtable bilder = (Hashtable)util.GetField("smallImages", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            bilder["CORE_important.png"] = new Bitmap(16, 16);
+            bilder["CORE_field_check_warn.png"] = new Bitmap(16, 16);
+        }
+
+        private static System.Windows.Forms.Control Feld(System.Windows.Forms.Form form, string name)
+        {
+            return (System.Windows.Forms.Control)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+    }
+
+    // Sending and cancelling record the order's status through the proxies; the list then reads it back.
+    [Collection("DataPath")]
+    public class ZappStatusTests
+    {
+        // Sending an order stores its message and the status SEN: the order can no longer be deleted nor changed,
+        // and the list reads the status back from the database.
+        [Fact]
+        public void GesendeterAuftragIstNichtMehrLoeschbar()
+        {
+            ZAPPAuftragkopf kopf = ZappDatenbank.NeuerAuftrag();
+            // The list reads the status through the facades, on the database path as after a local login.
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            Assert.True(ZAPPAuftragTable.CheckStatus(ZAPPAuftragTable.Aktionen.LOESCHEN, kopf));
+
+            ZAPPAuftragTable.SendeAuftrag(kopf, new System.Resources.ResourceManager("ZAPP_GUI.ZAPPGUIResource", typeof(Content).Assembly));
+
+            Assert.False(ZAPPAuftragTable.CheckStatus(ZAPPAuftragTable.Aktionen.LOESCHEN, kopf));
+            Assert.False(ZAPPAuftragTable.CheckStatus(ZAPPAuftragTable.Aktionen.AENDERN, kopf));
+            ZAPPAuftragkopf gelesen = new ZAPPAuftragkopf { Id = kopf.Id };
+            Assert.False(ZAPPAuftragTable.AuftragkopfLautDBAuftragstatusLoeschbar(gelesen));
+            Assert.Equal("SEN", gelesen.Statuscode);
+        }
+    }
+
+    // The ZAPP data path in local mode: ProxyLocator builds its Spring context from 001's config files.
+    internal static class ZappDatenbank
+    {
+        public static ZAPPAuftragkopf NeuerAuftrag()
+        {
+            Datenbank.Verbinden();
+            string ziel = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config");
+            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && !Directory.Exists(ziel); d = d.Parent)
+            {
+                string quelle = Path.Combine(d.FullName, "001_PresentationLayer", "config");
+                if (Directory.Exists(quelle))
+                {
+                    foreach (string datei in Directory.GetFiles(quelle, "*.xml", SearchOption.AllDirectories))
+                    {
+                        string kopie = Path.Combine(ziel, datei.Substring(quelle.Length + 1));
+                        Directory.CreateDirectory(Path.GetDirectoryName(kopie));
+                        File.Copy(datei, kopie);
+                    }
+                }
+            }
+            ZAPPAuftragkopf kopf = new ZAPPAuftragkopf();
+            kopf.Formularart = "HDS";
+            kopf.Statuscode = "NEW";
+            kopf.IdMandant = Datenbank.MandantID;
+            kopf.IdStandort = Datenbank.StandortID;
+            kopf.AenderungVon = "test";
+            return ProxyLocator.GetInstance().getAuftragkopfProxy().SaveOrUpdate(kopf);
+        }
+    }
+}
