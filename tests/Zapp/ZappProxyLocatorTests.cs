@@ -41,6 +41,20 @@ namespace Tests.Zapp
             return ProxyLocator.GetInstance();
         }
 
+        // A service method that throws after writing runs in one transaction that is rolled back: nothing stays.
+        [Fact]
+        public void DienstMitAusnahmeRolltSeinSchreibenZurueck()
+        {
+            IZAPPVerkehrsmittelProxy proxy = Locator().GetVerkehrsmittelProxy();
+            int vorher = proxy.Count();
+            ZAPPVerkehrsmittel verkehrsmittel = new ZAPPVerkehrsmittel();
+            verkehrsmittel.Code = Guid.NewGuid().ToString("N").Substring(0, 4);
+            verkehrsmittel.AenderungVon = "test";
+
+            Assert.Throws<NotImplementedException>(() => proxy.SaveAndThrowExc(verkehrsmittel));
+            Assert.Equal(vorher, proxy.Count());
+        }
+
         // A broker saved through the proxy is found again by id; the code list for the screens leaves out
         // archived brokers and brokers no longer valid.
         [Fact]
