@@ -287,6 +287,8 @@ namespace SqlTranslation
                                     output.Add(tok);
                                     for (int k = i + 1; k < part; k++)
                                         output.Add(t[k]);
+                                    // The "(" copied here opens a level that its ")" closes later.
+                                    depth++;
                                     output.Add(new Token(Kind.String, "'" + t[part].Text.ToLowerInvariant() + "'"));
                                     i = part;
                                     continue;

@@ -35,6 +35,15 @@ namespace Tests.Ellara
             return kopf;
         }
 
+        // The clean-up list takes the oldest order heads whose leading status is older than the given days
+        // (TOP, a TOP subquery and DATEADD inside one bracketed condition); a fresh order is not listed.
+        [Fact]
+        public void LoeschlisteNimmtNurAlteAuftraege()
+        {
+            LanbeViaskopfDTO kopf = NeuerAuftrag();
+            Assert.DoesNotContain(kopf.Id, LanbeViaskopfDAO.getLanbeViaKopfIDLoeschList(5, 30));
+        }
+
         private static LanbeViaspositionDTO NeuePosition(LanbeViaskopfDTO kopf, string containerNr)
         {
             LanbeViaspositionDTO position = new LanbeViaspositionDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
