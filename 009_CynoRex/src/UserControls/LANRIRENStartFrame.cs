@@ -35,7 +35,7 @@ namespace CynoRex.UserControls
 
 				// Image.FromFile keeps the file locked until the image is disposed. Only a missing
 				// file is caught here; any other load failure propagates out of the constructor.
-				this.picboxLANRIRENHintergrund.Image = Image.FromFile(CORE_Base.PathInfo.ImagesPath() + "\\LANRIREN_background.jpg");
+				this.picboxLANRIRENHintergrund.Image = Image.FromFile((CORE_Base.PathInfo.ImagesPath() + "\\LANRIREN_background.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
 			}
 			catch (System.IO.FileNotFoundException e)

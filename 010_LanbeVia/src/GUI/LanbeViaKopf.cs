@@ -34,7 +34,7 @@ namespace LanbeVia.GUI
         /// lines and the related master data. Changing them here without changing the schema breaks
         /// the lookups.
         /// </summary>
-        private const string AUFTRAGSKOPF_TABELLEN_NAME = "BHT_Auftragskopf";
+        private const string AUFTRAGSKOPF_TABELLEN_NAME = "LANRIREN_Auftragskopf";
         private const string AUFTRAGSPOSITION_TABELLEN_NAME = "BHT_Auftragsposition";
         private const string VERKEHRSTRAEGER_TABELLEN_NAME = "BHT_Verkehrstraeger";
         private const string STANDORT_TABELLEN_NAME = "CORE_Standort";

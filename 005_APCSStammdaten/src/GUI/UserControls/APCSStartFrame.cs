@@ -36,7 +36,7 @@ namespace APCS_Stammdaten.GUI.UserControls {
                 // Only a missing file is caught. Then a message is shown and the picture stays
                 // empty. Other load failures, such as an unreadable image, propagate out of the
                 // constructor.
-                picboxBHTHintergrund.Image = Image.FromFile(PathInfo.ImagesPath() + "\\BHT_background.jpg");
+                picboxBHTHintergrund.Image = Image.FromFile((PathInfo.ImagesPath() + "\\BHT_background.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar));
             }
             catch (System.IO.FileNotFoundException fnfe)
             {

@@ -26,7 +26,7 @@ namespace LanbeVia.GUI.UserControls
             {
 		    // Only a missing file is caught; any other load failure leaves the constructor. After
 		    // the message, the panel still opens with an empty picture box.
-		    picboxBHTHintergrund.Image = Image.FromFile(PathInfo.ImagesPath() + "\\BHT_background.jpg");
+		    picboxBHTHintergrund.Image = Image.FromFile((PathInfo.ImagesPath() + "\\BHT_background.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar));
             }
             catch (System.IO.FileNotFoundException e)
             {

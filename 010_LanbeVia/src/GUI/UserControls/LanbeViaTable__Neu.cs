@@ -50,8 +50,8 @@ namespace LanbeVia.GUI.UserControls
         /// Both constants name the same table. The grid binds to and reads rows from it by that
         /// name.
         /// </summary>
-        private const string AUFTRAG_TABELLEN_NAME = "BHT_Auftragskopf";
-        private const string AUFTRAGSKOPF_TABELLEN_NAME = "BHT_Auftragskopf";
+        private const string AUFTRAG_TABELLEN_NAME = "LANRIREN_Auftragskopf";
+        private const string AUFTRAGSKOPF_TABELLEN_NAME = "LANRIREN_Auftragskopf";
         private const string AUFTRAGSART_TABELLEN_NAME = "BHT_Auftragsart";
         private const string COL_statuscode = "statuscode";
         private const string COL_bht_ref = "bht_ref";
