@@ -64,6 +64,9 @@ namespace Infragistics.Win.UltraWinGrid
             view.KeyPress += delegate(object s, KeyPressEventArgs e) { OnKeyPress(e); };
         }
 
+        /// <summary>True while the grid's table has the focus (the grid is one control in the original).</summary>
+        public override bool Focused { get { return ContainsFocus; } }
+
         public event AfterColPosChangedEventHandler AfterColPosChanged;
         public event ColScrollRegionEventHandler AfterColRegionScroll;
         public event EventHandler AfterRowActivate;
