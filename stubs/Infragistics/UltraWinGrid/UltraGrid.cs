@@ -57,7 +57,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll && AfterColRegionScroll != null)
                     AfterColRegionScroll(this, new ColScrollRegionEventArgs());
             };
-            view.MouseDown += delegate(object s, MouseEventArgs e) { OnMouseDown(Translate(e)); };
+            view.MouseDown += delegate(object s, MouseEventArgs e) { if (!view.ContainsFocus) view.Focus(); OnMouseDown(Translate(e)); };
             view.MouseUp += delegate(object s, MouseEventArgs e) { OnMouseUp(Translate(e)); };
             view.Click += delegate(object s, EventArgs e) { OnClick(e); };
             view.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };

@@ -184,14 +184,13 @@ namespace PresentationLayer.GUI.UserControls
         private void InitializeTabellenSuchfilter()
         {
             this.UcmbKriterium.Items.Add("name", rm().GetString("name"));
-            // Item 0 ("name") is selected here, and line 179 selects item 0 again once the
-            // match-mode entries are in, so "name" stays the initial choice.
+            // Item 0 ("name") is selected here; the match modes go into the match combo.
             this.UcmbKriterium.SelectedItem = this.UcmbKriterium.Items[0];
-            this.UcmbKriterium.Items.Add("teil_des_feldinhalts",
+            this.UcmbEntsprechung.Items.Add("teil_des_feldinhalts",
                 rm().GetString("teil_des_feldinhalts"));
-            this.UcmbKriterium.Items.Add("nur_ganzes_feld",
+            this.UcmbEntsprechung.Items.Add("nur_ganzes_feld",
                 rm().GetString("nur_ganzes_feld"));
-            this.UcmbKriterium.SelectedItem = this.UcmbKriterium.Items[0];
+            this.UcmbEntsprechung.SelectedItem = this.UcmbEntsprechung.Items[0];
         }
 
         /** <summary>Modul DataGrid für DragNDrop.</summary> */
