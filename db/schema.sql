@@ -2,7 +2,7 @@
 -- database the program was written for. Names are left unquoted, so PostgreSQL keeps them in lower case and the
 -- program's SQL finds them in any spelling. Column types follow the DTOs' [DTOPropertyInfo] (DbType.String ->
 -- varchar, Boolean -> boolean, DateTime -> timestamp, Int32 -> integer, Decimal -> numeric, Double -> double
--- precision); ids are GUID strings. A column the DTOs don't describe takes the type its name and use show.
+-- precision); ids are GUID strings (uuid where the DTO says DbType.Guid). A column the DTOs don't describe takes the type its name and use show.
 -- LANRIREN and BHT are one entity spelt two ways: the tables are BHT_*, the LANRIREN_* names are views on them.
 -- The ZAPP/APCS/SOLAS/PORTBASE tables of the NHibernate path are in schema-zapp.sql.
 
@@ -254,7 +254,7 @@ CREATE TABLE BHT_Auftragstatus (
 );
 
 CREATE TABLE BHT_Bemerkungtextvorlage (
-    id varchar(36),
+    id uuid,
     aenderung_am timestamp,
     aenderung_von varchar,
     gueltig_ab timestamp,
@@ -384,7 +384,7 @@ CREATE TABLE BHT_Gefahrgutposition (
 );
 
 CREATE TABLE BHT_Hafencode (
-    id varchar(36),
+    id uuid,
     Hafencode varchar,
     aenderung_am timestamp,
     aenderung_von varchar,
@@ -572,7 +572,7 @@ CREATE TABLE BHT_Statuszeile (
 );
 
 CREATE TABLE BHT_Umschlaghinweiscode (
-    id varchar(36),
+    id uuid,
     bht_code varchar,
     aenderung_am timestamp,
     aenderung_von varchar,
@@ -590,7 +590,7 @@ CREATE TABLE BHT_Umschlaghinweiscode_Bezeichnung (
 );
 
 CREATE TABLE BHT_UNLocationcode (
-    id varchar(36),
+    id uuid,
     un_code varchar,
     aenderung_am timestamp,
     aenderung_von varchar,
@@ -608,7 +608,7 @@ CREATE TABLE BHT_UNLocationcode_Bezeichnung (
 );
 
 CREATE TABLE BHT_USPCode (
-    id varchar(36),
+    id uuid,
     usp_code varchar,
     aenderung_am timestamp,
     aenderung_von varchar,
@@ -636,7 +636,7 @@ CREATE TABLE BHT_Verkehrstraeger_Bezeichnungen (
 );
 
 CREATE TABLE BHT_Verpackungscode (
-    id varchar(36),
+    id uuid,
     bht_code varchar,
     ist_container boolean,
     ist_gg_verpackung boolean,
