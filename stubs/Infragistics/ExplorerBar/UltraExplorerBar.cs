@@ -213,6 +213,8 @@ namespace Infragistics.Win.UltraWinExplorerBar
         {
             dragItem = e.Button == MouseButtons.Left ? ItemFromPoint(e.Location) : null;
             dragStart = e.Location;
+            // The wheel scrolls the focused control, so a click gives the bar the focus.
+            Focus();
             base.OnMouseDown(e);
         }
 
