@@ -763,13 +763,13 @@ namespace LanbeVia.GUI
 
             switch (containerModus)
             {
-                case "BHT_FCL":
+                case "LANRIREN_FCL":
                     initialeAuftragsvariante = "FCL";
                     break;
-                case "BHT_LCL":
+                case "LANRIREN_LCL":
                     initialeAuftragsvariante = "LCL";
                     break;
-                case "BHT_KONVENTIONELL":
+                case "LANRIREN_KONVENTIONELL":
                     initialeAuftragsvariante = "KONV";
                     break;
                 default:

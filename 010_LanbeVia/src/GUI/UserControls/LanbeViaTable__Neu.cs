@@ -3208,18 +3208,18 @@ namespace LanbeVia.GUI.UserControls
             SetTextPageInitial();
             switch (tarifType)
             {
-                case "BHT_AUFTRAGUEBERSICHT":
-                case "BHT_FCL":
-                case "BHT_KONVENTIONELL":
-                case "BHT_LCL":
+                case "LANRIREN_AUFTRAGUEBERSICHT":
+                case "LANRIREN_FCL":
+                case "LANRIREN_KONVENTIONELL":
+                case "LANRIREN_LCL":
                     UckGeneric.Enabled = true;
                     break;
 
 
-                case "BHT_KRITISCHE_AUFTRAEGE":
-                case "BHT_OFFENE_STUECKGUTAUFTRAEGE":
-                case "BHT_OFFENE_IMPORTAUFTRAEGE":
-                case "BHT_AUFTRAGUEBERSICHT_VORSCHAU":
+                case "LANRIREN_KRITISCHE_AUFTRAEGE":
+                case "LANRIREN_OFFENE_STUECKGUTAUFTRAEGE":
+                case "LANRIREN_OFFENE_IMPORTAUFTRAEGE":
+                case "LANRIREN_AUFTRAGUEBERSICHT_VORSCHAU":
                     UckGeneric.Enabled = false;
                     UckGeneric.Checked = false;
                     break;
@@ -3260,7 +3260,7 @@ namespace LanbeVia.GUI.UserControls
             }
             switch (tarifType)
             {
-                case "BHT_FCL":
+                case "LANRIREN_FCL":
                     if (ObjHost.GetStandort().Equals("alle_standorte"))
                     {
                         return;
@@ -3271,7 +3271,7 @@ namespace LanbeVia.GUI.UserControls
                         break;
                     }
 
-                case "BHT_KONVENTIONELL":
+                case "LANRIREN_KONVENTIONELL":
                     if (ObjHost.GetStandort().Equals("alle_standorte"))
                     {
                         return;
@@ -3282,7 +3282,7 @@ namespace LanbeVia.GUI.UserControls
                         break;
                     }
 
-                case "BHT_LCL":
+                case "LANRIREN_LCL":
                     if (ObjHost.GetStandort().Equals("alle_standorte"))
                     {
                         return;
