@@ -639,7 +639,7 @@ namespace ELLARA {
                            AUFTRAGUEBERSICHT_TABELLEN_NAME + ".ID, " +
                            AUFTRAGUEBERSICHT_TABELLEN_NAME + ".auftrag_nr, " +
                            AUFTRAGUEBERSICHT_TABELLEN_NAME + ".kopf_nr, " +
-                           AUFTRAGUEBERSICHT_TABELLEN_NAME + ".lanriren_ref, " +
+                           AUFTRAGUEBERSICHT_TABELLEN_NAME + ".bht_ref, " +
                            AUFTRAGUEBERSICHT_TABELLEN_NAME + ".erfasser, " +
                            AUFTRAGUEBERSICHT_TABELLEN_NAME + ".auftragsart, " +
                            AUFTRAGUEBERSICHT_TABELLEN_NAME + ".warenrichtung, " +
