@@ -42,25 +42,6 @@ CREATE TABLE BHT_Auftrag_Ref (
     PRIMARY KEY (ref_id)
 );
 
-CREATE TABLE BHT_Auftragpos_Container (
-    AUFTRAGKOPF_ID varchar(36),
-    Auftragpos_ID varchar(36),
-    Position_Nr integer,
-    Container_Nr varchar,
-    Container_Laenge varchar,
-    Container_Bauart_Code varchar,
-    Inhaltsbeschreibung varchar,
-    Container_Gewicht_Tara integer,
-    Container_Gewicht_Netto integer,
-    Container_Gewicht_Brutto integer,
-    erste_MRN varchar,
-    ICU varchar,
-    FRZ varchar,
-    TOU varchar,
-    ZAZ varchar,
-    Container_Solas_uebernahme varchar
-);
-
 CREATE TABLE BHT_Auftragpos_Konventionell (
     AUFTRAGKOPF_ID varchar(36),
     Auftragpos_ID varchar(36),
@@ -1819,6 +1800,19 @@ CREATE TABLE LANRIREN_Zollversandstatus_Bezeichnung (
 CREATE VIEW LANRIREN_Auftragskopf AS SELECT * FROM BHT_Auftragskopf;
 
 CREATE VIEW LANRIREN_Auftragsposition AS SELECT * FROM BHT_Auftragsposition;
+-- Container positions as the order form lists them: the position rows with their first MRN and status counts.
+CREATE VIEW BHT_Auftragpos_Container AS
+    SELECT p.Auftragkopf_ID AS AUFTRAGKOPF_ID, p.Auftragpos_ID, p.Position_Nr, p.Container_Nr, p.Container_Laenge,
+           p.Container_Bauart_Code, p.Inhaltsbeschreibung, p.Container_Gewicht_Tara, p.Container_Gewicht_Netto,
+           p.Container_Gewicht_Brutto,
+           (SELECT z.MRN_Nr FROM BHT_Zollposition z WHERE z.Position_ID = p.Auftragpos_ID
+            ORDER BY z.Zollposition_Nr LIMIT 1) AS erste_MRN,
+           (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'ICU')::integer AS ICU,
+           (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'FRZ')::integer AS FRZ,
+           (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'TOU')::integer AS TOU,
+           (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'ZAZ')::integer AS ZAZ,
+           p.Container_Solas_uebernahme
+    FROM BHT_Auftragsposition p WHERE p.Archiviert IS NOT TRUE;
 
 CREATE VIEW LANRIREN_Auftragstatus AS SELECT * FROM BHT_Auftragstatus;
 
