@@ -77,9 +77,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public Selected Selected { get { return selected; } }
 
-        /// <summary>The grid has the focus when its row view has it.</summary>
-        public new bool Focused { get { return ContainsFocus; } }
-
         public LayoutsCollection Layouts { get { return layouts; } }
         public Infragistics.Win.DefaultableBoolean GesturesEnabled { get; set; }
         public UpdateMode UpdateMode { get; set; }
