@@ -516,7 +516,8 @@ namespace ZAPP_Stammdaten.GUI
 		{
 			ZAPP_Proxy.IZAPPHafenProxy proxy =  ALPO_Spring.ProxyLocator.GetInstance().GetHafenProxy();
 			Mivirex.Zensazo.Zapp.BusinessObject.ZAPPHafen hafen = proxy.GetHafenbyUnloco(unloco);
-			if(hafen != null)
+			// The port being edited does not collide with its own UN/LOCODE.
+			if(hafen != null && !hafen.Id.Equals(currentZAPPHafen.Id))
 			{
 				if(hafen.Unloco.Equals(unloco))
 				{
@@ -541,7 +542,7 @@ namespace ZAPP_Stammdaten.GUI
 					return false;
 				}
 
-				if(!this.checkUNLOCO(this.CurrentZAPPHafen.Unloco))
+				if(!this.checkUNLOCO(utxtUnloco.Text))
 				{
 					CORE_Util.MandatoryFieldChecker.SetzePflichtfeldFehler(utxtUnloco, ultraToolTipManager1, rm.GetString("hint_unloco_exsist"));
 					return false;
