@@ -337,7 +337,7 @@ namespace LanbeVia.GUI
                     statusFRZ = (int) tablePositionstatusangaben.Rows[0].ItemArray[1];
                     statusTOU = (int) tablePositionstatusangaben.Rows[0].ItemArray[2];
                     statusZAZ = (int) tablePositionstatusangaben.Rows[0].ItemArray[3];
-                    statusSCB = (int) tablePositionstatusangaben.Rows[0].ItemArray[4];
+                    statusSCB = Convert.ToInt32(tablePositionstatusangaben.Rows[0].ItemArray[4]);
                     uchkICU.Checked = statusICU > 0;
                     uchkFRZ.Checked = statusFRZ > 0;
                     uchkTOU.Checked = statusTOU > 0;
