@@ -132,7 +132,7 @@ namespace ZAPP_Stammdaten
             {
                 return ((IPlugin)plugins[className]).GetToolsForPrintToolbar();
             }
-            return null;
+            return new ToolBase[0];
         }
 
         public override string GetModulKey()

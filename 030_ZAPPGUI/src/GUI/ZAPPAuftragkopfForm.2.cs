@@ -239,8 +239,8 @@ namespace ZAPP_GUI.GUI
             abbrechenButtonTool.SharedProps.Enabled = true;
 
             ButtonTool kopierenButtonTool = new ButtonTool("KOPIEREN");
-            kopierenButtonTool.SharedProps.ToolTipText = rm.GetString("auftrag_kopieren");
-            kopierenButtonTool.SharedProps.Caption = rm.GetString("auftrag_kopieren");
+            kopierenButtonTool.SharedProps.ToolTipText = rm.GetString("KOPIEREN");
+            kopierenButtonTool.SharedProps.Caption = rm.GetString("KOPIEREN");
             kopierenButtonTool.SharedProps.Enabled = true;
         
             ButtonTool loeschenButtonTool = new ButtonTool("LOESCHEN");

@@ -137,7 +137,7 @@ namespace Infragistics.Win.UltraWinEditors
                 foreach (ValueListItem item in items) base.Items.Add(item);
                 EndUpdate();
                 if (selected != null && items.Contains(selected)) base.SelectedIndex = base.Items.IndexOf(selected);
-                else if (dropDownStyle != Infragistics.Win.DropDownStyle.DropDownList && selected == null) Text = text;
+                else if (dropDownStyle != Infragistics.Win.DropDownStyle.DropDownList && selected == null && Text != text) Text = text;
             }
             finally { syncing = false; }
             CheckValueChanged();

@@ -2324,8 +2324,8 @@ namespace ZAPP_GUI.GUI.UserControls
             buttonToolDetails.SharedProps.Enabled = true;
 
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonToolKopieren = new Infragistics.Win.UltraWinToolbars.ButtonTool("KOPIEREN");
-            buttonToolKopieren.SharedProps.ToolTipText = rm().GetString("auftrag_kopieren");
-            buttonToolKopieren.SharedProps.Caption = rm().GetString("auftrag_kopieren");
+            buttonToolKopieren.SharedProps.ToolTipText = rm().GetString("KOPIEREN");
+            buttonToolKopieren.SharedProps.Caption = rm().GetString("KOPIEREN");
 
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonToolVorlageErstellen = new Infragistics.Win.UltraWinToolbars.ButtonTool("VORLAGE_ERSTELLEN");
             buttonToolVorlageErstellen.SharedProps.ToolTipText = rm().GetString("VORLAGE_ERSTELLEN");

@@ -39,7 +39,7 @@ namespace ZAPP_GUI.GUI.UserControls
         /// <param name="parentControl">Parent Form</param>
         /// <param name="rm">Resource Manager fuer Lokalisierung</param>
         public ZAPPZollpositionenGrid(Form parentControl, ResourceManager rm)
-            : base(parentControl, rm, "gefahrgutpositionen")
+            : base(parentControl, rm, "zollpositionen")
         {
         }
 
