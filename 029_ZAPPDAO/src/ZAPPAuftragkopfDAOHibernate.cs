@@ -548,6 +548,8 @@ namespace ZAPP_DAO
 			// the copy.
 			ZAPPAuftragkopf ak = FindById(id);
             ZAPPAuftragkopf dtoKopie = (ZAPPAuftragkopf)CORE_Util.ObjectUtil.GetDTOKopie(ak,alpoSettingsPath);
+            // FindById dropped the source's status set; the session forgets the source so that is not flushed.
+            DoGetSession(true).Clear();
 			
 			dtoKopie.IdBenutzer = benutzerID; 
 			// Guid.Empty and a null Version make SaveOrUpdate insert a new row instead of updating

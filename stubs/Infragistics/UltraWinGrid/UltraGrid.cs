@@ -18,6 +18,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly LayoutsCollection layouts = new LayoutsCollection();
         private UltraGridRow activeRow;
         private bool syncing;
+        private bool selectionQueued;
         private bool viewStale = true;
         private bool syncPending;
 
@@ -344,6 +345,14 @@ namespace Infragistics.Win.UltraWinGrid
         private void View_SelectionChanged(object sender, EventArgs e)
         {
             if (syncing || DisplayLayout.Override.SelectTypeRow == SelectType.None) return;
+            // A click first clears the old selection, then selects the row: the outcome is reported once.
+            if (!IsHandleCreated) ReportSelection();
+            else if (!selectionQueued) { selectionQueued = true; BeginInvoke(new MethodInvoker(ReportSelection)); }
+        }
+
+        private void ReportSelection()
+        {
+            selectionQueued = false;
             List<UltraGridRow> rows = new List<UltraGridRow>();
             foreach (DataGridViewRow vr in view.Rows) if (vr.Selected) rows.Add((UltraGridRow)vr.Tag);
             if (selected.Rows.Replace(rows) && AfterSelectChange != null) AfterSelectChange(this, new AfterSelectChangeEventArgs());
