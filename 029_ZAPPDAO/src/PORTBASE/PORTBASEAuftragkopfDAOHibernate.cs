@@ -65,7 +65,8 @@ namespace ZAPP_DAO.PORTBASE
                 auftragStatus.PositionNummer = 1;
                 auftragstatusDAO.SaveOrUpdate(auftragStatus);
             }
-            if ((newEntity.Statuscode == PortbaseEnums.Status.FI_ERROR.ToString() || newEntity.Statuscode == PortbaseEnums.Status.FR_REQUESTED.ToString())) // Status muss aktualisiert werden
+            if ((newEntity.Statuscode == PortbaseEnums.Status.FI_ERROR.ToString() || newEntity.Statuscode == PortbaseEnums.Status.FR_REQUESTED.ToString())
+                || Array.IndexOf(new[] { "gesendet", "storniert", "Offen", "Storniert" }, newEntity.Statuscode) >= 0) // Status muss aktualisiert werden (auch Senden/Storno der Masken)
             {
                 PORTBASEAuftragstatus auftragStatus = new PORTBASEAuftragstatus();
                 auftragStatus.IdAuftragkopf = newEntity.Id;

@@ -172,6 +172,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (display == null)
             {
                 List<UltraGridColumn> visible = DisplayLayout.Bands[0].VisibleColumns();
+                // designer columns the bound list lacks fall away on binding, as in the original
+                if (visible.Exists(c => c.Property != null)) visible = visible.FindAll(c => c.Property != null);
                 display = visible.Count > 0 ? visible[0] : (columns.Count > 0 ? columns[0] : null);
             }
             value = valueMember.Length > 0 ? columns.Find(valueMember) : null;

@@ -345,9 +345,12 @@ namespace CORE_Validation.ValidationObjects.Portbase
             PortbaseEnums.Status status =  EnumHelper.GenericEnumHelper<PortbaseEnums.Status>.ParseMe(this.kopf.Statuscode);
             switch ( status )   
             {
+                case PortbaseEnums.Status.NEW:
                 case PortbaseEnums.Status.NichtVersendet:
                 case PortbaseEnums.Status.VersandFehler:
                 case PortbaseEnums.Status.Versendet:
+                case PortbaseEnums.Status.gesendet:
+                case PortbaseEnums.Status.Offen:
                 case PortbaseEnums.Status.VorlagenAuswahl:
                 case PortbaseEnums.Status.GestopptBearbeitet:
                 case PortbaseEnums.Status.StornoFehler:
@@ -365,6 +368,7 @@ namespace CORE_Validation.ValidationObjects.Portbase
 
             switch ( status )   
             {
+                case PortbaseEnums.Status.NEW:
                 case PortbaseEnums.Status.NichtVersendet:
                 case PortbaseEnums.Status.VersandFehler:
                     this.ActionLevel |= ValidationEnums.ActionLevel.LOESCHEN;
@@ -373,9 +377,12 @@ namespace CORE_Validation.ValidationObjects.Portbase
 
             switch ( status )
             {
+                case PortbaseEnums.Status.NEW:
                 case PortbaseEnums.Status.NichtVersendet:
                 case PortbaseEnums.Status.VersandFehler:
                 case PortbaseEnums.Status.Versendet:
+                case PortbaseEnums.Status.gesendet:
+                case PortbaseEnums.Status.Offen:
                 case PortbaseEnums.Status.StornoFehler:
                 case PortbaseEnums.Status.GestopptBearbeitet:
                     this.ActionLevel |= ValidationEnums.ActionLevel.SENDEN;
@@ -406,6 +413,8 @@ namespace CORE_Validation.ValidationObjects.Portbase
                     break;
 
                 case PortbaseEnums.Status.Versendet:
+                case PortbaseEnums.Status.gesendet:
+                case PortbaseEnums.Status.Offen:
                 case PortbaseEnums.Status.VorlagenAuswahl:
                 case PortbaseEnums.Status.GestopptBearbeitet:
                     this.ActionLevel |= ValidationEnums.ActionLevel.STORNO;
