@@ -24,6 +24,7 @@ namespace APCS_Stammdaten
         {
             List<UltraExplorerBarItem> result = new List<UltraExplorerBarItem>();
             result.Add(createModulItem("APCS_Stammdaten.GUI.UserControls.APCSTerminalcodeTable", "apcs_terminalcodes", "APCS_STAMMDATEN"));
+            result.Add(createModulItem("APCS_Stammdaten.GUI.UserControls.APCSZolldokumentTypCodeTable", "apcs_zolldokumentTypCode", "APCS_STAMMDATEN"));
             return result;
         }
 

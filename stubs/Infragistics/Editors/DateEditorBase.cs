@@ -20,6 +20,9 @@ namespace Infragistics.Win
             appearance = new AppearanceSlot(this);
             Format = DateTimePickerFormat.Custom;
             ShowValue(false);
+            // Opening the calendar of an empty editor fills it with the calendar's date, so picking that
+            // date (e.g. today) gives a value too; Mono raises DropDown but calls no OnDropDown/OnCloseUp.
+            DropDown += delegate { if (!hasValue) { ShowValue(true); CheckValueChanged(); Invalidate(); } };
         }
 
         public new event EventHandler ValueChanged;
