@@ -139,7 +139,7 @@ CREATE TABLE APCS_Rueckmeldung (
     IdPosition uuid NOT NULL,
     DocumentReferenceID varchar(256),
     MrnNummer varchar(18),
-    Statuscode varchar(3),
+    Statuscode varchar(35),
     Statustext varchar(512),
     Statusdatum timestamp,
     PRIMARY KEY (Id)

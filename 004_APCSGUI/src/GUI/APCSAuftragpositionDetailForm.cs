@@ -1035,15 +1035,15 @@ namespace APCS_GUI.GUI
             }
 
             currentAuftragposition.Anzahl = 1;
-            // Container number and shippers-owned flag are written only for EXPORT, and the
-            // vehicle number only for GESTELLUNG. For any other order type those fields keep their
+            // Container number and shippers-owned flag are written only for EXCO, and the
+            // vehicle number only for EXRO. For any other order type those fields keep their
             // old values.
-            if (auftragart == APCSEnums.NachrichtArt.EXPORT)
+            if (auftragart == APCSEnums.NachrichtArt.EXCO)
             {
                 currentAuftragposition.ContainerNummer = utxtContainerNr.Text;
                 currentAuftragposition.ShippersOwned = uchkShippersOwned.Checked;
             }
-            else if (auftragart == APCSEnums.NachrichtArt.GESTELLUNG)
+            else if (auftragart == APCSEnums.NachrichtArt.EXRO)
             {
                 currentAuftragposition.VehicleNr = utxtVehicleNo.Text;
             }
@@ -1186,7 +1186,7 @@ namespace APCS_GUI.GUI
             utxtMRNNr.Enabled = wert2;
 
 
-            if (auftragart == APCSEnums.NachrichtArt.EXPORT)
+            if (auftragart == APCSEnums.NachrichtArt.EXCO)
             {
                 utxtContainerNr.Visible = true;
                 uchkShippersOwned.Visible = true;
@@ -1195,7 +1195,7 @@ namespace APCS_GUI.GUI
                 // its text changes.
                 ulblContainerNr.Text = rm.GetString("containernummer");
             }
-            else if (auftragart == APCSEnums.NachrichtArt.GESTELLUNG)
+            else if (auftragart == APCSEnums.NachrichtArt.EXRO)
             {
                 utxtContainerNr.Visible = false;
                 uchkShippersOwned.Visible = false;

@@ -24,16 +24,9 @@ namespace APCS_Util.Enums
             INA,
             Keine,
             EINGEGEBEN,
-            EINGEGEANGEN,
-            INARBEIT,
-            FREIGEGEBEN,
             GESENDET,
             Send,
-            Gemeldet,
-            BESTAETIGT,
-            Exportiert,
             STORNO,
-            Storniert,
             ERL,
             NichtSpeichern,
             LAST_USED,
@@ -41,7 +34,14 @@ namespace APCS_Util.Enums
             UNKNOWN,
             Idle,
             ZusatzInfo,
-            XsdInvalid
+            XsdInvalid,
+            // Namen, unter denen DAO, Masken und Rückmeldung (Codes aus drei Buchstaben) dieselben
+            // Status führen: Neuanlage, Senden, Stornieren, Bestätigung und Export durch das Terminal
+            EINGEGEANGEN = EINGEGEBEN,
+            FREIGEGEBEN = GESENDET, Gemeldet = GESENDET,
+            INARBEIT = STORNO, Storniert = STORNO,
+            BESTAETIGT = ACK,
+            Exportiert = EXP
         }
 
         /// <summary>
