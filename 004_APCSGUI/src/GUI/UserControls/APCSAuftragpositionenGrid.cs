@@ -95,12 +95,11 @@ namespace APCS_GUI.GUI.UserControls {
             // transmit information for editing
             detailForm.TerminalCode = ((APCSAuftragkopfForm)M_parentControl).CurrentAuftragskopf.Ladeterminal;
             string arttmp = ((APCSAuftragkopfForm)M_parentControl).CurrentAuftragskopf.AuftragArt;
-            // Any order type other than the AES name, including differently cased text, is treated
-            // as VV.
-            if (arttmp.Equals(APCSEnums.NachrichtArt.AESMessageType.ToString())) {
-                detailForm.AuftragArt = APCSEnums.NachrichtArt.AESMessageType;
+            // As when adding a position, any order type other than EXRO is treated as EXCO.
+            if (arttmp.Equals(APCSEnums.NachrichtArt.EXRO.ToString())) {
+                detailForm.AuftragArt = APCSEnums.NachrichtArt.EXRO;
             } else {
-                detailForm.AuftragArt = APCSEnums.NachrichtArt.VVMessageType;
+                detailForm.AuftragArt = APCSEnums.NachrichtArt.EXCO;
             }
 
             // Modal, so the grid is refreshed only after the dialog closes.
