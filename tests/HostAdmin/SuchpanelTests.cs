@@ -1,0 +1,33 @@
+using System.Linq;
+using System.Windows.Forms;
+using PresentationLayer.GUI.UserControls;
+using Xunit;
+
+namespace Tests.HostAdmin
+{
+    // J4 (departments) and every list on ObjectTable: the search panel. The department list hides the generic combo and
+    // the check boxes; the code moves Suchen/reset left by their widths, which must leave the buttons after the combos.
+    [Collection("Fenster")]
+    public class SuchpanelTests
+    {
+        [Fact]
+        public void SuchenAndResetStandAfterTheSearchCombosWhenTheGenericFieldsAreHidden()
+        {
+            // Without icon files each missing image is reported in a message box; those are closed.
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate { foreach (Form meldung in Application.OpenForms.OfType<Form>().ToList()) meldung.Close(); };
+            timer.Start();
+            using (AbteilungTable__Neu tabelle = new AbteilungTable__Neu())
+            {
+                timer.Stop();
+                Control entsprechung = tabelle.Controls.Find("ucmbEntsprechung", true)[0];
+                Control suchen = tabelle.Controls.Find("ubtnSuchen", true)[0];
+                Control reset = tabelle.Controls.Find("ubtnReset", true)[0];
+
+                Assert.True(suchen.Left >= entsprechung.Right, "Suchen at " + suchen.Left + ", combo ends at " + entsprechung.Right);
+                Assert.True(reset.Left >= suchen.Right);
+            }
+        }
+    }
+}
