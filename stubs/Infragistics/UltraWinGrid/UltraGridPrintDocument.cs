@@ -44,7 +44,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnPrintPage(e);
             if (pages == null || next >= pages.Count) return;
-            pages.Pages[next++].Draw(e.Graphics);
+            pages.Pages[next++].Draw(e.Graphics, PrintController == null || !PrintController.IsPreview);
             e.HasMorePages = next < pages.Count;
         }
     }
