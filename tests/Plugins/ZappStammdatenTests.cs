@@ -47,5 +47,30 @@ namespace Tests.Plugins
             Assert.True(Speichern("ZF9", "Container nicht gestellt"));
             Assert.False(Speichern("ZF9", "doppelt"));
         }
+
+        private static bool HafenSpeichern(ZAPPHafencodeDetailForm form, string code, string name, string unloco)
+        {
+            foreach (string[] feld in new[] { new[] { "utxtCode", code }, new[] { "utxtBezeichnung", name }, new[] { "utxtUnloco", unloco } })
+                ((Control)typeof(ZAPPHafencodeDetailForm).GetField(feld[0], BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = feld[1];
+            foreach (string feld in new[] { "ucalcmbGueltigAb", "ucalcmbGueltigBis" })
+                ((Infragistics.Win.UltraWinSchedule.UltraCalendarCombo)typeof(ZAPPHafencodeDetailForm).GetField(feld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Value = DateTime.Today;
+            return (bool)typeof(ZAPPHafencodeDetailForm).GetMethod("saveObject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+        }
+
+        // Ports: a stored port can be saved again under its own UN/LOCODE; another port with that UN/LOCODE is refused.
+        [Fact]
+        public void HafenAendernUndDoppelteUnlocoAblehnen()
+        {
+            ZAPPHafencodeDetailForm form = new ZAPPHafencodeDetailForm();
+            form.CurrentZAPPHafen = new ZAPPHafen();
+            form.Newdata = true;
+            Assert.True(HafenSpeichern(form, "ZH9", "Hafen Neun", "DEZH9"));
+            Assert.True(HafenSpeichern(form, "ZH9", "Hafen Neun geaendert", "DEZH9"));
+
+            ZAPPHafencodeDetailForm zweiter = new ZAPPHafencodeDetailForm();
+            zweiter.CurrentZAPPHafen = new ZAPPHafen();
+            zweiter.Newdata = true;
+            Assert.False(HafenSpeichern(zweiter, "ZH8", "Hafen Acht", "DEZH9"));
+        }
     }
 }
