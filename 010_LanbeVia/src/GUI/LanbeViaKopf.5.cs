@@ -192,10 +192,10 @@ namespace LanbeVia.GUI
 				// Before saving and sending, this checks that the order still exists, because it
 				// may have been deleted elsewhere while the form was open. If it is gone, a
 				// message is shown and the form closes. The order is sent only when saving
-				// succeeds and warenpos_vorhanden returns false.
+				// succeeds and warenpos_vorhanden returns true.
 				if (LanbeViaTable__Neu.AuftragkopfVorhandenStatic(currentLanbeViaskopfDTO.Id))
 				{
-					if (speichereAuftragkopf() && !warenpos_vorhanden())
+					if (speichereAuftragkopf() && warenpos_vorhanden())
 					{
 						senden();
 					}

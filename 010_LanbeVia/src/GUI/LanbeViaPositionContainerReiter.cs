@@ -33,7 +33,7 @@ namespace LanbeVia.GUI
 		/// Table names are kept as constants so every use of a table refers to one spelling.
 		/// </summary>
 		private const string ZOLLPOSITION_TABELLEN_NAME = "BHT_Zollposition";
-		private const string GEFAHRGUTPOSITION_TABELLEN_NAME = "BHT_Gefahrgutposition";
+		private const string GEFAHRGUTPOSITION_TABELLEN_NAME = "LANRIREN_Gefahrgutposition";
 		private const string WARENCODE_TABELLEN_NAME = "BHT_Warencode_TORNENOR";
 		private const string AUFTRAGSPOSITION_TABELLEN_NAME = "BHT_Auftragsposition";
 		private const string CONTAINERBAUART_TABELLEN_NAME = "BHT_Container_Bauart";

@@ -18,7 +18,7 @@ namespace LanbeVia.GUI
     {
         #region variable defs
 
-        private const string GEFAHRGUTPOSITION_TABELLEN_NAME = "BHT_Gefahrgutposition";
+        private const string GEFAHRGUTPOSITION_TABELLEN_NAME = "LANRIREN_Gefahrgutposition";
         private const string UMSCHLAGHINWEIS_TABELLEN_NAME = "BHT_Umschlaghinweiscode";
         private const string USPCODE_TABELLEN_NAME = "BHT_USPCode";
         private const string VERPACKUNGSCODE_TABELLEN_NAME = "BHT_Verpackungscode";
