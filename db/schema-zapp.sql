@@ -975,7 +975,7 @@ SELECT k.Id, k.Anlage_von, k.Anlage_am, k.Aenderung_von, k.Aenderung_am, k.Archi
        k.ZielortCode, e.ContainerNummer AS Erstecontainernummer, k.Gefahrgut, k.SumaDux
 FROM ZAPP_Auftragkopf k
 LEFT JOIN LATERAL (SELECT st.Statuscode, st.Anlage_am FROM ZAPP_Auftragstatus st WHERE st.IdAuftragkopf = k.Id
-                   ORDER BY st.Aenderung_am DESC LIMIT 1) s ON true
+                   ORDER BY st.Aenderung_am DESC NULLS LAST LIMIT 1) s ON true
 LEFT JOIN LATERAL (SELECT p.ContainerNummer FROM ZAPP_Auftragposition p WHERE p.IdAuftragkopf = k.Id
                    ORDER BY p.PositionNummer LIMIT 1) e ON true;
 

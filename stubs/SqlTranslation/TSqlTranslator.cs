@@ -9,6 +9,7 @@
 //   CONVERT(type, x, 120)               -> to_char(x, 'YYYY-MM-DD HH24:MI:SS'); CONVERT(type, x) -> CAST(x AS type)
 //   COUNT(...)                          -> CAST(COUNT(...) AS int): SQL Server's COUNT is an int, PostgreSQL's a bigint
 //   column = ''                         -> column::text = '' (SQL Server also compares a datetime with '')
+//   ORDER BY x DESC                     -> x DESC NULLS LAST (SQL Server sorts NULL lowest)
 // GETDATE(), getdate() - n and boolean = 0/1 are functions and operators in db/schema.sql; a boolean compared with
 // 'True'/'False' is valid PostgreSQL as it stands.
 using System;
@@ -235,6 +236,14 @@ namespace SqlTranslation
                 if (tok.Is("dbo") && i + 1 < t.Count && t[i + 1].IsPunct("."))
                 {
                     i++;
+                    continue;
+                }
+
+                // DESC -> DESC NULLS LAST: SQL Server sorts NULL lowest, so a descending order ends with it
+                if (tok.Is("DESC") && !(Next(t, i) < t.Count && t[Next(t, i)].Is("NULLS")))
+                {
+                    output.Add(tok);
+                    output.Add(new Token(Kind.Word, " NULLS LAST"));
                     continue;
                 }
 
