@@ -265,6 +265,7 @@ CREATE TABLE PORTBASE_Stammdaten_Bezeichnung (
     PRIMARY KEY (Id)
 );
 
+-- Status and Nachrichtart take enum member names longer than the mapped 4 and 5 characters (e.g. Normal).
 CREATE TABLE PORTBASE_Nachricht (
     Id uuid NOT NULL,
     Anlage_von varchar(100),
@@ -275,8 +276,8 @@ CREATE TABLE PORTBASE_Nachricht (
     IdAuftragkopf uuid NOT NULL,
     PositionNummer integer,
     AuftragNummer integer,
-    Status varchar(4),
-    Nachrichtart varchar(5),
+    Status varchar(35),
+    Nachrichtart varchar(10),
     Verarbeitungscode varchar(3),
     PRIMARY KEY (Id)
 );
