@@ -392,7 +392,14 @@ namespace Infragistics.Win.UltraWinToolbars
             item.Name = root.Key;
             item.Tag = root;
             if (popup == null)
-                item.Click += delegate { ClickTool(root); };
+                item.Click += delegate
+                {
+                    // A menu or overflow drop-down closes before the tool runs (Mono keeps it open, holding
+                    // the mouse, while a dialog opened by the tool is shown).
+                    ToolStripDropDown dropDown = item.GetCurrentParent() as ToolStripDropDown;
+                    if (dropDown != null) dropDown.Close();
+                    ClickTool(root);
+                };
             EventHandler refresh = delegate { ShowState(item, root, inMenu); };
             Bind(root, refresh);
             ShowState(item, root, inMenu);
