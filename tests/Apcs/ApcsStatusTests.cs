@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using System.Resources;
+using ALPO_Spring;
+using APCS_Util.Enums;
+using CORE_Util.EnumHelper;
+using CORE_Validation.ValidationObjects.APCS;
+using CORE_Validation.ValidationObjects.Base;
+using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
+using Tests.Data;
+using Xunit;
+using ZAPP_Proxy.APCS;
+
+namespace Tests.Apcs
+{
+    [Collection("Datenbank")]
+    public class ApcsStatusTests
+    {
+        // The DAO gives a new order its first status under the DAO's name; the order check reads it as "entered",
+        // so the order may still be changed, deleted and sent. The form's "Gemeldet" is kept as the sent status.
+        [Fact]
+        public void NeuerAuftragBleibtAenderbarUndGemeldetWirdGesendet()
+        {
+            Datenbank.Verbinden();
+            string ziel = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config");
+            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && !Directory.Exists(ziel); d = d.Parent)
+            {
+                string quelle = Path.Combine(d.FullName, "001_PresentationLayer", "config");
+                if (!Directory.Exists(quelle)) continue;
+                foreach (string datei in Directory.GetFiles(quelle, "*.xml", SearchOption.AllDirectories))
+                {
+                    string kopie = Path.Combine(ziel, datei.Substring(quelle.Length + 1));
+                    Directory.CreateDirectory(Path.GetDirectoryName(kopie));
+                    File.Copy(datei, kopie);
+                }
+            }
+            IAPCSAuftragkopfProxy proxy = ProxyLocator.GetInstance().GetAPCSAuftragkopfProxy();
+            APCSAuftragkopf kopf = new APCSAuftragkopf();
+            kopf.IdMandant = new Guid(Datenbank.MandantID);
+            kopf.IdStandort = new Guid(Datenbank.StandortID);
+            kopf.AenderungVon = "test";
+            kopf = proxy.FindById(proxy.SaveOrUpdate(kopf).Id);
+
+            APCSKopfValidation pruefung = new APCSKopfValidation(kopf, ValidationEnums.CheckLevel.UPDATE,
+                new ResourceManager("APCS_GUI.APCSGUIResource", typeof(APCS_GUI.Content).Assembly));
+            pruefung.Validate();
+            Assert.Equal(ValidationEnums.ActionLevel.ANZEIGE | ValidationEnums.ActionLevel.AENDERN
+                | ValidationEnums.ActionLevel.LOESCHEN | ValidationEnums.ActionLevel.SENDEN | ValidationEnums.ActionLevel.KOPIEREN,
+                pruefung.ActionLevel);
+
+            kopf.Statuscode = APCSEnums.Status.Gemeldet.ToString();
+            proxy.SaveOrUpdate(kopf);
+            Assert.Equal(APCSEnums.Status.GESENDET, GenericEnumHelper<APCSEnums.Status>.ParseMe(proxy.FindById(kopf.Id).Statuscode));
+        }
+    }
+}
