@@ -12,14 +12,16 @@ bash db/start-db.sh
 data="$HOME/mivirex/AdvantageLPO"
 mkdir -p "$data"
 cp -rn 001_PresentationLayer/data/. "$data/"
-# blank placeholder images for the names the code loads (no binaries in git)
+# placeholder images for the names the code loads (no binaries in git): a grey frame, so icon-only buttons show
 [ -d "$data/icons" ] || python3 - "$data" <<'EOF'
 import os, struct, sys, zlib
 d = sys.argv[1]
-def png(n):
+def png(n, frame=2):
     ch = lambda t, b: struct.pack('>I', len(b)) + t + b + struct.pack('>I', zlib.crc32(t + b) & 0xffffffff)
     return (b'\x89PNG\r\n\x1a\n' + ch(b'IHDR', struct.pack('>IIBBBBB', n, n, 8, 6, 0, 0, 0))
-            + ch(b'IDAT', zlib.compress((b'\0' + b'\xff\xff\xff\0' * n) * n)) + ch(b'IEND', b''))
+            + ch(b'IDAT', zlib.compress(b''.join(b'\0' + b''.join(b'\x80\x80\x80\xff' if min(x, y, n - 1 - x, n - 1 - y) < frame
+                                                                else b'\xff\xff\xff\0' for x in range(n)) for y in range(n))))
+            + ch(b'IEND', b''))
 ico = (struct.pack('<HHHBBBBHHII', 0, 1, 1, 32, 32, 0, 0, 1, 32, 4264, 22)
        + struct.pack('<IiiHHIIiiII', 40, 32, 64, 1, 32, 0, 4224, 0, 0, 0, 0) + bytes(4224))
 names = '''BHT_folgeauftrag BHT_monitur BHT_ship BHT_storno CORE_AbsetzenAlles CORE_AbsetzenAufheben
@@ -35,7 +37,7 @@ for n in (16, 22, 32):
     open(os.path.join(p, 'CORE_ship32x32.ico'), 'wb').write(ico)
 p = os.path.join(d, 'picture'); os.makedirs(p, exist_ok=True)
 for name in ('CORE_Login_Screen', 'CORE_Today_Screen', 'BHT_background', 'LANRIREN_background'):
-    open(os.path.join(p, name + '.jpg'), 'wb').write(png(32))
+    open(os.path.join(p, name + '.jpg'), 'wb').write(png(32, 0))
 EOF
 cd bin
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono PresentationLayer.exe "$@"; fi
