@@ -100,7 +100,7 @@ namespace LanbeVia.GUI
         private const string ZOLLASUMAPOS_TABELLEN_NAME = "BHT_ZollASumAPosition";
         private const string LAENDERCODE_TABELLEN_NAME = "BHT_LAND";
         private const string ZOLLASUMAKOPF_TABELLEN_NAME = "BHT_ZollASumAKopf";
-        private const string AUFTRAGSPOSITION_TABELLEN_NAME = "BHT_Auftragsposition";
+        private const string AUFTRAGSPOSITION_TABELLEN_NAME = "LANRIREN_Auftragsposition";
 
         /// <summary>
         /// EORI-Nummer der Zollzugelassenen Stelle

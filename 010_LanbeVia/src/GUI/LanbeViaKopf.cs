@@ -35,7 +35,7 @@ namespace LanbeVia.GUI
         /// the lookups.
         /// </summary>
         private const string AUFTRAGSKOPF_TABELLEN_NAME = "LANRIREN_Auftragskopf";
-        private const string AUFTRAGSPOSITION_TABELLEN_NAME = "BHT_Auftragsposition";
+        private const string AUFTRAGSPOSITION_TABELLEN_NAME = "LANRIREN_Auftragsposition";
         private const string VERKEHRSTRAEGER_TABELLEN_NAME = "BHT_Verkehrstraeger";
         private const string STANDORT_TABELLEN_NAME = "CORE_Standort";
         private const string SCHUPPEN_TABELLEN_NAME = "BHT_Schuppen";
