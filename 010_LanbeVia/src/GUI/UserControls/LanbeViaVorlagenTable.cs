@@ -255,7 +255,7 @@ namespace LanbeVia.GUI.UserControls
             if (ds != null)
             {
                 DataRow row = ds.Tables[LanbeViaVorlagenTable.STANDORT_TABELLEN_NAME].Rows[0];
-                ergebnis = row["lanriren_umschlag_nr"] as string;
+                ergebnis = row["bht_umschlag_nr"] as string;
             }
 
             return ergebnis;
