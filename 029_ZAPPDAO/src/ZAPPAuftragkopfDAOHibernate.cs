@@ -602,6 +602,8 @@ namespace ZAPP_DAO
         {
             ZAPPAuftragkopf ak = FindById(id);
             ZAPPAuftragkopf dtoKopie = (ZAPPAuftragkopf)CORE_Util.ObjectUtil.GetDTOKopie(ak, alpoSettingsPath);
+            // As in CopyById: the source's dropped status set is not flushed.
+            DoGetSession(true).Clear();
 
             dtoKopie.IdBenutzer = benutzerID;
             dtoKopie.Id = Guid.Empty;
