@@ -65,8 +65,8 @@ namespace ZAPP_DAO.SOLAS {
 				this.auftragstatusDAO.SaveOrUpdate(asthi);
 
 			}
-			//Nachricht erstellen
-			if (auftraghibernate.Statuscode == SOLASEnums.Status.verschickt.ToString())
+			//Nachricht erstellen (Status auch beim Senden aus der Liste)
+			if (auftraghibernate.Statuscode == SOLASEnums.Status.verschickt.ToString() || auftraghibernate.Statuscode == SOLASEnums.Status.WARTEND.ToString())
 			{
 				//Idauftragkopf setzen
 				asthi.IdAuftragkopf = auftraghibernate.Id;

@@ -257,6 +257,7 @@ namespace CORE_Validation.ValidationObjects.SOLAS
             }
             switch (EnumHelper.GenericEnumHelper<SOLASEnums.Status>.ParseMe(kopf.Statuscode)) 
             {
+                case SOLASEnums.Status.init:
                 case SOLASEnums.Status.AUFTR:
                     this.ActionLevel |= ValidationEnums.ActionLevel.AENDERN;
                     this.ActionLevel |= ValidationEnums.ActionLevel.LOESCHEN;
