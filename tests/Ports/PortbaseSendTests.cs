@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Resources;
+using ALPO_Spring;
+using CORE_Validation.ValidationObjects.Base;
+using CORE_Validation.ValidationObjects.Portbase;
+using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
+using PORTBASE_Util.Enums;
+using Tests.Data;
+using Xunit;
+using ZAPP_Proxy.PORTBASE;
+
+namespace Tests.Ports
+{
+    // J20: the order the DAO saves with status NEW may be sent; the send of the order list (status Offen) is
+    // stored as the order's new status, after which the order may be cancelled but no longer deleted.
+    [Collection("Datenbank")]
+    public class PortbaseSendTests
+    {
+        [Fact]
+        public void NeuerAuftragWirdGesendetUndDarfDannStorniertWerden()
+        {
+            Datenbank.Verbinden();
+            string ziel = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config");
+            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && !Directory.Exists(ziel); d = d.Parent)
+            {
+                string quelle = Path.Combine(d.FullName, "001_PresentationLayer", "config");
+                if (Directory.Exists(quelle))
+                    foreach (string datei in Directory.GetFiles(quelle, "*.xml", SearchOption.AllDirectories))
+                    {
+                        string kopie = Path.Combine(ziel, datei.Substring(quelle.Length + 1));
+                        Directory.CreateDirectory(Path.GetDirectoryName(kopie));
+                        File.Copy(datei, kopie);
+                    }
+            }
+            IPORTBASEAuftragkopfProxy proxy = ProxyLocator.GetInstance().GetPortbaseAuftragkopfProxy();
+            ResourceManager rm = new ResourceManager("PORTBASE_GUI.PORTBASEGUIResource", typeof(PORTBASE_GUI.Content).Assembly);
+            PORTBASEAuftragkopf kopf = new PORTBASEAuftragkopf();
+            kopf.IdMandant = new Guid(Datenbank.MandantID);
+            kopf.IdStandort = new Guid(Datenbank.StandortID);
+            kopf.Gewichteinheit = PortbaseEnums.Gewichteinheit.KGM;
+            kopf.AenderungVon = "test";
+            kopf = proxy.SaveOrUpdate(kopf);
+
+            PortbaseKopfValidation neu = new PortbaseKopfValidation(proxy.FindById(kopf.Id), ValidationEnums.CheckLevel.Aktion, rm);
+            neu.Validate();
+            PORTBASEAuftragkopf senden = proxy.FindById(kopf.Id);
+            senden.Statuscode = PortbaseEnums.Status.Offen.ToString();
+            proxy.SaveOrUpdate(senden);
+            PORTBASEAuftragkopf gesendet = proxy.FindById(kopf.Id);
+            PortbaseKopfValidation nachSenden = new PortbaseKopfValidation(gesendet, ValidationEnums.CheckLevel.Aktion, rm);
+            nachSenden.Validate();
+
+            Assert.Equal(ValidationEnums.ActionLevel.SENDEN, neu.ActionLevel & ValidationEnums.ActionLevel.SENDEN);
+            Assert.Equal(PortbaseEnums.Status.Offen.ToString(), gesendet.Statuscode);
+            Assert.Equal(ValidationEnums.ActionLevel.STORNO, nachSenden.ActionLevel & ValidationEnums.ActionLevel.STORNO);
+            Assert.Equal((ValidationEnums.ActionLevel)0, nachSenden.ActionLevel & ValidationEnums.ActionLevel.LOESCHEN);
+        }
+    }
+}
