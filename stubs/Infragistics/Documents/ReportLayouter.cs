@@ -50,9 +50,14 @@ namespace Infragistics.Documents.Reports.Rendering
             System.Drawing.Drawing2D.GraphicsState state = g.Save();
             try
             {
-                g.PageUnit = GraphicsUnit.Pixel;
                 g.PageScale = 1f;
-                g.ScaleTransform(g.DpiX / 72f, g.DpiY / 72f);
+                // Mono's printer graphics (no visible clip) set text under a world transform in points: print in points
+                if (g.VisibleClipBounds.IsEmpty) g.PageUnit = GraphicsUnit.Point;
+                else
+                {
+                    g.PageUnit = GraphicsUnit.Pixel;
+                    g.ScaleTransform(g.DpiX / 72f, g.DpiY / 72f);
+                }
                 foreach (LineItem l in Lines)
                     using (System.Drawing.Pen pen = new System.Drawing.Pen(l.Color, l.Width))
                         g.DrawLine(pen, l.X1, l.Y1, l.X2, l.Y2);
