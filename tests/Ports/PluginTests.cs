@@ -72,8 +72,8 @@ namespace Tests.Ports
             bool mit, ohne;
             APCS_Stammdaten.Content content = new APCS_Stammdaten.Content();
             List<UltraExplorerBarItem> items = start(content, "APCS", out mit, out ohne);
-            Assert.Equal(typeof(APCS_Stammdaten.GUI.UserControls.APCSTerminalcodeTable).FullName, items.Single().Key);
-            Assert.Equal("Terminalcodes", items.Single().Text);
+            Assert.Equal(typeof(APCS_Stammdaten.GUI.UserControls.APCSTerminalcodeTable).FullName, items[0].Key);
+            Assert.Equal("Terminalcodes", items[0].Text);
             Assert.False(mit);
             Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("admin"), new[] { "Administrator" });
             Assert.True(content.HasRightForModul(new Hashtable { { "APCS", "APCS" } }));

@@ -448,6 +448,8 @@ namespace APCS_GUI.GUI
 
                     IAPCSAuftragkopfProxy proxy = ProxyLocator.GetInstance().GetAPCSAuftragkopfProxy();
                     this.currentAuftragskopf = proxy.FindById(this.currentAuftragskopf.Id);
+                    // The feedback may have changed the status, so the allowed actions are rebuilt.
+                    this.validationActions = null;
 
                     this.fuelleElemente(false);
                     this.refreshAktionsControlsEnabled();
