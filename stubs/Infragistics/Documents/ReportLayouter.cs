@@ -41,23 +41,30 @@ namespace Infragistics.Documents.Reports.Rendering
 
         public void Draw(Infragistics.Documents.Reports.Graphics.Graphics graphics)
         {
-            Draw(graphics.Target);
+            Draw(graphics.Target, Infragistics.Win.Printing.UltraPrintDocument.SeiteFuerDrucker);
         }
 
         /// <summary>Draws the page with System.Drawing: one world unit is one point on the device.</summary>
         public void Draw(System.Drawing.Graphics g)
         {
+            Draw(g, false);
+        }
+
+        /// <summary>A printer page is drawn in points: Mono's printer graphics put text off the page under a scale
+        /// transform (and its preview bitmaps draw point-sized text too small, so they keep the transform).</summary>
+        public void Draw(System.Drawing.Graphics g, bool printer)
+        {
             System.Drawing.Drawing2D.GraphicsState state = g.Save();
             try
             {
-                g.PageUnit = GraphicsUnit.Pixel;
+                g.PageUnit = printer ? GraphicsUnit.Point : GraphicsUnit.Pixel;
                 g.PageScale = 1f;
-                g.ScaleTransform(g.DpiX / 72f, g.DpiY / 72f);
+                if (!printer) g.ScaleTransform(g.DpiX / 72f, g.DpiY / 72f);
                 foreach (LineItem l in Lines)
                     using (System.Drawing.Pen pen = new System.Drawing.Pen(l.Color, l.Width))
                         g.DrawLine(pen, l.X1, l.Y1, l.X2, l.Y2);
                 foreach (TextItem t in Texts)
-                    using (Font font = Measure.MakeFont(t.FontName, t.Size, t.Bold, t.Underline))
+                    using (Font font = Measure.MakeFont(t.FontName, t.Size, t.Bold, t.Underline, printer ? GraphicsUnit.Point : GraphicsUnit.World))
                     using (SolidBrush brush = new SolidBrush(t.Color))
                         g.DrawString(t.Text, font, brush, t.X, t.Y, StringFormat.GenericTypographic);
             }
@@ -90,10 +97,10 @@ namespace Infragistics.Documents.Reports.Rendering
             return g;
         }
 
-        public static Font MakeFont(string name, float size, bool bold, bool underline)
+        public static Font MakeFont(string name, float size, bool bold, bool underline, GraphicsUnit unit = GraphicsUnit.World)
         {
             FontStyle style = (bold ? FontStyle.Bold : FontStyle.Regular) | (underline ? FontStyle.Underline : FontStyle.Regular);
-            return new Font(string.IsNullOrEmpty(name) ? "Arial" : name, size <= 0 ? 10f : size, style, GraphicsUnit.World);
+            return new Font(string.IsNullOrEmpty(name) ? "Arial" : name, size <= 0 ? 10f : size, style, unit);
         }
 
         public static float Width(string text, RFont font)

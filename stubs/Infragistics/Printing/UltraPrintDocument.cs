@@ -60,10 +60,15 @@ namespace Infragistics.Win.Printing
             base.OnBeginPrint(e);
         }
 
+        /// <summary>True while a page goes to a printer, not to the preview (report pages drawn on it then use points).</summary>
+        [ThreadStatic] internal static bool SeiteFuerDrucker;
+
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
             pageNumber++;
-            base.OnPrintPage(e);
+            SeiteFuerDrucker = PrintController == null || !PrintController.IsPreview;
+            try { base.OnPrintPage(e); }
+            finally { SeiteFuerDrucker = false; }
             Color color = appearance.ForeColor.IsEmpty ? Color.Black : appearance.ForeColor;
             // Header and footer sit at the top and bottom edge of the page, inside its margins and padding (1/100 inch).
             Rectangle p = e.PageBounds;
