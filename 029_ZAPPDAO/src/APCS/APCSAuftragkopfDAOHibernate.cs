@@ -115,7 +115,9 @@ namespace ZAPP_DAO.APCS
         /// </summary>
         public APCSAuftragkopf CopyById(Guid id, Guid kopierterParentID, string benutzerID, string aenderungVon, string alpoSettingsPath)
         {
-            APCSAuftragkopf sourceAkop = FindById(id);
+            // Loaded as stored: FindById here would drop the status list of an order the session keeps,
+            // which the session refuses on commit.
+            APCSAuftragkopf sourceAkop = base.FindById(id);
             APCSAuftragkopf targetAkop = (APCSAuftragkopf)ObjectUtil.GetDTOKopie(sourceAkop, alpoSettingsPath);
             targetAkop.IdBenutzer = new Guid(benutzerID);
             targetAkop.Id = Guid.Empty;
