@@ -41,7 +41,7 @@ namespace Infragistics.Documents.Reports.Rendering
 
         public void Draw(Infragistics.Documents.Reports.Graphics.Graphics graphics)
         {
-            Draw(graphics.Target);
+            Draw(graphics.Target, Infragistics.Win.Printing.UltraPrintDocument.SeiteFuerDrucker);
         }
 
         /// <summary>Draws the page with System.Drawing: one world unit is one point on the device.</summary>
