@@ -214,7 +214,7 @@ CREATE TABLE PORTBASE_Auftragkopf (
     Kunde varchar(30),
     Schiffname varchar(30),
     SchiffETD timestamp,
-    Gewichteinheit varchar(3),
+    Gewichteinheit varchar(10),
     Nachrichtenfunktion varchar(8),
     Prozesstyp varchar(35),
     BestimmungshafenCode varchar(5),
@@ -238,7 +238,7 @@ CREATE TABLE PORTBASE_Auftragposition (
     ShippersOwned boolean NOT NULL,
     Buchungsnummer varchar(35),
     Bruttogewicht numeric(19,5),
-    Gewichteinheit varchar(3),
+    Gewichteinheit varchar(10),
     PRIMARY KEY (Id)
 );
 
