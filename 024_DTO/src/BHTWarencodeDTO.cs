@@ -6,7 +6,7 @@ namespace DTO
 	/// <summary>
 	/// Zusammenfassung für BHTWarencodeDTO.
 	/// </summary>
-	[DTOInfo("BHT_Warencode_TORNENOR")]
+	[DTOInfo("BHT_Warencode_BLG")]
 	public class BHTWarencodeDTO : ObjectDTO
 	{
 		#region Konstruktoren
