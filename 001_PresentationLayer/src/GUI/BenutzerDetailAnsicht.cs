@@ -883,6 +883,10 @@ namespace PresentationLayer.GUI
 
                     BenutzerVerwaltungFassade.SpeichereBenutzer(currentBenutzerDetailsDTO);
                     newData = false;
+                    // Saving the contact data stamps its entries with a new change time; the baseline takes
+                    // the entries as saved, so closing right after a save finds nothing changed.
+                    currentBenutzerDetailsDTO.MessengerBenutzerZuordnungDTOs = getMessengerBenutzerZuweisung();
+                    currentBenutzerDetailsDTO.PhoneNumberBenutzerZuordnungDTOs = getPhoneNumberBenutzerZuweisung();
                     dbBenutzerDetailsDTO = (BenutzerDTO)ObjectUtil.GetDTOKopie(currentBenutzerDetailsDTO);
                     CommonUtil.AktualisiereAenderungsdaten(ulblAenderungsdaten, currentBenutzerDetailsDTO.AenderungAm, currentBenutzerDetailsDTO.AenderungVon);
                     if (Thread.CurrentPrincipal.IsInRole("Root") || Thread.CurrentPrincipal.IsInRole("Administrator"))
