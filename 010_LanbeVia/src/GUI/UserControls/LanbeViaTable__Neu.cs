@@ -2469,6 +2469,7 @@ namespace LanbeVia.GUI.UserControls
 
                 lanbeViaskopf.CFS_Auftragsart = row["CFS_Auftragsart"] as string;
                 lanbeViaskopf.CFS_Offerte = row["CFS_Offerte"] as string;
+                lanbeViaskopf.KundenReferenz = row[COL_kundenreferenz] as string;
 
                 lanbeViaskopf.Bemerkung = row["Bemerkung"] as string;
                 lanbeViaskopf.AnlageAm = (DateTime)row["Anlage_am"];
