@@ -152,6 +152,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void OnLayoutChanged() { combo.Invalidate(); }
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            // an open list closes when its form is hidden or closed (Mono leaves it on the screen otherwise)
+            Form form = FindForm();
+            if (form != null) form.VisibleChanged += delegate { if (!form.Visible && combo.DroppedDown) combo.DroppedDown = false; };
+        }
+
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
