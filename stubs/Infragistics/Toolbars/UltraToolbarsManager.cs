@@ -324,7 +324,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 foreach (List<UltraToolbar> row in rows.Values)
                 {
                     row.Sort(delegate (UltraToolbar a, UltraToolbar b) { return a.DockedColumn.CompareTo(b.DockedColumn); });
-                    ToolStrip strip = new ToolStrip();
+                    ToolStrip strip = new Strip();
                     strip.GripStyle = ToolStripGripStyle.Hidden;
                     strip.Dock = DockStyle.Top;
                     strip.ShowItemToolTips = true;
@@ -343,6 +343,17 @@ namespace Infragistics.Win.UltraWinToolbars
             if (dockedPosition == DockedPosition.Top || dockedPosition == DockedPosition.Bottom) Height = extent;
             else Width = 0;
             ResumeLayout(true);
+        }
+
+        /// <summary>A strip whose tool tip goes when its form is hidden or closed (Mono leaves it on the screen).</summary>
+        private sealed class Strip : ToolStrip
+        {
+            protected override void OnCreateControl()
+            {
+                base.OnCreateControl();
+                Form form = FindForm();
+                if (form != null) form.VisibleChanged += delegate { if (!form.Visible) OnMouseLeave(EventArgs.Empty); };
+            }
         }
 
         /// <summary>Shows later changes of the root tool (its shared properties, state, items) on an item.</summary>
