@@ -3,7 +3,9 @@
 // null shows an empty box (and an empty Text), Delete/Backspace clears it, picking a date sets it.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Infragistics.Win
@@ -23,6 +25,14 @@ namespace Infragistics.Win
             // Opening the calendar of an empty editor fills it with the calendar's date, so picking that
             // date (e.g. today) gives a value too; Mono raises DropDown but calls no OnDropDown/OnCloseUp.
             DropDown += delegate { if (!hasValue) { ShowValue(true); CheckValueChanged(); Invalidate(); } };
+            // Mono's calendar draws day names and numbers into cells as high as the font with a LineLimit format,
+            // which drops text a pixel higher than its cell (so no days show); its calendar (a non-public field
+            // there) draws them without that limit.
+            const BindingFlags inner = BindingFlags.NonPublic | BindingFlags.Instance;
+            FieldInfo calendar = typeof(DateTimePicker).GetField("month_calendar", inner);
+            FieldInfo format = typeof(MonthCalendar).GetField("centered_format", inner);
+            StringFormat centered = calendar == null || format == null ? null : format.GetValue(calendar.GetValue(this)) as StringFormat;
+            if (centered != null) centered.FormatFlags &= ~StringFormatFlags.LineLimit;
         }
 
         public new event EventHandler ValueChanged;
@@ -106,6 +116,18 @@ namespace Infragistics.Win
                 return;
             }
             base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            // A digit typed into an empty editor goes into the first part (the day) of the calendar's date.
+            if (!hasValue && char.IsDigit(e.KeyChar))
+            {
+                ShowValue(true);
+                CheckValueChanged();
+                base.OnKeyDown(new KeyEventArgs(Keys.Right));
+            }
+            base.OnKeyPress(e);
         }
 
         private void CheckValueChanged()
