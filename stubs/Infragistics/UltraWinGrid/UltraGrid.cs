@@ -77,7 +77,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickRowEventHandler DoubleClickRow;
 
         public Selected Selected { get { return selected; } }
-
         public LayoutsCollection Layouts { get { return layouts; } }
         public Infragistics.Win.DefaultableBoolean GesturesEnabled { get; set; }
         public UpdateMode UpdateMode { get; set; }
