@@ -102,6 +102,43 @@ namespace Tests.CoreA
         }
 
         [Fact]
+        public void FailedRenameAndALaterFailedSendMoveTheFilesToTheResendFolder()
+        {
+            string root = NeuerOrdner("ftproot");
+            Directory.CreateDirectory(Path.Combine(root, "tmp"));
+            string lokal = NeuerOrdner("ftplokal");
+            string erste = Path.Combine(lokal, "auftrag1.xml"), zweite = Path.Combine(lokal, "auftrag2.xml");
+            System.IO.File.WriteAllText(erste, "1");
+            System.IO.File.WriteAllText(zweite, "2");
+            string resend = NeuerOrdner("ftpresend");
+            int port = FreierPort();
+            Process server = StarteFtpServer(root, port);
+            try
+            {
+                FTPUpload upload = new FTPUpload();
+                upload.FTPServer = "127.0.0.1:" + port;
+                upload.FTPFolder = "/fehlt/";
+                upload.FTPFolderTemp = "/tmp/";
+                upload.FTPUser = "misa";
+                upload.FTPPassword = "geheim";
+                upload.ResendFolder = resend;
+                upload.NumberOfConnectTrysperSecond = 1;
+
+                Assert.False(upload.SendFile(erste));
+                Assert.True(System.IO.File.Exists(Path.Combine(resend, "auftrag1.xml")));
+                Assert.Equal(LogTypeInfo.error, upload.Messages.Last().LogTypeInfo);
+
+                upload.FTPServer = "127.0.0.1:" + FreierPort();
+                Assert.False(upload.SendFile(zweite));
+                Assert.True(System.IO.File.Exists(Path.Combine(resend, "auftrag2.xml")));
+            }
+            finally
+            {
+                server.Kill();
+            }
+        }
+
+        [Fact]
         public void EventsAreSavedAsXmlWithoutEmptyPartsAndLineBreaks()
         {
             XMLEvents events = new XMLEvents();

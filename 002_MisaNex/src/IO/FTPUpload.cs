@@ -137,24 +137,28 @@ namespace MisaNex.IO
             // target folder only ever holds complete files.
             if (!String.IsNullOrEmpty(fTPFolderTemp))
             {
-                moveFile(ftpfullpath);
+                return moveFile(ftpfullpath);
             }
             return true;
         }
         
-        private void moveFile(string ftpfullpath)
+        private bool moveFile(string ftpfullpath)
         {
             checkValues();
             // Only the FTP folder plus file name is used as the rename target.
-            filename = FTPFolder + Path.GetFileName(filename);
+            string filenameNew = FTPFolder + Path.GetFileName(filename);
 
-            FtpWebRequest ftpTemp = getFTPRequest(WebRequestMethods.Ftp.Rename, ftpfullpath, filename);
+            FtpWebRequest ftpTemp = getFTPRequest(WebRequestMethods.Ftp.Rename, ftpfullpath, filenameNew);
+            if (ftpTemp == null)
+            {
+                return false;
+            }
 
-            messages.NewMessage(String.Format("Datei {0} wurde nach {1} umbenannt", Ftpfullpath, filename), LogTypeInfo.result);
+            messages.NewMessage(String.Format("Datei {0} wurde nach {1} umbenannt", Ftpfullpath, filenameNew), LogTypeInfo.result);
 
             response.Close();
             ftpTemp.Abort();
-
+            return true;
         }
 
         private void checkValues()
@@ -240,6 +244,8 @@ namespace MisaNex.IO
                 {
                     ftpCom.RenameTo = filenameNew;
                 }
+                response = null;
+                requestStream = null;
                 try
                 {
                     // An upload opens its data stream first; asking for the response before
@@ -274,7 +280,7 @@ namespace MisaNex.IO
 						return null;
 					}
                 }
-                // The response or stream stays set from the first success, so the loop ends there.
+                // This attempt's response or stream ends the loop.
                 if (response != null || requestStream != null)
                 {
                     break;
