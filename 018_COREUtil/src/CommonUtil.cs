@@ -585,7 +585,7 @@ namespace CORE_Util
             exporter.TargetPaperOrientation = Infragistics.Documents.Reports.Report.PageOrientation.Landscape;
             exporter.TargetPaperSize = Infragistics.Documents.Reports.Report.PageSizes.A4;
             exporter.Export(ultraGrid, gridExportFileName, GridExportFileFormat.Pdf);
-            System.Diagnostics.Process.Start(gridExportFileName);
+            OpenFile(gridExportFileName);
         }
 
         /// <summary>
@@ -601,7 +601,7 @@ namespace CORE_Util
             exporter.TargetPaperSize = Infragistics.Documents.Reports.Report.PageSizes.A4;
             exporter.Export(ultraGrid, gridExportFileName, GridExportFileFormat.Xps);
 
-            System.Diagnostics.Process.Start(gridExportFileName);
+            OpenFile(gridExportFileName);
         }
 
         /// <summary>
@@ -617,6 +617,22 @@ namespace CORE_Util
         public static string GetTimeStamp()
         {
             return ((int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
+        }
+
+        /// <summary>
+        /// Öffnet eine geschriebene Datei oder eine URL mit dem zugeordneten Programm; wo das unter Unix
+        /// scheitert (Monos Shell-Execute), mit xdg-open.
+        /// </summary>
+        public static void OpenFile(string fileName)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(fileName);
+            }
+            catch (System.ComponentModel.Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + fileName.Replace('\\', Path.DirectorySeparatorChar) + "\"") { UseShellExecute = false });
+            }
         }
         #endregion
 

@@ -1,15 +1,20 @@
 using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CORE_Util;
 using CORE_Util.Validation;
 using DTO;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace Tests.CoreB
 {
     // CORE_Util: DTO copies and comparisons (detail forms, web-service layers), version numbers (database
-    // update at login), the SOAP password, search periods, message boxes and the validation rules.
+    // update at login), the SOAP password, search periods, message boxes, the validation rules and opening an export.
     // Mono's WinForms must not run windows on two test threads at once: every test that opens one is in this collection.
     [Collection("Fenster")]
     public class CoreUtilTests
@@ -118,6 +123,41 @@ namespace Tests.CoreB
             Assert.False(string.IsNullOrEmpty(msg));
             Assert.False(CORE_Util.Validation.Validation.CheckEingabeLaenge(" ", 3, ref msg));
             Assert.Equal("Kisten mit", StringUtil.StringAbschneidenMitGanzemWortAmEnde("Kisten mit Schrauben", 12));
+        }
+
+        // Mono's shell execute can't open the written PDF: it goes to xdg-open (here a script on PATH that writes down
+        // its argument) as a plain path, and the export returns.
+        [Fact]
+        public void PdfExportOeffnetDieDateiMitXdgOpen()
+        {
+            string ordner = Path.Combine(Path.GetTempPath(), "xo" + Path.GetRandomFileName());
+            Directory.CreateDirectory(ordner);
+            string aufruf = Path.Combine(ordner, "aufruf");
+            File.WriteAllText(Path.Combine(ordner, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + aufruf + ".neu && mv " + aufruf + ".neu " + aufruf + "\n");
+            Process.Start("chmod", "+x " + Path.Combine(ordner, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", ordner + ":" + path);
+            try
+            {
+                DataTable laender = new DataTable("Laender");
+                laender.Columns.Add("bezeichnung");
+                laender.Rows.Add("Deutschland");
+                UltraGrid grid = new UltraGrid();
+                grid.DataSource = laender;
+                CommonUtil.ExportGridToPdf(grid, "Laender");
+
+                for (int i = 0; i < 100 && !File.Exists(aufruf); i++)
+                    Thread.Sleep(100);
+                string datei = File.ReadAllText(aufruf).Trim();
+                Assert.EndsWith(".pdf", datei);
+                Assert.DoesNotContain("\\", datei);
+                Assert.True(File.Exists(datei));
+                File.Delete(datei);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
     }
 }

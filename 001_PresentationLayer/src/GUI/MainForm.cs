@@ -1482,7 +1482,7 @@ namespace PresentationLayer.GUI
 
         /// <summary>
         /// Name = temp folder + table name + whole seconds since the Unix epoch + ".xls". Example:
-        /// "Benutzer" at 1234567890 s gives "Benutzer1234567890.xls". Process.Start opens the file
+        /// "Benutzer" at 1234567890 s gives "Benutzer1234567890.xls". CommonUtil.OpenFile opens the file
         /// with the program associated with .xls.
         /// </summary>
         private void excelExport(UltraGrid grid, string dateiname)
@@ -1495,7 +1495,7 @@ namespace PresentationLayer.GUI
             uGridExcelExporter.Export(grid, filepath);
 
             // Datei öffnen
-            Process.Start(filepath);
+            CommonUtil.OpenFile(filepath);
         }
 
         /// <summary>
@@ -2415,7 +2415,7 @@ namespace PresentationLayer.GUI
 
         private static void getHelp()
         {
-            Process.Start(PathInfo.HelpURL());
+            CommonUtil.OpenFile(PathInfo.HelpURL());
         }
 
         /// <summary>

@@ -314,7 +314,7 @@ namespace CynoRex.UserControls
 
             UgridExcelExporter.Export(UGrid, fileName);
             // This opens the file with whatever application Windows associates with .xls.
-            Process.Start(fileName);
+            CommonUtil.OpenFile(fileName);
         }
 
         public void ClickTool(String toolKey)

@@ -414,7 +414,7 @@ namespace CynoRex.UserControls
             UgridExcelExporter.Export(UGrid, fileName);
 
             // Opens the file with the program Windows associates with .xls.
-            System.Diagnostics.Process.Start(fileName);
+            CommonUtil.OpenFile(fileName);
         }
 
         #region IPlugin Member

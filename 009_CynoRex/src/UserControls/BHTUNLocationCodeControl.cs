@@ -473,7 +473,7 @@ namespace CynoRex.UserControls
 
             this.UgridExcelExporter.Export(this.UGrid,   filepath);
             // Opens the file with the application registered for .xls.
-            Process.Start(filepath);
+            CommonUtil.OpenFile(filepath);
         }
 
         private void vorschauXPS()

@@ -433,7 +433,7 @@ namespace CynoRex.UserControls
             int timestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
             string currentPath = FileUtil.GetTempFilePath() + @"\BHTUmschlaghinweisCode" + timestamp + ".xls";
             this.UgridExcelExporter.Export(this.UGrid, currentPath);
-            Process.Start(currentPath);
+            CommonUtil.OpenFile(currentPath);
         }
 
         private void vorschauXPS()

@@ -487,7 +487,7 @@ namespace CynoRex.UserControls
             base.UgridExcelExporter.Export(base.UGrid, XLSPath);
 
             // Opens the written file with the application the shell associates with .xls.
-            Process.Start(XLSPath);
+            CommonUtil.OpenFile(XLSPath);
         }
 
         /// <summary>

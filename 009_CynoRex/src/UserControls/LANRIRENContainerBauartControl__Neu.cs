@@ -281,7 +281,7 @@ namespace CynoRex.UserControls
             this.UgridExcelExporter.Export(this.UGrid, filePath);
 
             // Opens the export in the program associated with .xls.
-            System.Diagnostics.Process.Start(filePath);
+            CommonUtil.OpenFile(filePath);
         }
         #endregion
 

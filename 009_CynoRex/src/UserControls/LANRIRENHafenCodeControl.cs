@@ -360,7 +360,7 @@ namespace CynoRex.UserControls
 
             this.UgridExcelExporter.Export(this.UGrid, XlsDateiName);
             // Opens the file with the program registered for .xls.
-            System.Diagnostics.Process.Start(XlsDateiName);
+            CommonUtil.OpenFile(XlsDateiName);
         }
 
         private void vorschauXPS()

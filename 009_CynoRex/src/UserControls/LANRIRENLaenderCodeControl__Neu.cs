@@ -259,7 +259,7 @@ namespace CynoRex.UserControls
 
             UgridExcelExporter.Export(UGrid, temppath);
             // Opens the file with whatever program the shell associates with .xls.
-            Process.Start(temppath);
+            CommonUtil.OpenFile(temppath);
         }
 
         #region IPlugin Member

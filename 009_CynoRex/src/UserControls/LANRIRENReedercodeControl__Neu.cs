@@ -242,7 +242,7 @@ namespace CynoRex.UserControls
 
             UgridExcelExporter.Export(UGrid, xlFile);
             // Opens the file with the program registered in the shell for .xls.
-            System.Diagnostics.Process.Start(xlFile);
+            CommonUtil.OpenFile(xlFile);
         }
 
         public void ClickTool(string toolKey)

@@ -299,7 +299,7 @@ namespace CynoRex.UserControls
 
             UgridExcelExporter.Export(UGrid, file);
             // Opens the file with whatever program the shell associates with .xls.
-            Process.Start(file);
+            CommonUtil.OpenFile(file);
         }
 
         // IPlugin

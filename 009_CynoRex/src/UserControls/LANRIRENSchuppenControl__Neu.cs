@@ -317,7 +317,7 @@ namespace CynoRex.UserControls
             this.UgridExcelExporter.Export(this.UGrid, filePath);
 
             // Opens the file with whatever program the shell associates with .xls.
-            System.Diagnostics.Process.Start(filePath);
+            CommonUtil.OpenFile(filePath);
         }
         #endregion
 

@@ -237,7 +237,7 @@ namespace CynoRex.UserControls
             string file = FileUtil.GetTempFilePath() + @"\BHTStatuscodes" + iSec + ".xls";
             UgridExcelExporter.Export(UGrid, file);
             // Opens the file with whatever program the shell associates with .xls.
-            Process.Start(file);
+            CommonUtil.OpenFile(file);
         }
 
         // IPlugin

@@ -287,7 +287,7 @@ namespace CynoRex.UserControls
 			string filename = FileUtil.GetTempFilePath() + "\\" + "BHTUSPCode" + uTime + ".xls";
 			UgridExcelExporter.Export(UGrid, filename);
 			// Opens the file with the program the shell associates with .xls.
-			System.Diagnostics.Process.Start(filename);
+			CommonUtil.OpenFile(filename);
 		}
 
 		#endregion

@@ -260,7 +260,7 @@ namespace CynoRex.UserControls
             String fileName = CORE_Util.FileUtil.GetTempFilePath() + "\\LANRIRENVerkehrstraeger" + timestamp + ".xls";
             UgridExcelExporter.Export(UGrid, fileName);
             // Opens the file with whatever program the system associates with .xls.
-            System.Diagnostics.Process.Start(fileName);
+            CORE_Util.CommonUtil.OpenFile(fileName);
         }
 
         #region IPlugin Members

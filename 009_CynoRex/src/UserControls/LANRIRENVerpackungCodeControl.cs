@@ -304,7 +304,7 @@ namespace CynoRex.UserControls
 
             this.UgridExcelExporter.Export(this.UGrid, filepath);
             // Opens the file with the application associated with .xls.
-            Process.Start(filepath);
+            CommonUtil.OpenFile(filepath);
         }
 
         /// <summary>

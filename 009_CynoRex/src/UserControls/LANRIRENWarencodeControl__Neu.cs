@@ -291,7 +291,7 @@ namespace CynoRex.UserControls
 
             UgridExcelExporter.Export(UGrid, xlFile);
             // Opens the file with whatever program the shell associates with .xls.
-            System.Diagnostics.Process.Start(xlFile);
+            CommonUtil.OpenFile(xlFile);
         }
 
         public void ClickTool(string toolKey)

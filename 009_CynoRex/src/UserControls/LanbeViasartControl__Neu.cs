@@ -378,8 +378,8 @@ namespace CynoRex.UserControls
             this.UgridExcelExporter.Export(UGrid, stFilename);
 
             // The file is opened with the program registered for .xls. If there is none,
-            // Process.Start throws.
-            Process.Start(stFilename);
+            // CommonUtil.OpenFile throws.
+            CommonUtil.OpenFile(stFilename);
         }
 
 

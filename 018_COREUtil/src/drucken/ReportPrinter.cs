@@ -74,7 +74,7 @@ namespace CORE_Util.drucken
             {
                 // Failure to open the file is swallowed. The PDF stays in the temp folder, and the
                 // caller gets no signal either way.
-                System.Diagnostics.Process.Start(filePath);
+                CommonUtil.OpenFile(filePath);
             }
             catch (Exception)
             {

@@ -308,8 +308,8 @@ namespace APCS_Stammdaten.GUI.UserControls
             string fileName = CORE_Util.FileUtil.GetTempFilePath() + "\\APCSFehlercodes" + unixTimestamp + ".xls";
 
             this.UgridExcelExporter.Export(this.UGrid, fileName);
-            // Opening the file with Process.Start hands it to the application registered for .xls.
-            Process.Start(fileName);
+            // Opening the file with CommonUtil.OpenFile hands it to the application registered for .xls.
+            CommonUtil.OpenFile(fileName);
         }
 
         #region IPlugin Members

@@ -2679,7 +2679,7 @@ namespace LanbeVia.GUI.UserControls
             int timestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
             string path = CORE_Util.FileUtil.GetTempFilePath() + @"\LanbeVia" + timestamp + ".xls";
             UgridExcelExporter.Export(UGrid, path);
-            Process.Start(path);
+            CommonUtil.OpenFile(path);
         }
 
         /// <summary>
@@ -2703,7 +2703,7 @@ namespace LanbeVia.GUI.UserControls
             {
                 excelGrid.DataSource = result.Tables[AUFTRAG_TABELLEN_NAME];
                 UgridExcelExporter.Export(excelGrid, path);
-                Process.Start(path);
+                CommonUtil.OpenFile(path);
 
                 getData();
             }

@@ -201,7 +201,7 @@ namespace LanbeVia.GUI.UserControls
 
             UgridExcelExporter.Export(this.UGrid, savepath);
             // Opens the file with whatever program the shell associates with .xls.
-            System.Diagnostics.Process.Start(savepath);
+            CommonUtil.OpenFile(savepath);
         }
 
 

@@ -1005,7 +1005,7 @@ namespace PORTBASE_GUI.GUI.UserControls
             int msec = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
             string filename = FileUtil.GetTempFilePath() + "\\PORTBASEAuftrag" + msec + ".xls";
             UgridExcelExporter.Export(UGrid, filename);
-            Process.Start(filename);
+            CommonUtil.OpenFile(filename);
         }
 
         /// <summary>
@@ -1024,7 +1024,7 @@ namespace PORTBASE_GUI.GUI.UserControls
             getDataForExcelExport(m_sBegriff, m_sKriterium);
 
             UgridExcelExporter.Export(UGrid, filename);
-            Process.Start(filename);
+            CommonUtil.OpenFile(filename);
 
             // Restores the normal paged view after the export.
             getData();

@@ -811,7 +811,7 @@ namespace SOLAS_GUI.GUI.UserControls
             String strPath = FileUtil.GetTempFilePath() + "\\SOLASAuftrag" + start + ".xls";
             UgridExcelExporter.Export(UGrid, strPath);
             // Opens the written file with the application Windows associates with .xls.
-            Process.Start(strPath);
+            CommonUtil.OpenFile(strPath);
         }
 
         private void exportAllDataToExcel()
@@ -824,7 +824,7 @@ namespace SOLAS_GUI.GUI.UserControls
             getDataForExcelExport(suchbegriff, kriterium);
 
             UgridExcelExporter.Export(UGrid, strPath);
-            Process.Start(strPath);
+            CommonUtil.OpenFile(strPath);
 
             // Restores the normal 25-row page that the export load replaced.
             getData();

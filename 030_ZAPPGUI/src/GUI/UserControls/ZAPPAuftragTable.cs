@@ -1725,7 +1725,7 @@ namespace ZAPP_GUI.GUI.UserControls
 
             UgridExcelExporter.Export(UGrid, tempFileName);
             // Opens the file with the application registered for .xls.
-            System.Diagnostics.Process.Start(tempFileName);
+            CommonUtil.OpenFile(tempFileName);
         }
 
         /// <summary>
@@ -1744,7 +1744,7 @@ namespace ZAPP_GUI.GUI.UserControls
 
             getDataForExcelExport(suchbegriff, tmp);
             UgridExcelExporter.Export(UGrid, tempFileName);
-            System.Diagnostics.Process.Start(tempFileName);
+            CommonUtil.OpenFile(tempFileName);
             getData();
         }
 

@@ -668,7 +668,7 @@ namespace ZAPP_GUI.GUI.UserControls
 			// next.
 			int secondsSince1970 = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
 			String tmpFileName = CORE_Util.FileUtil.GetTempFilePath() + "\\ZAPPAuftrag" + secondsSince1970 + ".xls";
-			System.Diagnostics.Process.Start(tmpFileName);
+			CommonUtil.OpenFile(tmpFileName);
 		}
 
 		/// <summary>

@@ -324,7 +324,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             UgridExcelExporter.Export(UGrid, completeFileName);
             // The exported file is opened with the program Windows has registered for its
             // extension.
-            System.Diagnostics.Process.Start(completeFileName);
+            CommonUtil.OpenFile(completeFileName);
         }
         #endregion //private methods
 

@@ -330,7 +330,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             string strExcelFileName = (FileUtil.GetTempFilePath() + @"\ZAPPHafencodes" + unitTimestamp + ".xls");
             UgridExcelExporter.Export(UGrid, strExcelFileName);
             // Opens the file with whatever program is registered for .xls files.
-            System.Diagnostics.Process.Start(strExcelFileName);
+            CommonUtil.OpenFile(strExcelFileName);
         }
        
 	    #region IPlugin-Members

@@ -386,7 +386,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             UgridExcelExporter.Export(this.UGrid, pfad);
 
             //  Microsoft Excel öffnen
-            System.Diagnostics.Process.Start(pfad);
+            CommonUtil.OpenFile(pfad);
         }
 
         #endregion

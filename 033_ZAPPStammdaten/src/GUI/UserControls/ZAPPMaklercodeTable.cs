@@ -313,7 +313,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             int unitTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
             string strExcelFileName = (FileUtil.GetTempFilePath() + @"\ZAPPMaklercodes" + unitTimestamp + ".xls");
             UgridExcelExporter.Export(UGrid, strExcelFileName);
-            System.Diagnostics.Process.Start(strExcelFileName);
+            CommonUtil.OpenFile(strExcelFileName);
         }
        
 	    #region IPlugin-Members

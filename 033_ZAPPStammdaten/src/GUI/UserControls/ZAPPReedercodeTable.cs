@@ -396,7 +396,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             UgridExcelExporter.Export(UGrid, szTempfile);
 
             // Opens the file with whatever program the system associates with .xls.
-            System.Diagnostics.Process.Start(szTempfile);
+            CommonUtil.OpenFile(szTempfile);
         }
 
         #endregion

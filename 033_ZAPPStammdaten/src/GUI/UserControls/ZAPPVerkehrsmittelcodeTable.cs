@@ -333,7 +333,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             string filename = FileUtil.GetTempFilePath() + "\\ZAPPVerkehrsmittelcodes" + ticks + ".xls";
             UgridExcelExporter.Export(UGrid, filename);
             // Opens the file with the program the system associates with .xls.
-            Process.Start(filename);
+            CommonUtil.OpenFile(filename);
         }
 
 

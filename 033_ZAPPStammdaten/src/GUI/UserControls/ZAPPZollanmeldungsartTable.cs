@@ -341,7 +341,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             string filename = FileUtil.GetTempFilePath() + "\\ZAPPZollanmeldungsarten" + ticks + ".xls";
             UgridExcelExporter.Export(UGrid, filename);
             // Opens the file with the program the system associates with .xls.
-            Process.Start(filename);
+            CommonUtil.OpenFile(filename);
         }
 
 
