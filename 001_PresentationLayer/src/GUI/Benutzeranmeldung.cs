@@ -350,11 +350,11 @@ namespace PresentationLayer.GUI
                 // formats as en-GB.
                 if (GlobalConfig.Language.ActiveLanguage.Equals("de"))
                 {
-                    Application.CurrentCulture = new CultureInfo("de-DE");
+                    Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("de-DE");
                 }
                 else
                 {
-                    Application.CurrentCulture = new CultureInfo("en-GB");
+                    Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("en-GB");
                 }
 
                 
@@ -369,7 +369,7 @@ namespace PresentationLayer.GUI
                 else
                 {
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
-                    Application.CurrentCulture = new CultureInfo("en-GB");
+                    Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("en-GB");
                 }
 
 
@@ -609,7 +609,7 @@ namespace PresentationLayer.GUI
             if (this.m_initial)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(linfo.ActiveLanguage);
-                Application.CurrentCulture = new CultureInfo(linfo.ActiveCulture);
+                Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo(linfo.ActiveCulture);
 
                 this.m_initial = false;
             }
@@ -637,7 +637,7 @@ namespace PresentationLayer.GUI
             
 
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(linfo.ActiveLanguage);
-            Application.CurrentCulture = new CultureInfo(linfo.ActiveCulture);
+            Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo(linfo.ActiveCulture);
             
             ulblBenutzername.Text = rm.GetString("benutzeranmeldung_benutzername");
             ulblPasswort.Text = rm.GetString("benutzeranmeldung_password");
