@@ -1,8 +1,11 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Resources;
+using System.Threading;
 using System.Windows.Forms;
 using BusinessLayer;
 using CORE_Base;
@@ -176,6 +179,29 @@ namespace Tests.Host
                 Assert.Contains("System.IO.IOException: Platte voll", details.Text);
                 Assert.Contains("FehlerdialogZeigtDieAusnahme", details.Text);
                 dialog.Close();
+            }
+        }
+    }
+
+    // Languages (J10): with the UI culture "en" the host's string table and a plug-in's module text come back in English.
+    public class HostSpracheTests
+    {
+        [Fact]
+        public void EnglischeTexteMitKulturEn()
+        {
+            CultureInfo vorher = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
+                Assert.Equal("Master data", new ResourceManager("PresentationLayer.MyResource", typeof(MainForm).Assembly).GetString("stammdaten"));
+                Assert.Equal("LANRIREN master data", new CynoRex.Content().GetModulText());
+
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("de");
+                Assert.Equal("LANRIREN-Stammdaten", new CynoRex.Content().GetModulText());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = vorher;
             }
         }
     }
