@@ -42,41 +42,6 @@ CREATE TABLE BHT_Auftrag_Ref (
     PRIMARY KEY (ref_id)
 );
 
-CREATE TABLE BHT_Auftragpos_Konventionell (
-    AUFTRAGKOPF_ID varchar(36),
-    Auftragpos_ID varchar(36),
-    Position_Nr integer,
-    Anzahl integer,
-    Verpackungsart_Code varchar,
-    Warenart_Code varchar,
-    Inhaltsbeschreibung varchar,
-    Markierung varchar,
-    Raummass varchar,
-    Brutto varchar,
-    USP_Code varchar,
-    Umschlaghinweis_Code_1 varchar,
-    Umschlaghinweis_Code_2 varchar,
-    Umschlaghinweis_Code_3 varchar,
-    KFZ_Fahrgestellnummer varchar,
-    erste_MRN varchar,
-    IDU varchar,
-    FRZ varchar,
-    ERU varchar,
-    ZAZ varchar
-);
-
-CREATE TABLE BHT_Auftragpos_Packauftrag (
-    AUFTRAGKOPF_ID varchar(36),
-    Auftragpos_ID varchar(36),
-    Position_Nr integer,
-    Container_Nr varchar,
-    Container_Laenge varchar,
-    Container_Bauart_Code varchar,
-    Container_Gewicht_Tara integer,
-    Container_Gewicht_Netto integer,
-    Container_Gewicht_Brutto integer
-);
-
 CREATE TABLE BHT_Auftragsart (
     id varchar(36),
     bearbeitung varchar,
@@ -1812,6 +1777,24 @@ CREATE VIEW BHT_Auftragpos_Container AS
            (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'TOU')::integer AS TOU,
            (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'ZAZ')::integer AS ZAZ,
            p.Container_Solas_uebernahme
+    FROM BHT_Auftragsposition p WHERE p.Archiviert IS NOT TRUE;
+-- Conventional positions (KONV) the same way; their weight is the net weight, printed under "Brutto".
+CREATE VIEW BHT_Auftragpos_Konventionell AS
+    SELECT p.Auftragkopf_ID AS AUFTRAGKOPF_ID, p.Auftragpos_ID, p.Position_Nr, p.Anzahl, p.Verpackungsart_Code,
+           p.Warenart_Code, p.Inhaltsbeschreibung, p.Markierung, p.Raummass, p.Container_Gewicht_Netto AS Brutto,
+           p.USP_Code, p.Umschlaghinweis_Code_1, p.Umschlaghinweis_Code_2, p.Umschlaghinweis_Code_3,
+           p.KFZ_Fahrgestellnummer,
+           (SELECT z.MRN_Nr FROM BHT_Zollposition z WHERE z.Position_ID = p.Auftragpos_ID
+            ORDER BY z.Zollposition_Nr LIMIT 1) AS erste_MRN,
+           (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'IDU')::integer AS IDU,
+           (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'FRZ')::integer AS FRZ,
+           (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'ERU')::integer AS ERU,
+           (SELECT count(*) FROM BHT_Auftragstatus s WHERE s.Auftragposition_ID = p.Auftragpos_ID AND s.Status_Code = 'ZAZ')::integer AS ZAZ
+    FROM BHT_Auftragsposition p WHERE p.Archiviert IS NOT TRUE;
+-- Pack positions (LCL): the containers packed.
+CREATE VIEW BHT_Auftragpos_Packauftrag AS
+    SELECT p.Auftragkopf_ID AS AUFTRAGKOPF_ID, p.Auftragpos_ID, p.Position_Nr, p.Container_Nr, p.Container_Laenge,
+           p.Container_Bauart_Code, p.Container_Gewicht_Tara, p.Container_Gewicht_Netto, p.Container_Gewicht_Brutto
     FROM BHT_Auftragsposition p WHERE p.Archiviert IS NOT TRUE;
 
 CREATE VIEW LANRIREN_Auftragstatus AS SELECT * FROM BHT_Auftragstatus;
