@@ -287,8 +287,7 @@ namespace ZAPP_DAO
 			// Lines after the deleted one close the gap: with 1, 2, 3, 4 and line 2 deleted, 3 and
 			// 4 become 2 and 3. This runs before the delete, so obj must still be loadable here.
 			ISQLQuery delPosQuery = session.CreateSQLQuery("UPDATE ZAPP_Auftragposition SET PositionNummer = PositionNummer-1 WHERE IdAuftragkopf='" + obj.IdAuftragkopf + "' AND PositionNummer >" + currentPos);
-			delPosQuery.AddScalar("TEST", NHibernate.NHibernateUtil.Int32);
-			delPosQuery.UniqueResult();
+			delPosQuery.ExecuteUpdate();
 
 			base.DeleteById(id);
 		}

@@ -172,8 +172,7 @@ namespace ZAPP_DAO
 			// Closes the gap: with positions 1 to 5 and 3 deleted, 4 and 5 become 3 and 4.
 			ISQLQuery query = session.CreateSQLQuery("UPDATE ZAPP_Zollposition SET PositionNummer = PositionNummer-1 WHERE IdAuftragsposition='" + zp.IdAuftragsposition + "' AND PositionNummer >" + posNummer);
 			
-			query.AddScalar("TEST",NHibernate.NHibernateUtil.Int32);
-			query.UniqueResult();
+			query.ExecuteUpdate();
 
 			base.DeleteById(id);
 		}

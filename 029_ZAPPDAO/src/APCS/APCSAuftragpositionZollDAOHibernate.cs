@@ -93,8 +93,7 @@ namespace ZAPP_DAO.APCS
             // Runs immediately in SQL, bypassing the session, so loaded entities keep their old
             // numbers until reloaded.
             ISQLQuery query = session.CreateSQLQuery("UPDATE APCS_AuftragpositionZoll SET PositionNummer = PositionNummer-1 WHERE IdAuftragposition='" + idPos + "' AND PositionNummer >" + positionsnummer);
-            query.AddScalar("TEST", NHibernate.NHibernateUtil.Int32);
-            object result = query.UniqueResult();
+            object result = query.ExecuteUpdate();
         }
 
         public APCSAuftragpositionZoll CopyById(Guid id, Guid kopierterParentID, string benutzerID, string aenderungVon, string alpoSettingsPath)

@@ -93,9 +93,8 @@ namespace ZAPP_DAO.PORTBASE
                                                       "SET PositionNummer = PositionNummer-1 " +
                                                       "WHERE IdAuftragkopf='" + idKopf +
                                                       "' AND PositionNummer >" + positionsnummer.ToString());
-            sqlQuery.AddScalar("TEST", NHibernate.NHibernateUtil.Int32);
             //Datasave wird nicht benutzt 
-            object Saved = sqlQuery.UniqueResult();
+            object Saved = sqlQuery.ExecuteUpdate();
         }
 
         public PORTBASEAuftragposition CopyById(Guid id, Guid kopierterParentID, string benutzerID, 
