@@ -13,9 +13,10 @@ CREATE FUNCTION text_eq_uuid(text, uuid) RETURNS boolean LANGUAGE sql IMMUTABLE 
 CREATE OPERATOR = (LEFTARG = text, RIGHTARG = uuid, FUNCTION = text_eq_uuid, COMMUTATOR = =);
 CREATE FUNCTION uuid_eq_text(uuid, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT $1::text = lower($2) $$;
 CREATE OPERATOR = (LEFTARG = uuid, RIGHTARG = text, FUNCTION = uuid_eq_text, COMMUTATOR = =);
--- SQL Server's LIKE on a number compares its text (the order overviews' search in AuftragNummer).
+-- SQL Server's LIKE on a number compares its text (the order overviews' search in AuftragNummer); the T-SQL
+-- translation makes LIKE an ILIKE.
 CREATE FUNCTION int_like_text(integer, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT $1::text LIKE $2 $$;
-CREATE OPERATOR ~~ (LEFTARG = integer, RIGHTARG = text, FUNCTION = int_like_text);
+CREATE OPERATOR ~~* (LEFTARG = integer, RIGHTARG = text, FUNCTION = int_like_text);
 
 CREATE TABLE APCS_Auftragkopf (
     Id uuid NOT NULL,

@@ -10,6 +10,7 @@
 //   COUNT(...)                          -> CAST(COUNT(...) AS int): SQL Server's COUNT is an int, PostgreSQL's a bigint
 //   column = ''                         -> column::text = '' (SQL Server also compares a datetime with '')
 //   ORDER BY x DESC                     -> x DESC NULLS LAST (SQL Server sorts NULL lowest)
+//   LIKE                                -> ILIKE (SQL Server's default collation ignores case)
 // GETDATE(), getdate() - n and boolean = 0/1 are functions and operators in db/schema.sql; a boolean compared with
 // 'True'/'False' is valid PostgreSQL as it stands.
 using System;
@@ -244,6 +245,13 @@ namespace SqlTranslation
                 {
                     output.Add(tok);
                     output.Add(new Token(Kind.Word, " NULLS LAST"));
+                    continue;
+                }
+
+                // LIKE -> ILIKE: SQL Server's default collation compares without case
+                if (tok.Is("LIKE"))
+                {
+                    output.Add(new Token(Kind.Word, "ILIKE"));
                     continue;
                 }
 
