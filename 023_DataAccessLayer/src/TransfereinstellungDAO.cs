@@ -418,7 +418,7 @@ namespace DataAccessLayer
                         case APCS_Util.Enums.APCSEnums.Status.NichtSpeichern:
                             break;
                         default:
-                            trDTO = new TransfereinstellungRueckmeldungDTO("APCS", status.ToString());
+                            trDTO = new TransfereinstellungRueckmeldungDTO("APCS", CORE_Util.EnumHelper.GenericEnumHelper<APCS_Util.Enums.APCSEnums.Status>.GetName(status));
                             vg.Add(trDTO);
                             break;
                     }

@@ -64,7 +64,9 @@ namespace CORE_Util.EnumHelper
             IList<T> list1 = new List<T>();
             foreach (object obj1 in Enum.GetValues(typeof(T)))
             {
-                list1.Add((T)obj1);
+                // A value with second names (e.g. APCS Exportiert = EXP) is listed once, not once per name
+                if (!list1.Contains((T)obj1))
+                    list1.Add((T)obj1);
             }
             return list1;
         }
@@ -80,9 +82,9 @@ namespace CORE_Util.EnumHelper
                 throw new ArgumentException("T must be of type System.Enum");
             }
 
-            foreach (Enum enumValue in Enum.GetValues(myType))
+            foreach (Enum enumValue in (IEnumerable)GetValues())
             {
-                mylist.Add(new EnumDTO(enumValue.ToString(), GetDescription(enumValue)));
+                mylist.Add(new EnumDTO(GetName(enumValue), GetDescription(enumValue)));
             }
 
 
@@ -99,9 +101,9 @@ namespace CORE_Util.EnumHelper
                 throw new ArgumentException("T must be of type System.Enum");
             }
 
-            foreach (Enum enumValue in Enum.GetValues(myType))
+            foreach (Enum enumValue in (IEnumerable)GetValues())
             {
-                mylist.Add(new EnumDTO(enumValue.ToString(), GetDescription(enumValue)));
+                mylist.Add(new EnumDTO(GetName(enumValue), GetDescription(enumValue)));
             }
 
 
@@ -123,13 +125,24 @@ namespace CORE_Util.EnumHelper
         {
             // The key is "<TypeName>_<ValueName>", for example "Farbe_Rot". A missing or empty
             // entry falls back to the plain value name.
-            string resKey = typeof(T).Name.Trim() + "_" + value.ToString().Trim();
+            string resKey = typeof(T).Name.Trim() + "_" + GetName(value).Trim();
             string text = rm.GetString(resKey);
             if (string.IsNullOrEmpty(text))
             {
-                text = value.ToString();
+                text = GetName(value);
             }
             return text;
+        }
+
+        /// <summary>
+        /// The name of the value's first member: ToString may give a second name of the same value instead.
+        /// </summary>
+        public static string GetName(Enum value)
+        {
+            foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static))
+                if (value.Equals(field.GetValue(null)))
+                    return field.Name;
+            return value.ToString();
         }
 
         /// <summary>
