@@ -983,14 +983,14 @@ LEFT JOIN LATERAL (SELECT p.ContainerNummer FROM ZAPP_Auftragposition p WHERE p.
 
 CREATE VIEW APCS_Auftraguebersicht AS
 SELECT k.Id, k.Anlage_von, k.Anlage_am, k.Aenderung_von, k.Aenderung_am, k.Archiviert, k.AuftragNrMaske,
-       e.Buchungsnummer AS Erste_containerbuchungsnummer, e.Schuppencode AS Erster_Schuppencode,
+       e.Buchungsnummer AS Erste_containerbuchungsnummer, k.Ladeterminal AS Erster_Schuppencode,
        e.ContainerNummer AS Erste_containernummer, k.SchiffETD, k.Schiffname, k.EXP, s.Anlage_am AS StatusAnlageAm,
        k.Speditionsbuchnummer, s.Statuscode, k.AusstellerSachbearbeiterName, k.IdMandant, k.IdStandort, k.IdBenutzer,
        e.VehicleNr AS Erste_vehiclenummer
 FROM APCS_Auftragkopf k
 LEFT JOIN LATERAL (SELECT st.Statuscode, st.Anlage_am FROM APCS_Auftragstatus st WHERE st.IdAuftragkopf = k.Id
                    ORDER BY st.PositionNummer DESC LIMIT 1) s ON true
-LEFT JOIN LATERAL (SELECT p.Buchungsnummer, p.Schuppencode, p.ContainerNummer, p.VehicleNr FROM APCS_Auftragposition p
+LEFT JOIN LATERAL (SELECT p.Buchungsnummer, p.ContainerNummer, p.VehicleNr FROM APCS_Auftragposition p
                    WHERE p.IdAuftragkopf = k.Id ORDER BY p.PositionNummer LIMIT 1) e ON true;
 
 CREATE VIEW PORTBASE_Auftraguebersicht AS
