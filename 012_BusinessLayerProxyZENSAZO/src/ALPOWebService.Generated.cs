@@ -1613,6 +1613,35 @@ namespace BusinessLayerProxy.ALPO {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/LoescheStatuszeile", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void LoescheStatuszeile(string statuszeileId) {
+            this.Invoke("LoescheStatuszeile", new object[] {
+                        statuszeileId});
+        }
+        
+        /// <remarks/>
+        public void LoescheStatuszeileAsync(string statuszeileId) {
+            this.LoescheStatuszeileAsync(statuszeileId, null);
+        }
+        
+        /// <remarks/>
+        public void LoescheStatuszeileAsync(string statuszeileId, object userState) {
+            if ((this.LoescheStatuszeileOperationCompleted == null)) {
+                this.LoescheStatuszeileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoescheStatuszeileOperationCompleted);
+            }
+            this.InvokeAsync("LoescheStatuszeile", new object[] {
+                        statuszeileId}, this.LoescheStatuszeileOperationCompleted, userState);
+        }
+        
+        private void OnLoescheStatuszeileOperationCompleted(object arg) {
+            if ((this.LoescheStatuszeileCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoescheStatuszeileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceAuthHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mivirex.de/SucheStatuszeile", RequestNamespace="http://mivirex.de/", ResponseNamespace="http://mivirex.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SucheStatuszeile(SuchObjektDTO suchObjektDto) {
             object[] results = this.Invoke("SucheStatuszeile", new object[] {

@@ -1032,7 +1032,7 @@ namespace ObdeLix{
 
 
 		public override void LoescheStatuszeile(string statuszeileId){
-			srv.Ixleria_LoescheStatuskopf( statuszeileId);
+			srv.LoescheStatuszeile( statuszeileId);
 		}
 
 

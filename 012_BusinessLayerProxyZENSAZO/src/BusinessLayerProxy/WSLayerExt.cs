@@ -1126,7 +1126,7 @@ namespace BusinessLayerProxy
         /// <inheritoc />
         public override void LoescheStatuszeile(string statuszeileId)
         {
-            srv.LoescheStatuskopf(statuszeileId);
+            srv.LoescheStatuszeile(statuszeileId);
         }
 
         /// <inheritoc />
