@@ -229,5 +229,24 @@ namespace Tests.Ellara
             DataTable rest = IXLERIAAuftragpositionDAO.SucheBHTRestMengenUndGewichte(Datenbank.MandantID, position.AuftragsPositionID).Tables[0];
             Assert.Equal(6, (int)rest.Rows[0]["Rest_Anzahl"]);
         }
+
+        // "brem" finds Bremerhaven: the port search's LIKE ignores case, as under SQL Server's collation.
+        [Fact]
+        public void HafensucheIgnoriertGrossUndKleinschreibung()
+        {
+            string sprache = Guid.NewGuid().ToString();
+            BHTHafencodeDAO.speichereHafenCode(new BHTHafenCodeDTO(Guid.NewGuid().ToString(), "DEBRV", DateTime.Now, "test",
+                DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)));
+            DataSet bezeichnungen = BHTHafencodeDAO.GetHafenCodeBezeichnungen("DEBRV");
+            DataRow zeile = bezeichnungen.Tables[0].NewRow();
+            zeile["hafencode"] = "DEBRV";
+            zeile["Sprach_ID"] = sprache;
+            zeile["bezeichnung"] = "Bremerhaven";
+            bezeichnungen.Tables[0].Rows.Add(zeile);
+            BHTHafencodeDAO.SpeichereHafenCodeBezeichnungen(bezeichnungen);
+
+            DataTable treffer = BHTHafencodeDAO.SucheBHTHafenCode_page(new SuchObjektDTO("%brem%", "bezeichnung"), 1, 10, sprache).Tables[0];
+            Assert.Equal("Bremerhaven", Assert.Single(treffer.Rows.Cast<DataRow>())["bezeichnung"]);
+        }
     }
 }
