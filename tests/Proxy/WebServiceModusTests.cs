@@ -1,97 +1,92 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading;
-using System.Xml;
 using System.Xml.Serialization;
 using DTO;
+using Mivirex.Zensazo.Zapp.BusinessObject;
+using Spring.Web.Services;
+using Tests.Data;
 using Xunit;
+using ZAPP_Proxy;
+using ZAPP_Services;
 
 namespace Tests.Proxy
 {
     // Web-service mode (J23): BusinessLayerProxy.SET(true, ...) sends the facade calls through WSLayerExt and the
-    // SOAP client ALPOWebService. A loopback HttpListener plays the ALPO web service and answers each operation.
+    // SOAP client ALPOWebService, and the ZAPP services come from Spring's WebServiceProxyFactory. Both go to the
+    // web-service stand-in (stubs/WebServices, bin/WebServices.exe) on loopback, which works on the test database
+    // through a connection profile in its own data folder.
     // In the collection of the database tests, as both set the static ALPOProperties.Settings and BusinessLayerProxy.
     [Collection("Datenbank")]
-    public class WebServiceModusTests
+    public class WebServiceModusTests : IDisposable
     {
-        private readonly List<string> anfragen = new List<string>();
+        private readonly Process dienst;
+        private readonly string url, home;
 
-        [Fact]
-        public void Anmeldung_und_Standortsuche_gehen_ueber_den_Webservice()
+        public WebServiceModusTests()
         {
-            string url = Dienst(2);
-            ALPOProperties.Settings = new ALPOSettings { Connections = new[] { new ALPOConnection("WS", url, true) } };
-            BusinessLayerProxy.BusinessLayerProxy.SET(true, "root", "geheim", "1.40");
+            Datenbank.Verbinden();
+            home = Path.Combine(Path.GetTempPath(), "ws-home-" + Guid.NewGuid().ToString("N"));
+            string config = Path.Combine(home, "mivirex", "AdvantageLPO", "config");
+            Directory.CreateDirectory(config);
+            using (StreamWriter w = new StreamWriter(Path.Combine(config, "connection_settings.xml")))
+                new XmlSerializer(typeof(ALPOSettings)).Serialize(w, ALPOProperties.Settings);
 
-            BenutzerDTO benutzer = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "geheim");
-            DataSet standorte = BusinessLayerProxy.BusinessLayerProxy.SucheStandort(new StandortSuchDTO("Hafen", "Bezeichnung", "M1", null));
-
-            Assert.Equal("Ada", benutzer.Vorname);
-            Assert.Contains("<Username>root</Username>", anfragen[0]);
-            Assert.Contains("<Password>", anfragen[0]);
-            Assert.DoesNotContain("<Password>geheim</Password>", anfragen[0]);
-            // The search DTO went out as the proxy's StandortSuchDTO (clone into BusinessLayerProxy.ALPO).
-            Assert.Contains(">M1</MandantID>", anfragen[1]);
-            Assert.Equal("Hafen Nord", standorte.Tables["Standort"].Rows[0]["Bezeichnung"]);
-        }
-
-        // Starts the stand-in service for the given number of calls and returns its address.
-        private string Dienst(int anzahl)
-        {
             TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
             frei.Start();
             int port = ((IPEndPoint)frei.LocalEndpoint).Port;
             frei.Stop();
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            Thread t = new Thread(() =>
-            {
-                for (int i = 0; i < anzahl; i++)
-                {
-                    HttpListenerContext c = listener.GetContext();
-                    string anfrage = new StreamReader(c.Request.InputStream).ReadToEnd();
-                    lock (anfragen) anfragen.Add(anfrage);
-                    byte[] b = Encoding.UTF8.GetBytes(Antwort(anfrage));
-                    c.Response.ContentType = "text/xml; charset=utf-8";
-                    c.Response.ContentLength64 = b.Length;
-                    c.Response.OutputStream.Write(b, 0, b.Length);
-                    c.Response.Close();
-                }
-                listener.Stop();
-            });
-            t.IsBackground = true;
-            t.Start();
-            return "http://127.0.0.1:" + port + "/ALPOWebService.asmx";
+            ProcessStartInfo start = new ProcessStartInfo("mono", "WebServices.exe " + port);
+            start.WorkingDirectory = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."));
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            start.EnvironmentVariables["HOME"] = home;
+            dienst = Process.Start(start);
+            dienst.StandardOutput.ReadLine();
+            url = "http://127.0.0.1:" + port + "/";
         }
 
-        // Answers every operation in the service's one namespace.
-        private static string Antwort(string anfrage)
+        public void Dispose()
         {
-            string op = Regex.Match(anfrage, "<soap:Body><(\\w+) ").Groups[1].Value, ns = "http://mivirex.de/", ergebnis;
-            if (op == "GetBenutzer")
-            {
-                ergebnis = "<Vorname xmlns=\"http://mivirex.de/\">Ada</Vorname><Login xmlns=\"http://mivirex.de/\">root</Login>";
-            }
-            else
-            {
-                DataSet ds = new DataSet("Standorte") { Namespace = ns };
-                ds.Tables.Add("Standort").Columns.Add("Bezeichnung");
-                ds.Tables[0].Rows.Add("Hafen Nord");
-                StringWriter sw = new StringWriter();
-                new XmlSerializer(typeof(DataSet)).Serialize(sw, ds);
-                XmlDocument d = new XmlDocument();
-                d.LoadXml(sw.ToString());
-                ergebnis = d.DocumentElement.InnerXml;
-            }
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-                + "<" + op + "Response xmlns=\"" + ns + "\"><" + op + "Result>" + ergebnis + "</" + op + "Result></" + op + "Response></soap:Body></soap:Envelope>";
+            dienst.Kill();
+            dienst.WaitForExit();
+            Directory.Delete(home, true);
+        }
+
+        [Fact]
+        public void Anmeldung_und_Standortsuche_gehen_ueber_den_Webservice()
+        {
+            ALPOProperties.Settings = new ALPOSettings { Connections = new[] { new ALPOConnection("WS", url + "ALPOWebService.asmx", true) } };
+            BusinessLayerProxy.BusinessLayerProxy.SET(true, "root", "root", "1.40");
+
+            BenutzerDTO benutzer = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+            BenutzerDTO falsch = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "falsch");
+            DataSet standorte = BusinessLayerProxy.BusinessLayerProxy.SucheStandort(new StandortSuchDTO("Hamburg", "name", Datenbank.MandantID, null));
+
+            Assert.Equal("root", benutzer.Login);
+            Assert.Null(falsch);
+            Assert.Equal(Datenbank.StandortID, standorte.Tables["CORE_Standort"].Rows[0]["ID"].ToString());
+        }
+
+        // A broker saved through the ZAPP proxy over the factory's service is found again by id.
+        [Fact]
+        public void Zapp_Dienst_ueber_WebServiceProxyFactory()
+        {
+            WebServiceProxyFactory fabrik = new WebServiceProxyFactory { ServiceUri = url + "zapp/ZAPPMaklerService.asmx", ServiceInterface = typeof(IZAPPMaklerService) };
+            ZAPPMaklerProxy proxy = new ZAPPMaklerProxy { Service = (IZAPPMaklerService)fabrik.GetObject() };
+            ZAPPMakler makler = new ZAPPMakler();
+            makler.Code = Guid.NewGuid().ToString("N").Substring(0, 8);
+            makler.Name = "Makler " + makler.Code;
+            makler.GueltigAb = DateTime.Now.AddDays(-1);
+            makler.GueltigBis = DateTime.Now.AddDays(1);
+            makler.AenderungVon = "test";
+
+            makler = proxy.SaveOrUpdate(makler);
+
+            Assert.Equal("Makler " + makler.Code, proxy.FindById(makler.Id).Name);
         }
     }
 }
