@@ -12,6 +12,7 @@
 //   (ProxyLocator: config/lokal/Services.xml, Aspects.xml, Dao.xml).
 // Each call is written to the output.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -136,6 +137,7 @@ namespace WebServices
                 schreiber.WriteStartElement("soap", "Fault", Soap);
                 schreiber.WriteElementString("faultcode", "soap:Server");
                 schreiber.WriteElementString("faultstring", e.Message);
+                schreiber.WriteElementString("detail", "");
                 schreiber.WriteEndElement();
             }
             schreiber.WriteEndElement();
@@ -146,17 +148,22 @@ namespace WebServices
         }
 
         // A value in the other side's type: the DTOs of the client (BusinessLayerProxy.ALPO) and of DTO have the same
-        // names; arrays go element by element.
+        // names; arrays and lists go element by element.
         private static object Clone(object wert, Type ziel)
         {
             if (wert == null || ziel.IsInstanceOfType(wert))
                 return wert;
-            if (ziel.IsArray)
+            if (wert is IEnumerable && (ziel.IsArray || ziel.IsGenericType))
             {
-                Array quelle = (Array)wert, kopie = Array.CreateInstance(ziel.GetElementType(), quelle.Length);
-                for (int i = 0; i < quelle.Length; i++)
-                    kopie.SetValue(Clone(quelle.GetValue(i), ziel.GetElementType()), i);
-                return kopie;
+                Type element = ziel.IsArray ? ziel.GetElementType() : ziel.GetGenericArguments()[0];
+                IList kopie = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(element));
+                foreach (object eintrag in (IEnumerable)wert)
+                    kopie.Add(Clone(eintrag, element));
+                if (!ziel.IsArray)
+                    return kopie;
+                Array feld = Array.CreateInstance(element, kopie.Count);
+                kopie.CopyTo(feld, 0);
+                return feld;
             }
             return ObjectUtil.GetDTOCloneRecursive(wert, ziel.Assembly.GetName().Name + ".dll", ziel.Namespace + ".");
         }
