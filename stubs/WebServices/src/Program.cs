@@ -39,6 +39,7 @@ namespace WebServices
         private static readonly Dictionary<string, string> andereNamen = new Dictionary<string, string>
         {
             { "GetDataSet", "GetDataset" },
+            { "GetAuftragsposition_auftragnr", "GetAuftragsposition" },
             { "SpeichereLaendercodeBezeichnungen", "SpeichereLaendercodeBezeichnung" },
             { "SpeichereStatuscodeBezeichnungen", "SpeichereStatuscodeBezeichnung" },
             { "SpeichereVerkehrstraegercodeBezeichnungen", "SpeichereVerkehrstraegercodeBezeichnung" },
@@ -112,7 +113,9 @@ namespace WebServices
                 string name;
                 if (!andereNamen.TryGetValue(op, out name))
                     name = op;
-                MethodInfo methode = ado.GetType().GetMethods().First(m => m.Name == name && m.GetParameters().Length == werte.Length);
+                // Of overloads, the one whose parameter types have the client's type names.
+                MethodInfo[] kandidaten = ado.GetType().GetMethods().Where(m => m.Name == name && m.GetParameters().Length == werte.Length).ToArray();
+                MethodInfo methode = kandidaten.FirstOrDefault(m => m.GetParameters().Select(p => p.ParameterType.Name).SequenceEqual(client.GetParameters().Select(p => p.ParameterType.Name))) ?? kandidaten[0];
                 ParameterInfo[] parameter = methode.GetParameters();
                 object[] argumente = new object[werte.Length];
                 for (int i = 0; i < werte.Length; i++)
