@@ -36,8 +36,6 @@ namespace ZAPP_Stammdaten.GUI
         private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtBezeichnung;
         private Infragistics.Win.Misc.UltraLabel lblBezeichnung;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtCode;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtUmschlagCode;
-        private Infragistics.Win.Misc.UltraLabel ulblUmschlagCode;
         private Infragistics.Win.Misc.UltraLabel ulblCode;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _ZAPPSchuppencodeDetailForm_Toolbars_Dock_Area_Left;
@@ -96,7 +94,6 @@ namespace ZAPP_Stammdaten.GUI
             if (currentZAPPSchuppen != null)
             {               
                 utxtCode.Text = currentZAPPSchuppen.Code;
-                utxtUmschlagCode.Text = currentZAPPSchuppen.UmschlagCode;
                 ucalcmbGueltigAb.Value = currentZAPPSchuppen.GueltigAb;
                 ucalcmbGueltigBis.Value = currentZAPPSchuppen.GueltigBis;
                 currentZAPPSchuppen.SetzeAnzuzeigendeBezeichnung(CoreData.GetInstance().AngemeldeterBenutzerSprachID);
@@ -283,7 +280,6 @@ namespace ZAPP_Stammdaten.GUI
         private void generateCurrentDTO()
         {
             currentZAPPSchuppen.Code = utxtCode.Text;
-            currentZAPPSchuppen.UmschlagCode = utxtUmschlagCode.Text;
             setzeBezeichnung(utxtBezeichnung.Text);
             currentZAPPSchuppen.AenderungVon = CoreData.GetInstance().GetAenderungVonText();
             DateTime calendarAb;
@@ -474,8 +470,6 @@ namespace ZAPP_Stammdaten.GUI
             this.lblBezeichnung = new Infragistics.Win.Misc.UltraLabel();
             this.utxtCode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ulblCode = new Infragistics.Win.Misc.UltraLabel();
-            this.utxtUmschlagCode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.ulblUmschlagCode = new Infragistics.Win.Misc.UltraLabel();
             this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this._ZAPPSchuppencodeDetailForm_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.ultraToolbarsManager1 = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
@@ -490,7 +484,6 @@ namespace ZAPP_Stammdaten.GUI
             ((System.ComponentModel.ISupportInitialize)(this.ucalcmbGueltigAb)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.utxtBezeichnung)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.utxtCode)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.utxtUmschlagCode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -514,8 +507,6 @@ namespace ZAPP_Stammdaten.GUI
             // ugrpCode
             // 
             resources.ApplyResources(this.ugrpCode, "ugrpCode");
-            this.ugrpCode.Controls.Add(this.utxtUmschlagCode);
-            this.ugrpCode.Controls.Add(this.ulblUmschlagCode);
             this.ugrpCode.Controls.Add(this.ucalcmbGueltigBis);
             this.ugrpCode.Controls.Add(this.ulblGueltigbis);
             this.ugrpCode.Controls.Add(this.ucalcmbGueltigAb);
@@ -588,18 +579,6 @@ namespace ZAPP_Stammdaten.GUI
             resources.ApplyResources(appearance5, "appearance5");
             this.ulblCode.Appearance = appearance5;
             this.ulblCode.Name = "ulblCode";
-            // 
-            // utxtUmschlagCode
-            // 
-            resources.ApplyResources(this.utxtUmschlagCode, "utxtUmschlagCode");
-            this.utxtUmschlagCode.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2003;
-            this.utxtUmschlagCode.Name = "utxtUmschlagCode";
-            this.utxtUmschlagCode.ValueChanged += new System.EventHandler(this.u_ValueChanged);
-            // 
-            // ulblUmschlagCode
-            // 
-            resources.ApplyResources(this.ulblUmschlagCode, "ulblUmschlagCode");
-            this.ulblUmschlagCode.Name = "ulblUmschlagCode";
             // 
             // ultraToolTipManager1
             // 
@@ -680,7 +659,6 @@ namespace ZAPP_Stammdaten.GUI
             ((System.ComponentModel.ISupportInitialize)(this.ucalcmbGueltigAb)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.utxtBezeichnung)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.utxtCode)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.utxtUmschlagCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager1)).EndInit();
             this.ResumeLayout(false);
 
