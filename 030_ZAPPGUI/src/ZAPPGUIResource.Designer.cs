@@ -345,7 +345,7 @@ namespace ZAPP_GUI {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Der Gefahrgut Flammpunkt muss im Format *xxx,yy* sein.
+        ///   Looks up a localized string similar to Der Gefahrgut Flammpunkt muss im Format +xxx oder -xxx sein (Vorzeichen und drei Ziffern, z.B. -040).
         /// </summary>
         internal static string check_gefahrgut_flammpunkt_format {
             get {
@@ -1020,7 +1020,7 @@ namespace ZAPP_GUI {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Fenster-Schließen und Änderungen ohne Speichern verwerfen?.
+        ///   Looks up a localized string similar to Änderungen wurden nicht gespeichert. Soll gespeichert werden?.
         /// </summary>
         internal static string quest_fenster_schliessen {
             get {
@@ -1074,7 +1074,7 @@ namespace ZAPP_GUI {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Abfahrt-Nr..
+        ///   Looks up a localized string similar to Abfahrt.
         /// </summary>
         internal static string schiffabfahrt {
             get {

@@ -103,7 +103,7 @@ namespace ZAPP_GUI.GUI
             this.ugrpSchiffsdaten.Text = rm.GetString("Schiff_Abfahrt_Nummer");
             this.ugrpSchiffsdaten.Dock = DockStyle.Fill;
             this.utxtSchiffName = feld("schiffname", 0, 0, 190);
-            this.utxtSchiffAbfahrtNummer = feld("schiffabfahrt", 1, 0, 120);
+            this.utxtSchiffAbfahrtNummer = feld("schiffabfahrtnummer", 1, 0, 120);
             this.utxtReederCode = feld("reedercode", 0, 1, 80);
             this.utxtMaklerCode = feld("maklercode", 1, 1, 80);
             this.utxtSchuppenCode = feld("schuppen", 0, 2, 80);
