@@ -140,6 +140,50 @@ namespace Tests.ZappGui
             Assert.Equal("Maschinenteile", gelesen.Inhalt);
         }
 
+        // A customs position saved from its window keeps the destination and origin countries chosen in their
+        // combos (the country and declaration-type lists as the program caches them for a run).
+        [Fact]
+        public void ZollpositionSpeichertBestimmungsland()
+        {
+            ZAPPAuftragkopf kopf = ZappDatenbank.NeuerAuftrag();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            ZAPPAuftragposition pos = ProxyLocator.GetInstance().GetAuftragpositionProxy().SaveOrUpdate(new ZAPPAuftragposition { IdAuftragkopf = kopf.Id, Inhalt = "Ventile", AenderungVon = "test" });
+            System.Data.DataTable laender = new System.Data.DataTable("BHT_Land");
+            laender.Columns.Add("UN_code");
+            laender.Columns.Add("bezeichnung");
+            laender.Rows.Add("US", "Vereinigte Staaten");
+            laender.Rows.Add("CN", "China");
+            System.Data.DataSet ds = new System.Data.DataSet();
+            ds.Tables.Add(laender);
+            CORE_Base.CachingManager.GetInstance().AddDataSet("BHT_LAND", ds);
+            CORE_Base.CachingManager.GetInstance().AddIList("ZAPP_Zollanmeldungsart", new ArrayList { new ZAPPZollanmeldungsart { Code = "AUS" } });
+            Bilder();
+            foreach (string tabelle in new[] { "smallImages", "largeImages" })
+            {
+                Hashtable bilder = (Hashtable)typeof(CORE_Util.CommonUtil).GetField(tabelle, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                foreach (string name in new[] { "filenew", "button_cancel", "editcopy", "delete", "filesave", "fileprint", "insert_table_row", "delete_table_row" })
+                    bilder["CORE_" + name + ".png"] = new Bitmap(16, 16);
+            }
+            using (ZAPPZollPosDetailForm form = new ZAPPZollPosDetailForm())
+            {
+                form.CurrentZAPPZollposition = new ZAPPZollposition { IdAuftragsposition = pos.Id };
+                form.Formularart = "HDS";
+                typeof(System.Windows.Forms.Form).GetMethod("OnLoad", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)Feld(form, "ucmbVersandstatus")).Value = "AUS";
+                Feld(form, "utxtVersender").Text = "Versender";
+                Feld(form, "utxtAnmelder").Text = "Anmelder";
+                Feld(form, "utxtEinheitspapierNr").Text = "123";
+                ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Feld(form, "umskRohmasse")).Value = 1250m;
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)Feld(form, "ucmbHerkunftLand")).Value = "CN";
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)Feld(form, "ucmbBestimmLand")).Value = "US";
+                Assert.True((bool)typeof(ZAPPZollPosDetailForm).GetMethod("speichereZollposition", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+            }
+
+            ZAPPZollposition gelesen = ProxyLocator.GetInstance().GetZollpositionProxy().FindFilteredParentID(pos.Id).Cast<ZAPPZollposition>().Single();
+            Assert.Equal("US", gelesen.BestimmungslandCode);
+            Assert.Equal("CN", gelesen.HerkunftslandCode);
+        }
+
         // The form icon and the warning signs come from the data folder; blank images stand in for the files.
         private static void Bilder()
         {
