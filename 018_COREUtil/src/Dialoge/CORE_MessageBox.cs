@@ -72,6 +72,19 @@ namespace CORE_Util
             this.ResumeLayout(false);
         }
 
+        /// <summary>
+        /// Ein vom Aufrufer zu klein gesetztes Fenster wird so hoch, dass der ganze Text Platz hat.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            int breite = messageText.ClientSize.Width - messageText.Padding.Horizontal;
+            int hoehe = TextRenderer.MeasureText(messageText.Text, messageText.Font, new Size(breite, 0), TextFormatFlags.WordBreak).Height;
+            int fehlt = hoehe + messageText.Padding.Vertical - messageText.ClientSize.Height;
+            if (fehlt > 0)
+                this.Height += fehlt;
+            base.OnLoad(e);
+        }
+
         private static string tastenText(DialogResult taste)
         {
             switch (taste)

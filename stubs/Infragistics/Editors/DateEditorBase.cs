@@ -16,6 +16,7 @@ namespace Infragistics.Win
         private bool hasValue;
         private bool settingValue;
         private object lastValue;
+        private static readonly MethodInfo EndDateEdit = typeof(DateTimePicker).GetMethod("EndDateEdit", BindingFlags.NonPublic | BindingFlags.Instance);
 
         protected DateEditorBase()
         {
@@ -45,16 +46,17 @@ namespace Infragistics.Win
 
         protected virtual IFormatProvider Culture { get { return CultureInfo.CurrentCulture; } }
 
-        /// <summary>The date shown (a DateTime), or null when the editor is empty.</summary>
+        /// <summary>The date shown (a DateTime, without the time of day unless the editor shows it), or null when the
+        /// editor is empty (DateTime.MinValue, the callers' "no date", empties it too).</summary>
         public new object Value
         {
-            get { return hasValue ? (object)base.Value : null; }
+            get { return hasValue ? (object)(ShowsTime ? base.Value : base.Value.Date) : null; }
             set
             {
                 settingValue = true;
                 try
                 {
-                    if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0))
+                    if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0) || DateTime.MinValue.Equals(value))
                     {
                         ShowValue(false);
                     }
@@ -95,8 +97,12 @@ namespace Infragistics.Win
 
         private void ShowValue(bool value)
         {
+            // Mono draws a digit typed into a part until the part is left: an emptied editor ends that edit first.
+            if (!value && EndDateEdit != null) EndDateEdit.Invoke(this, new object[] { false });
             hasValue = value;
             CustomFormat = value ? Pattern : " ";
+            // Mono repaints the box only when the date changes, not its format (an emptied editor kept its date).
+            Invalidate();
         }
 
         protected override void OnValueChanged(EventArgs eventargs)

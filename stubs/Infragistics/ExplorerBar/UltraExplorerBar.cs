@@ -3,7 +3,8 @@
 // its items below (one row each), and one header button per group at the bottom. A click on a header selects
 // the group (SelectedGroupChanged); the program reads clicks on items through MouseClick and ItemFromPoint,
 // and finds items, groups and headers through UIElement. An item may be dragged onto the header of a group
-// that allows item drops: a copy is added there (ItemAdding may cancel it, ItemAdded follows).
+// that allows item drops: a copy is added there (ItemAdding may cancel it, ItemAdded follows). Items that don't fit
+// are reached with a scroll bar beside them (or the mouse wheel).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -23,12 +24,16 @@ namespace Infragistics.Win.UltraWinExplorerBar
         private UltraExplorerBarItem dragItem;
         private Point dragStart;
         private int scrollOffset;
+        private readonly VScrollBar scrollBar = new VScrollBar();
 
         public UltraExplorerBar()
         {
             groups = new GroupsCollection(this);
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             BackColor = SystemColors.Window;
+            scrollBar.Visible = false;
+            scrollBar.ValueChanged += delegate { if (scrollBar.Value != scrollOffset) { scrollOffset = scrollBar.Value; OnLayoutChanged(); } };
+            Controls.Add(scrollBar);
         }
 
         public event SelectedGroupChangedEventHandler SelectedGroupChanged;
@@ -87,7 +92,23 @@ namespace Infragistics.Win.UltraWinExplorerBar
         internal void OnLayoutChanged()
         {
             uiElement = null;
+            UpdateScrollBar();
             Invalidate();
+        }
+
+        /// <summary>Shows the scroll bar beside the items when the selected group's items don't fit.</summary>
+        private void UpdateScrollBar()
+        {
+            int room = ClientSize.Height - CaptionHeight - VisibleHeaderCount * HeaderHeight;
+            int content = selectedGroup == null ? 0 : selectedGroup.Items.Count * ItemHeight;
+            scrollBar.Visible = room > 0 && content > room;
+            if (!scrollBar.Visible) { scrollOffset = 0; return; }
+            scrollBar.SetBounds(ClientSize.Width - scrollBar.Width, CaptionHeight, scrollBar.Width, room);
+            scrollBar.SmallChange = ItemHeight;
+            scrollBar.LargeChange = room;
+            scrollBar.Maximum = content - 1;
+            scrollOffset = Math.Min(scrollOffset, content - room);
+            scrollBar.Value = scrollOffset;
         }
 
         /// <summary>After groups were added or removed: the selection falls back to the first group, silently.</summary>
@@ -128,12 +149,13 @@ namespace Infragistics.Win.UltraWinExplorerBar
             if (selectedGroup != null)
             {
                 new UltraExplorerBarGroupHeaderUIElement(root, new Rectangle(0, 0, client.Width, CaptionHeight), selectedGroup);
-                Rectangle area = new Rectangle(0, CaptionHeight, client.Width, Math.Max(0, headerTop - CaptionHeight));
+                int width = client.Width - (scrollBar.Visible ? scrollBar.Width : 0);
+                Rectangle area = new Rectangle(0, CaptionHeight, width, Math.Max(0, headerTop - CaptionHeight));
                 GroupUIElement groupElement = new GroupUIElement(root, area, selectedGroup);
                 int y = area.Top - scrollOffset;
                 foreach (UltraExplorerBarItem item in selectedGroup.Items)
                 {
-                    Rectangle r = new Rectangle(0, y, client.Width, ItemHeight);
+                    Rectangle r = new Rectangle(0, y, width, ItemHeight);
                     Rectangle visible = Rectangle.Intersect(r, area);
                     if (!visible.IsEmpty) new ItemUIElement(groupElement, visible, item);
                     y += ItemHeight;

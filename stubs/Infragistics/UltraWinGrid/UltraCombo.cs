@@ -16,12 +16,13 @@ namespace Infragistics.Win.UltraWinGrid
         private string valueMember = string.Empty;
         private UltraComboStyle dropDownStyle = UltraComboStyle.DropDown;
         private AutoCompleteMode autoCompleteMode;
-        private Appearance appearance;
+        private readonly AppearanceSlot appearance;
         private bool filling;
         private object lastValue;
 
         public UltraCombo()
         {
+            appearance = new AppearanceSlot(this);
             combo = new ComboBox();
             combo.Dock = DockStyle.Fill;
             combo.DrawMode = DrawMode.OwnerDrawFixed;
@@ -44,7 +45,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool LimitToList { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public int MaxLength { get { return combo.MaxLength; } set { combo.MaxLength = value; } }
 
         public AutoCompleteMode AutoCompleteMode

@@ -33,7 +33,8 @@ namespace Infragistics.Win
 
         private void OnChanged(object sender, EventArgs e) { Apply(); }
 
-        /// <summary>A text box shows its appearance image (e.g. a warning sign) at its right edge.</summary>
+        /// <summary>A text box shows its appearance image (e.g. a warning sign) at its right edge, a date editor or
+        /// combo box left of its drop-down button.</summary>
         private void ShowImageInBox(System.Drawing.Image image)
         {
             if (image == null)
@@ -44,14 +45,20 @@ namespace Infragistics.Win
             if (imageBox == null)
             {
                 imageBox = new PictureBox();
-                imageBox.Dock = DockStyle.Right;
                 imageBox.Width = 18;
+                if (owner is TextBoxBase || owner is UltraWinGrid.UltraCombo) imageBox.Dock = DockStyle.Right;
+                else
+                {
+                    imageBox.Bounds = new System.Drawing.Rectangle(owner.ClientSize.Width - 18 - SystemInformation.VerticalScrollBarWidth, 1, 18, owner.ClientSize.Height - 2);
+                    imageBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+                }
                 imageBox.SizeMode = PictureBoxSizeMode.CenterImage;
                 imageBox.Cursor = Cursors.Default;
                 owner.Controls.Add(imageBox);
             }
             imageBox.Image = image;
             imageBox.Visible = true;
+            imageBox.BringToFront();
         }
 
         public void Apply()
@@ -60,7 +67,7 @@ namespace Infragistics.Win
             if (value.ForeColor.IsEmpty && foreApplied) { owner.ResetForeColor(); foreApplied = false; }
             if (value.BackColor.IsEmpty && backApplied) { owner.ResetBackColor(); backApplied = false; }
             value.ApplyTo(owner, owner.Font);
-            if (owner is TextBoxBase) ShowImageInBox(value.Image as System.Drawing.Image);
+            if (owner is TextBoxBase || owner is DateTimePicker || owner is ComboBox || owner is UltraWinGrid.UltraCombo) ShowImageInBox(value.Image as System.Drawing.Image);
             if (!value.ForeColor.IsEmpty) foreApplied = true;
             if (!value.BackColor.IsEmpty) backApplied = true;
         }
