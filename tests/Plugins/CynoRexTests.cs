@@ -77,5 +77,25 @@ namespace Tests.Plugins
             Aufruf(tabelle, "deleteRowSpecific", 0);
             Assert.Equal(0, (int)Aufruf(tabelle, "countSpecific", "ZRX", "bht_reeder_code"));
         }
+
+        // Container types: a validity date picked in the date editor (whose calendar keeps the time of day it was
+        // opened at) is saved as the date alone, so the type is valid up to the end of that day.
+        [Fact]
+        public void GueltigkeitsdatumOhneUhrzeitGespeichert()
+        {
+            LANRIRENContainerBauartDetail dialog = new LANRIRENContainerBauartDetail();
+            dialog.CurrentBauartDetailDTO = new BHTContainerBauartDTO();
+            dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
+            Feld(dialog, "utxtBauartCode", "ZQ");
+            Feld(dialog, "utxtBauartBezeichnung", "Bauart mit Ablauf");
+            DateTimePicker bis = (DateTimePicker)dialog.GetType().GetField("ucalGueltig_bis", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            bis.Value = new DateTime(2030, 12, 31, 19, 48, 36);
+            Assert.True((bool)Aufruf(dialog, "speichereContainerbauart"));
+
+            LANRIRENContainerBauartControl__Neu tabelle = new LANRIRENContainerBauartControl__Neu();
+            Assert.True((bool)Aufruf(tabelle, "getDataSpecific", "ZQ", "bauart", 1, 25));
+            Assert.Equal(new DateTime(2030, 12, 31), tabelle.DTODataSet.Tables[0].Rows[0]["gueltig_bis"]);
+            Aufruf(tabelle, "deleteRowSpecific", 0);
+        }
     }
 }

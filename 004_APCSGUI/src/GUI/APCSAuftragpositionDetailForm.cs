@@ -1118,7 +1118,7 @@ namespace APCS_GUI.GUI
 
             APCS_GUI.util.GridUtil.SetComboGridHeader(ucmbAnlieferungsart, APCS_GUI.util.ResourceEnums.ComboGridHeader.APCSAuftragpositionAnlieferungsart);
             ucmbAnlieferungsart.ValueMember = "Value";
-            ucmbAnlieferungsart.DisplayMember = "Description";
+            ucmbAnlieferungsart.DisplayMember = "Value";
         }
 
         /// <summary>
