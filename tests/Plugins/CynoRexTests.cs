@@ -88,8 +88,8 @@ namespace Tests.Plugins
             dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
             Feld(dialog, "utxtBauartCode", "ZQ");
             Feld(dialog, "utxtBauartBezeichnung", "Bauart mit Ablauf");
-            DateTimePicker bis = (DateTimePicker)dialog.GetType().GetField("ucalGueltig_bis", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-            bis.Value = new DateTime(2030, 12, 31, 19, 48, 36);
+            foreach (string feld in new[] { "ucalGueltig_ab", "ucalGueltig_bis" })
+                ((DateTimePicker)dialog.GetType().GetField(feld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Value = new DateTime(2030, 12, 31, 19, 48, 36);
             Assert.True((bool)Aufruf(dialog, "speichereContainerbauart"));
 
             LANRIRENContainerBauartControl__Neu tabelle = new LANRIRENContainerBauartControl__Neu();
