@@ -16,6 +16,7 @@ namespace Infragistics.Win
         private bool hasValue;
         private bool settingValue;
         private object lastValue;
+        private object emptyValue;
         private static readonly MethodInfo EndDateEdit = typeof(DateTimePicker).GetMethod("EndDateEdit", BindingFlags.NonPublic | BindingFlags.Instance);
 
         protected DateEditorBase()
@@ -23,6 +24,7 @@ namespace Infragistics.Win
             appearance = new AppearanceSlot(this);
             Format = DateTimePickerFormat.Custom;
             ShowValue(false);
+            lastValue = emptyValue = EmptyValue;
             // Opening the calendar of an empty editor fills it with the calendar's date, so picking that
             // date (e.g. today) gives a value too; Mono raises DropDown but calls no OnDropDown/OnCloseUp.
             DropDown += delegate { if (!hasValue) { ShowValue(true); CheckValueChanged(); Invalidate(); } };
@@ -46,11 +48,14 @@ namespace Infragistics.Win
 
         protected virtual IFormatProvider Culture { get { return CultureInfo.CurrentCulture; } }
 
-        /// <summary>The date shown (a DateTime, without the time of day unless the editor shows it), or null when the
-        /// editor is empty (DateTime.MinValue, the callers' "no date", empties it too).</summary>
+        /// <summary>The Value of an empty editor.</summary>
+        protected virtual object EmptyValue { get { return null; } }
+
+        /// <summary>The date shown (a DateTime, without the time of day unless the editor shows it), or EmptyValue when
+        /// the editor is empty; DateTime.MinValue, the callers' "no date", shows an empty editor and stays its Value.</summary>
         public new object Value
         {
-            get { return hasValue ? (object)(ShowsTime ? base.Value : base.Value.Date) : null; }
+            get { return hasValue ? (object)(ShowsTime ? base.Value : base.Value.Date) : emptyValue; }
             set
             {
                 settingValue = true;
@@ -58,6 +63,7 @@ namespace Infragistics.Win
                 {
                     if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0) || DateTime.MinValue.Equals(value))
                     {
+                        emptyValue = DateTime.MinValue.Equals(value) ? value : EmptyValue;
                         ShowValue(false);
                     }
                     else

@@ -1,6 +1,7 @@
 // Stand-in for Infragistics NetAdvantage (Infragistics.Win.UltraWinSchedule: UltraCalendarCombo, DateButton),
 // written from the callers in this code. The calendar combo is a date picker (see DateEditorBase) whose Value
-// is a DateTime or null; the date buttons the designer adds are kept as a list.
+// is a DateTime or, when empty, DBNull (the licence form's cast catches an InvalidCastException, LanbeVia parses
+// its text); the date buttons the designer adds are kept as a list.
 using System.Collections;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinSchedule.CalendarCombo;
@@ -30,5 +31,7 @@ namespace Infragistics.Win.UltraWinSchedule
 
         public DateButtonsCollection DateButtons { get { return dateButtons; } }
         public bool AllowNull { get; set; } = true;
+
+        protected override object EmptyValue { get { return System.DBNull.Value; } }
     }
 }

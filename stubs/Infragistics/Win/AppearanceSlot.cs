@@ -55,10 +55,10 @@ namespace Infragistics.Win
                 imageBox.SizeMode = PictureBoxSizeMode.CenterImage;
                 imageBox.Cursor = Cursors.Default;
                 owner.Controls.Add(imageBox);
+                if (imageBox.Dock == DockStyle.None) imageBox.BringToFront();
             }
             imageBox.Image = image;
             imageBox.Visible = true;
-            imageBox.BringToFront();
         }
 
         public void Apply()
