@@ -1,6 +1,7 @@
 // Stand-in for Infragistics NetAdvantage, written from the callers in this code: the common part of the date
-// editors (UltraDateTimeEditor, UltraCalendarCombo). A DateTimePicker whose Value is a boxed DateTime or null:
-// null shows an empty box (and an empty Text), Delete/Backspace clears it, picking a date sets it.
+// editors (UltraDateTimeEditor, UltraCalendarCombo). A DateTimePicker whose Value is a boxed DateTime or, when empty,
+// null (DBNull in the calendar combo): an empty editor shows an empty box (and an empty Text), Delete/Backspace
+// clears it, picking a date sets it.
 using System;
 using System.ComponentModel;
 using System.Drawing;
