@@ -1,6 +1,7 @@
 // Stand-in for Infragistics NetAdvantage, written from the callers in this code: the common part of the date
-// editors (UltraDateTimeEditor, UltraCalendarCombo). A DateTimePicker whose Value is a boxed DateTime or null:
-// null shows an empty box (and an empty Text), Delete/Backspace clears it, picking a date sets it.
+// editors (UltraDateTimeEditor, UltraCalendarCombo). A DateTimePicker whose Value is a boxed DateTime or, when empty,
+// null (DBNull in the calendar combo): an empty editor shows an empty box (and an empty Text), Delete/Backspace
+// clears it, picking a date sets it.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -16,12 +17,15 @@ namespace Infragistics.Win
         private bool hasValue;
         private bool settingValue;
         private object lastValue;
+        private object emptyValue;
+        private static readonly MethodInfo EndDateEdit = typeof(DateTimePicker).GetMethod("EndDateEdit", BindingFlags.NonPublic | BindingFlags.Instance);
 
         protected DateEditorBase()
         {
             appearance = new AppearanceSlot(this);
             Format = DateTimePickerFormat.Custom;
             ShowValue(false);
+            lastValue = emptyValue = EmptyValue;
             // Opening the calendar of an empty editor fills it with the calendar's date, so picking that
             // date (e.g. today) gives a value too; Mono raises DropDown but calls no OnDropDown/OnCloseUp.
             DropDown += delegate { if (!hasValue) { ShowValue(true); CheckValueChanged(); Invalidate(); } };
@@ -45,17 +49,22 @@ namespace Infragistics.Win
 
         protected virtual IFormatProvider Culture { get { return CultureInfo.CurrentCulture; } }
 
-        /// <summary>The date shown (a DateTime), or null when the editor is empty.</summary>
+        /// <summary>The Value of an empty editor.</summary>
+        protected virtual object EmptyValue { get { return null; } }
+
+        /// <summary>The date shown (a DateTime, without the time of day unless the editor shows it), or EmptyValue when
+        /// the editor is empty; DateTime.MinValue, the callers' "no date", shows an empty editor and stays its Value.</summary>
         public new object Value
         {
-            get { return hasValue ? (object)base.Value : null; }
+            get { return hasValue ? (object)(ShowsTime ? base.Value : base.Value.Date) : emptyValue; }
             set
             {
                 settingValue = true;
                 try
                 {
-                    if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0))
+                    if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0) || DateTime.MinValue.Equals(value))
                     {
+                        emptyValue = DateTime.MinValue.Equals(value) ? value : EmptyValue;
                         ShowValue(false);
                     }
                     else
@@ -95,8 +104,12 @@ namespace Infragistics.Win
 
         private void ShowValue(bool value)
         {
+            // Mono draws a digit typed into a part until the part is left: an emptied editor ends that edit first.
+            if (!value && EndDateEdit != null) EndDateEdit.Invoke(this, new object[] { false });
             hasValue = value;
             CustomFormat = value ? Pattern : " ";
+            // Mono repaints the box only when the date changes, not its format (an emptied editor kept its date).
+            Invalidate();
         }
 
         protected override void OnValueChanged(EventArgs eventargs)
