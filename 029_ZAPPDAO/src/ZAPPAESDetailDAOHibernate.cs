@@ -187,8 +187,7 @@ namespace ZAPP_DAO
                                      "WHERE IdAesPos='" + ret.IdAesPos + "' AND ZeilenNummer >" +
                                     ZeilenNummer);
 
-            Query.AddScalar("TEST", NHibernate.NHibernateUtil.Int32);
-            Query.UniqueResult();
+            Query.ExecuteUpdate();
 
 
             // The shift runs before the delete, and both run in the same session.

@@ -170,8 +170,7 @@ namespace ZAPP_DAO
                 "UPDATE ZAPP_AesPosition SET Positionnummer = Positionnummer-1 WHERE IdAuftragsposition='" +
                 pos.IdAuftragsposition + "' AND Positionnummer >" + nr);
 
-            query.AddScalar("TEST", NHibernateUtil.Int32);
-            query.UniqueResult();
+            query.ExecuteUpdate();
 
             base.DeleteById(id);
 
@@ -224,8 +223,7 @@ namespace ZAPP_DAO
             query.SetParameter("auftragKopfID", auftragkopf_id ?? String.Empty, NHibernateUtil.String);
             query.SetParameter("mrnNummer", aes_strono_pos.MrnNummer ?? String.Empty, NHibernateUtil.String);
 
-            query.AddScalar("TEST", NHibernateUtil.Int32);
-            query.UniqueResult();
+            query.ExecuteUpdate();
             return;
         }
 

@@ -14,10 +14,7 @@ namespace ZAPP_DAO
             // a master-data record; rows with a code are never touched.
             ISession session = DoGetSession(true);
             ISQLQuery query = session.CreateSQLQuery("DELETE FROM ZAPP_Stammdaten_Bezeichnung WHERE ID_Code IS NULL");
-            query.AddScalar("TEST", NHibernateUtil.Int32);
-            // A DELETE returns no row, so the declared scalar is never read; the call only serves
-            // to run the statement.
-            query.UniqueResult();           
+            query.ExecuteUpdate();           
         }
     }
 }
