@@ -251,6 +251,7 @@ namespace PresentationLayer.GUI
 
   
 
+            m_currentUser = null;
             try
             {
                
