@@ -234,6 +234,7 @@ namespace PresentationLayer.GUI
                     return false;
                 }
                 BenutzerVerwaltungFassade.SpeichereAbteilung(this.currentAbteilungDetailsDTO);
+                this.newData = false;
                 // Resets the baseline to the saved state, so closing right after a save does not
                 // ask again.
                 this.dbAbteilungDetailsDTO = (AbteilungDTO)ObjectUtil.GetDTOKopie(this.currentAbteilungDetailsDTO);

@@ -243,6 +243,7 @@ namespace PresentationLayer.GUI
 					profilDTO.Name);
 
 				BenutzerVerwaltungFassade.SpeichereProfil(profilDTO);
+                newData = false;
                 
                  // Aktuelles DTO in dbDTO kopieren, um Unterschied feststellen zu können
                 dbProfilDetailsDTO = (ProfilDTO)ObjectUtil.GetDTOKopie(currentProfilDetailsDTO);

@@ -360,6 +360,7 @@ namespace PresentationLayer.GUI
                     }
                 }
 				BusinessLayer.BenutzerVerwaltungFassade.SpeichereRolle(this.currentRollenDetailsDTO);
+				this.newData = false;
 				// The stored copy is refreshed after saving, so closing compares against what was
 				// just saved and does not prompt again.
 				this.dbRollenDetailsDTO = (RollenDTO) ObjectUtil.GetDTOKopie(this.currentRollenDetailsDTO);
@@ -421,6 +422,7 @@ namespace PresentationLayer.GUI
 				case "NEU":
 					this.currentRollenDetailsDTO = new RollenDTO();
 					fuelleElemente();
+					this.dbRollenDetailsDTO = (RollenDTO) ObjectUtil.GetDTOKopie(this.currentRollenDetailsDTO);
 					break;
 
 				case "ABBRECHEN":
