@@ -10,6 +10,8 @@ INSERT INTO CORE_SPRACHE (ID, Name, Archiviert, aenderung_am, aenderung_von) VAL
 
 INSERT INTO CORE_MANDANT (ID, Name, Archiviert, Sprach_ID, ist_gesperrt, aenderung_am, aenderung_von) VALUES
     ('b1f3c2d4-1111-4a6b-8c7d-000000000001', 'Mandant', false, '1', 'False', localtimestamp, 'setup');
+-- The template tenant a new tenant is filled from: MandantenDetailAnsicht reads "Mandant 0" by name for its language.
+INSERT INTO CORE_MANDANT (ID, Name, Sprach_ID) VALUES ('0', 'Mandant 0', '1');
 
 INSERT INTO CORE_Standort (ID, Mandant_ID, Name, mivirex_kunden_nr, Archiviert, blackbox, importBHTOberGrenze, abw_offerte,
         solas_angemeldetenUserVerwenden, orderIn, migrationKunde, aenderung_am, aenderung_von) VALUES
