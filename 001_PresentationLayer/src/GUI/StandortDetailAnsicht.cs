@@ -1403,7 +1403,9 @@ namespace PresentationLayer.GUI {
         private void showTransfereinstellungen() {
             var transfereinstellung = new Transfereinstellungform();
             transfereinstellung.AngemeldeterBenutzerDTO = angemeldeterBenutzerDTO;
-            // Passes the DTO as last loaded or rebuilt. Edits made since then are not in it.
+            // Rebuilt first, so a new site has its ID and tenant: with no site ID the settings search
+            // would take another site's settings.
+            generateCurrentDTO();
             transfereinstellung.CurrentStandortDto = currentStandortDetailsDTO;
             transfereinstellung.NameTransfereinstellung = "ORDERSIN";
 
