@@ -196,6 +196,7 @@ namespace PresentationLayer.GUI
             buttonTool9.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageAndText;
             buttonTool9.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftS;
             buttonTool9.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(buttonTool10.SharedPropsInternal, "buttonTool10.SharedPropsInternal");
             resources.ApplyResources(buttonTool12.SharedPropsInternal, "buttonTool12.SharedPropsInternal");
             buttonTool12.SharedPropsInternal.Enabled = false;
             buttonTool12.ForceApplyResources = "SharedPropsInternal";
