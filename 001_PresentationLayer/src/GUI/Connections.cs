@@ -69,10 +69,10 @@ namespace PresentationLayer.GUI
 			Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
 			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Alias");
 			Infragistics.Win.Appearance appearance43 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Connection", -1, null, 0, Infragistics.Win.UltraWinGrid.SortIndicator.Ascending, false);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Verbindung", -1, null, 0, Infragistics.Win.UltraWinGrid.SortIndicator.Ascending, false);
 			Infragistics.Win.Appearance appearance46 = new Infragistics.Win.Appearance();
 			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Web");
-			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("*Aktiv");
+			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Standard");
 			Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
