@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -105,8 +106,9 @@ namespace Tests.Host
         }
     }
 
-    // Connection profiles (J2): an edit in the profile dialog, saved from its toolbar, is written to connection_settings.xml.
-    // Points the data folder elsewhere, so it runs alone with the other such tests.
+    // Connection profiles (J2): an edit in the profile dialog, saved from its toolbar, is written to connection_settings.xml;
+    // the login over a profile (J1) and a site's settings (J7). Points the data folder elsewhere, so it runs alone with the
+    // other such tests.
     [Collection("DataPath")]
     public class HostVerbindungenTests
     {
@@ -141,6 +143,130 @@ namespace Tests.Host
             Assert.Contains("Database=neu;", File.ReadAllText(Path.Combine(data, "config", "connection_settings.xml")));
             Assert.True(ALPOProperties.Load());
             Assert.Equal("Server=db;Database=neu;User ID=u;", ALPOProperties.getConnection_URL());
+        }
+
+        // J1: after a login refused for a locked user, a profile whose database is missing gives the connection message
+        // and the login form stays open for another try (the earlier user's tenant is not read over that connection).
+        [Fact]
+        public void AnmeldungNachGesperrtemBenutzerMitFehlenderDatenbank()
+        {
+            Datenbank.Verbinden();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            string login = "sperre" + Guid.NewGuid().ToString().Substring(0, 8);
+            BenutzerVerwaltungFassade.SpeichereBenutzer(new BenutzerDTO(Guid.NewGuid().ToString(), login, "pw", "Gesa", "Sperr", "",
+                null, null, null, "1", Datenbank.MandantID, "b1f3c2d4-4444-4a6b-8c7d-000000000003", null, null, null,
+                Datenbank.StandortID, true, DateTime.Now, "test"));
+            string data = Datenordner();
+            string profile = Path.Combine(data, "config", "connection_settings.xml");
+            File.WriteAllText(profile, Profil("logistik_test"));
+            // the program folder, whose web-service client file the login rewrites
+            File.WriteAllText(Path.Combine(data, "config", "webservices", "WebServicesClient.xml"), "<objects />");
+            string programm = DeploymentInfo.Instance().StartupPath;
+            DeploymentInfo.Instance().StartupPath = data;
+            PathInfo.setInstance(null);
+            PathInfo.Instance();
+
+            // The missing images and the connection message are dialogs: closed as they show.
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is Benutzeranmeldung)).ToList())
+                    meldung.Close();
+            };
+            timer.Start();
+            Benutzeranmeldung anmeldung = new Benutzeranmeldung();
+            try
+            {
+                anmeldung.Show();
+                anmeldung.Controls.Find("utxtName", true)[0].Text = login;
+                anmeldung.Controls.Find("utxtPasswort", true)[0].Text = "pw";
+                Button anmelden = (Button)anmeldung.Controls.Find("ubtnOK", true)[0];
+                Control gesperrt = anmeldung.Controls.Find("ulblBenuzterAccountGesperrt01", true)[0];
+                anmelden.PerformClick();
+                Assert.True(gesperrt.Visible);
+
+                File.WriteAllText(profile, Profil("fehlt_test"));
+                anmelden.PerformClick();
+
+                Assert.False(gesperrt.Visible);
+                Assert.True(anmeldung.Visible);
+            }
+            finally
+            {
+                timer.Stop();
+                // Closing the login form ends the program, so it is disposed without closing.
+                anmeldung.Dispose();
+                DeploymentInfo.Instance().StartupPath = programm;
+                PathInfo.setInstance(null);
+                PathInfo.Instance();
+                Datenbank.Verbinden();
+            }
+        }
+
+        // Einstellungen of a new site, before its first save, opens the site's own (empty) transfer settings, not the
+        // first ones of another site.
+        [Fact]
+        public void EinstellungenEinesNeuenStandortsSindSeineEigenen()
+        {
+            Datenbank.Verbinden();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            Datenordner();
+            TransfereinstellungDTO andere = new TransfereinstellungDTO();
+            andere.ID = Guid.NewGuid().ToString();
+            andere.Name = "ORDERSIN";
+            andere.IdStandort = Guid.NewGuid().ToString();
+            andere.IdMandant = Datenbank.MandantID;
+            andere.FtpServer = "ftp.andere";
+            BenutzerVerwaltungFassade.SpeichereTransfereinstellungDTO(andere);
+
+            // Missing images are reported in message boxes, which are closed first; then the settings dialog (after the
+            // tick, as it asks about unsaved changes, answered No).
+            Transfereinstellungform einstellungen = null;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                List<Form> offen = Application.OpenForms.OfType<Form>().ToList();
+                Form meldung = offen.FirstOrDefault(f => !(f is StandortDetailAnsicht) && !(f is Transfereinstellungform));
+                if (meldung != null)
+                    meldung.DialogResult = DialogResult.No;
+                else if ((einstellungen = offen.OfType<Transfereinstellungform>().FirstOrDefault()) != null)
+                    einstellungen.BeginInvoke(new Action(einstellungen.Close));
+            };
+            timer.Start();
+            using (StandortDetailAnsicht standort = new StandortDetailAnsicht())
+            {
+                // as the site list opens Neu
+                standort.CurrentStandortDetailsDTO = new StandortDTO();
+                standort.SelectedMandantID = Datenbank.MandantID;
+                standort.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                standort.Show();
+                Werkzeug(standort, "EINSTELLUNGEN").PerformClick();
+            }
+            timer.Stop();
+
+            Assert.NotNull(einstellungen);
+            Assert.Equal("", einstellungen.Controls.Find("utxtFTPServer", true)[0].Text);
+        }
+
+        // A data folder with the folders the login and the forms read (config, styles, icons), without files.
+        private static string Datenordner()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "an" + Path.GetRandomFileName());
+            foreach (string ordner in new[] { Path.Combine("config", "webservices"), "styles", Path.Combine("icons", "22x22") })
+                Directory.CreateDirectory(Path.Combine(data, ordner));
+            DeploymentInfo.Instance().DataPath = data;
+            PathInfo.setInstance(null);
+            PathInfo.Instance();
+            return data;
+        }
+
+        private static string Profil(string datenbank)
+        {
+            return "<ALPOSettings><index>0</index><Connections><Connection><Bezeichnung>Lokal</Bezeichnung><ConnectionString_URL>"
+                + "Server=127.0.0.1;Database=" + datenbank + ";User ID=logistik;Password=logistik</ConnectionString_URL>"
+                + "<WebService>false</WebService></Connection></Connections></ALPOSettings>";
         }
 
         private static ToolStripItem Werkzeug(Control control, string key)
