@@ -6,7 +6,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Resources;
-using System.Threading;
 using System.Windows.Forms;
 using BusinessLayer;
 using CORE_Base;
@@ -315,19 +314,19 @@ namespace Tests.Host
         [Fact]
         public void EnglischeTexteMitKulturEn()
         {
-            CultureInfo vorher = Thread.CurrentThread.CurrentUICulture;
+            CultureInfo vorher = System.Threading.Thread.CurrentThread.CurrentUICulture;
             try
             {
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
                 Assert.Equal("Master data", new ResourceManager("PresentationLayer.MyResource", typeof(MainForm).Assembly).GetString("stammdaten"));
                 Assert.Equal("LANRIREN master data", new CynoRex.Content().GetModulText());
 
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("de");
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("de");
                 Assert.Equal("LANRIREN-Stammdaten", new CynoRex.Content().GetModulText());
             }
             finally
             {
-                Thread.CurrentThread.CurrentUICulture = vorher;
+                System.Threading.Thread.CurrentThread.CurrentUICulture = vorher;
             }
         }
     }
