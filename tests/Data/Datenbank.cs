@@ -42,6 +42,24 @@ namespace Tests.Data
             }
         }
 
+        // ProxyLocator builds its Spring context from 001's config files, which the build copies beside the exe, not
+        // beside the tests.
+        public static void SpringKonfiguration()
+        {
+            string ziel = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config");
+            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && !Directory.Exists(ziel); d = d.Parent)
+            {
+                string quelle = Path.Combine(d.FullName, "001_PresentationLayer", "config");
+                if (Directory.Exists(quelle))
+                    foreach (string datei in Directory.GetFiles(quelle, "*.xml", SearchOption.AllDirectories))
+                    {
+                        string kopie = Path.Combine(ziel, datei.Substring(quelle.Length + 1));
+                        Directory.CreateDirectory(Path.GetDirectoryName(kopie));
+                        File.Copy(datei, kopie);
+                    }
+            }
+        }
+
         private static string SkriptSuchen()
         {
             for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)

@@ -230,20 +230,7 @@ namespace Tests.ZappGui
         public static ZAPPAuftragkopf NeuerAuftrag()
         {
             Datenbank.Verbinden();
-            string ziel = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config");
-            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && !Directory.Exists(ziel); d = d.Parent)
-            {
-                string quelle = Path.Combine(d.FullName, "001_PresentationLayer", "config");
-                if (Directory.Exists(quelle))
-                {
-                    foreach (string datei in Directory.GetFiles(quelle, "*.xml", SearchOption.AllDirectories))
-                    {
-                        string kopie = Path.Combine(ziel, datei.Substring(quelle.Length + 1));
-                        Directory.CreateDirectory(Path.GetDirectoryName(kopie));
-                        File.Copy(datei, kopie);
-                    }
-                }
-            }
+            Datenbank.SpringKonfiguration();
             ZAPPAuftragkopf kopf = new ZAPPAuftragkopf();
             kopf.Formularart = "HDS";
             kopf.Statuscode = "NEW";
