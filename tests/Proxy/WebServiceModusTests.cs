@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Xml.Serialization;
 using DTO;
+using IXLERIA_DTO;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Spring.Web.Services;
 using Tests.Data;
@@ -69,6 +70,22 @@ namespace Tests.Proxy
             Assert.Equal("root", benutzer.Login);
             Assert.Null(falsch);
             Assert.Equal(Datenbank.StandortID, standorte.Tables["CORE_Standort"].Rows[0]["ID"].ToString());
+        }
+
+        // IXLERIA (020) in web-service mode: ObdeLix's WSLayer sends Ixleria_GetLaenderCodes, which the stand-in answers
+        // through 020's ADOLayer; a country saved on the direct path is listed.
+        [Fact]
+        public void Ixleria_Laendercodes_ueber_den_Webservice()
+        {
+            string code = "X" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            global::ObdeLix.ObdeLix.SET(false, null, null, null);
+            global::ObdeLix.ObdeLix.SpeichereLeanderCode(new IXLERIALandDTO(Guid.NewGuid().ToString(), code, true, DateTime.Now, "test"));
+            ALPOProperties.Settings = new ALPOSettings { Connections = new[] { new ALPOConnection("WS", url + "ALPOWebService.asmx", true) } };
+            global::ObdeLix.ObdeLix.SET(true, "root", "root", "1.40");
+
+            DataSet laender = global::ObdeLix.ObdeLix.GetLaenderCodes();
+
+            Assert.Single(laender.Tables["IXLERIA_Land"].Select("UN_code = '" + code + "'"));
         }
 
         // A broker saved through the ZAPP proxy over the factory's service is found again by id.

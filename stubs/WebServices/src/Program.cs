@@ -7,6 +7,9 @@
 //   parameter and result types (read and written as the client's SoapHttpClientProtocol writes and reads them,
 //   in the namespace of its [SoapDocumentMethod]); the same-named method of 012's ADOLayerExt (the direct data path)
 //   does the work, its DTOs cloned between the client's and DTO's types. A fault answers an exception.
+//   IXLERIA's operations (named "...Ixleria_...", sent by 020's WSLayer) take the types of 020's client
+//   ObdeLix.ALPO.ALPOWebService; the work is done by 020's ADOLayer (the direct data path) in the member that
+//   WSLayer's member sending the operation overrides.
 // - /zapp/<Service>.asmx: the wire format of the Spring stand-in's WebServiceProxyFactory; the call goes to the
 //   service object of that name ("ZAPPAuftragkopfService" is "zappAuftragkopfService") as local mode builds it
 //   (ProxyLocator: config/lokal/Services.xml, Aspects.xml, Dao.xml).
@@ -50,6 +53,8 @@ namespace WebServices
         };
 
         private static object ado;
+        private static readonly Type ixleriaClient = typeof(ObdeLix.ALPO.ALPOWebService);
+        private static readonly object ixleria = Activator.CreateInstance(ixleriaClient.Assembly.GetType("ObdeLix.ADOLayer"), true);
 
         public static void Main(string[] args)
         {
@@ -97,7 +102,8 @@ namespace WebServices
             string op = aufruf.LocalName;
             Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " " + anfrage.Url.AbsolutePath + " " + op);
 
-            MethodInfo client = typeof(ALPOWebService).GetMethods().First(m => m.Name == op && m.IsDefined(typeof(SoapDocumentMethodAttribute), false));
+            Type clientTyp = op.Contains("Ixleria_") ? ixleriaClient : typeof(ALPOWebService);
+            MethodInfo client = clientTyp.GetMethods().First(m => m.Name == op && m.IsDefined(typeof(SoapDocumentMethodAttribute), false));
             SoapDocumentMethodAttribute soap = (SoapDocumentMethodAttribute)client.GetCustomAttributes(typeof(SoapDocumentMethodAttribute), false)[0];
             XmlReflectionImporter importer = new XmlReflectionImporter();
             XmlReflectionMember[] ein = client.GetParameters().Select(p => new XmlReflectionMember { MemberName = p.Name, MemberType = p.ParameterType, XmlAttributes = new XmlAttributes(p) }).ToArray();
@@ -113,9 +119,10 @@ namespace WebServices
                 string name;
                 if (!andereNamen.TryGetValue(op, out name))
                     name = op;
+                object ziel = clientTyp == ixleriaClient ? ixleria : ado;
                 // Of overloads, the one whose parameter types have the client's type names.
                 MethodInfo[] kandidaten = ado.GetType().GetMethods().Where(m => m.Name == name && m.GetParameters().Length == werte.Length).ToArray();
-                MethodInfo methode = kandidaten.FirstOrDefault(m => m.GetParameters().Select(p => p.ParameterType.Name).SequenceEqual(client.GetParameters().Select(p => p.ParameterType.Name))) ?? kandidaten[0];
+                MethodInfo methode = ziel == ixleria ? Ixleria(client) : kandidaten.FirstOrDefault(m => m.GetParameters().Select(p => p.ParameterType.Name).SequenceEqual(client.GetParameters().Select(p => p.ParameterType.Name))) ?? kandidaten[0];
                 ParameterInfo[] parameter = methode.GetParameters();
                 object[] argumente = new object[werte.Length];
                 for (int i = 0; i < werte.Length; i++)
@@ -123,7 +130,7 @@ namespace WebServices
                 object ergebnis;
                 try
                 {
-                    ergebnis = methode.Invoke(ado, argumente);
+                    ergebnis = methode.Invoke(ziel, argumente);
                 }
                 catch (TargetInvocationException e)
                 {
@@ -150,8 +157,20 @@ namespace WebServices
             return inhalt.ToArray();
         }
 
-        // A value in the other side's type: the DTOs of the client (BusinessLayerProxy.ALPO) and of DTO have the same
-        // names; arrays and lists go element by element.
+        // ADOLayer's member for an operation of 020's client: the one overridden by the WSLayer member whose code
+        // calls (callvirt, 0x6F) the client's method.
+        private static MethodInfo Ixleria(MethodInfo client)
+        {
+            MethodInfo ws = ixleriaClient.Assembly.GetType("ObdeLix.WSLayer").GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).First(m =>
+            {
+                byte[] il = m.GetMethodBody().GetILAsByteArray();
+                return Enumerable.Range(0, il.Length - 4).Any(i => il[i] == 0x6F && BitConverter.ToInt32(il, i + 1) == client.MetadataToken);
+            });
+            return ixleria.GetType().GetMethod(ws.Name, ws.GetParameters().Select(p => p.ParameterType).ToArray());
+        }
+
+        // A value in the other side's type: the DTOs of the clients (BusinessLayerProxy.ALPO, ObdeLix.ALPO) and of DTO
+        // and IXLERIA_DTO have the same names; arrays and lists go element by element.
         private static object Clone(object wert, Type ziel)
         {
             if (wert == null || ziel.IsInstanceOfType(wert))
