@@ -351,11 +351,11 @@ namespace PresentationLayer.GUI
                 // formats as en-GB.
                 if (GlobalConfig.Language.ActiveLanguage.Equals("de"))
                 {
-                    Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("de-DE");
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                 }
                 else
                 {
-                    Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("en-GB");
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
                 }
 
                 
@@ -370,7 +370,7 @@ namespace PresentationLayer.GUI
                 else
                 {
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
-                    Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("en-GB");
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
                 }
 
 
@@ -610,7 +610,7 @@ namespace PresentationLayer.GUI
             if (this.m_initial)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(linfo.ActiveLanguage);
-                Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo(linfo.ActiveCulture);
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(linfo.ActiveCulture);
 
                 this.m_initial = false;
             }
@@ -638,7 +638,7 @@ namespace PresentationLayer.GUI
             
 
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(linfo.ActiveLanguage);
-            Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo(linfo.ActiveCulture);
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(linfo.ActiveCulture);
             
             ulblBenutzername.Text = rm.GetString("benutzeranmeldung_benutzername");
             ulblPasswort.Text = rm.GetString("benutzeranmeldung_password");

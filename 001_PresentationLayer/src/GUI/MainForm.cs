@@ -603,12 +603,12 @@ namespace PresentationLayer.GUI
             {
                 MyNetAdvantageTranslator.TranslateInfragistics();
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("de");
-                Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("de-DE");
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             }
             else
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
-                Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("en-GB");
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             }
 
             // Sprach-, Drucksprach- und Mandantenliste werden erstellt.
@@ -2635,11 +2635,11 @@ namespace PresentationLayer.GUI
                                     Thread.CurrentThread.CurrentUICulture = new CultureInfo(GlobalConfig.Language.ActiveLanguage);
                                     if (GlobalConfig.Language.ActiveLanguage.Equals("de"))
                                     {
-                                        Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("de-DE");
+                                        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                                     }
                                     else
                                     {
-                                        Thread.CurrentThread.CurrentCulture = Application.CurrentCulture = new CultureInfo("en-GB");
+                                        Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
                                     }
                                     break;
                                 case DialogResult.No:
