@@ -35,13 +35,14 @@ INSERT INTO CORE_Modul (ID, Name, Archiviert, aenderung_am, aenderung_von) VALUE
     ('b1f3c2d4-5555-4a6b-8c7d-000000000005', 'APCS', false, localtimestamp, 'setup');
 
 INSERT INTO CORE_Benutzer (ID, Login, Passwort, Vorname, Nachname, EMail, Mandant_ID, defaultstandort_id, Rollen_ID, Sprach_ID,
-        Archiviert, Ist_gesperrt, aenderung_am, aenderung_von) VALUES
+        Archiviert, Ist_gesperrt, aenderung_am, aenderung_von, df_key, edi_name, Telefon_geschaeftlich, Telefon_geschaeflich_land,
+        Telefon_geschaeflich_ort, Fax_geschaeftlich, Fax_geschaeftlich_land, Fax_geschaeftlich_ort) VALUES
     ('b1f3c2d4-6666-4a6b-8c7d-000000000001', 'root', 'root', 'Root', 'Administrator', 'root@localhost',
         'b1f3c2d4-1111-4a6b-8c7d-000000000001', 'b1f3c2d4-2222-4a6b-8c7d-000000000001', 'b1f3c2d4-4444-4a6b-8c7d-000000000001',
-        '1', false, false, localtimestamp, 'setup'),
+        '1', false, false, localtimestamp, 'setup', '', '', '', '', '', '', '', ''),
     ('b1f3c2d4-6666-4a6b-8c7d-000000000002', 'benutzer', 'benutzer', 'Erika', 'Muster', 'benutzer@localhost',
         'b1f3c2d4-1111-4a6b-8c7d-000000000001', 'b1f3c2d4-2222-4a6b-8c7d-000000000001', 'b1f3c2d4-4444-4a6b-8c7d-000000000003',
-        '1', false, false, localtimestamp, 'setup');
+        '1', false, false, localtimestamp, 'setup', '', '', '', '', '', '', '', '');
 
 INSERT INTO CORE_Profil (ID, Name, Archiviert, Mandant_ID, aenderung_am, aenderung_von) VALUES
     ('b1f3c2d4-7777-4a6b-8c7d-000000000001', 'Standard', false, 'b1f3c2d4-1111-4a6b-8c7d-000000000001', localtimestamp, 'setup');
