@@ -109,8 +109,8 @@ namespace Tests.Host
     }
 
     // Connection profiles (J2): an edit in the profile dialog, saved from its toolbar, is written to connection_settings.xml;
-    // the login over a profile (J1) and a site's settings (J7). Points the data folder elsewhere, so it runs alone with the
-    // other such tests.
+    // the login over a profile (J1), a site's settings (J7) and the login form's language (J10). Points the data folder
+    // elsewhere, so it runs alone with the other such tests.
     [Collection("DataPath")]
     public class HostVerbindungenTests
     {
@@ -250,6 +250,47 @@ namespace Tests.Host
 
             Assert.NotNull(einstellungen);
             Assert.Equal("", einstellungen.Controls.Find("utxtFTPServer", true)[0].Text);
+        }
+
+        // J10: picking Englisch in the login form's language combo turns its labels English, Deutsch back German.
+        [Fact]
+        public void AnmeldungInDerGewaehltenSprache()
+        {
+            CultureInfo ui = System.Threading.Thread.CurrentThread.CurrentUICulture, kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            string sprache = GlobalConfig.Language.ActiveLanguage;
+            File.WriteAllText(Path.Combine(Datenordner(), "config", "connection_settings.xml"), Profil("logistik_test"));
+            // A missing login image is reported in a message box: closed as it shows.
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is Benutzeranmeldung)).ToList())
+                    meldung.Close();
+            };
+            timer.Start();
+            Benutzeranmeldung anmeldung = new Benutzeranmeldung();
+            try
+            {
+                anmeldung.Show();
+                ComboBox auswahl = (ComboBox)anmeldung.Controls.Find("ucmbSprache", true)[0];
+                Control benutzername = anmeldung.Controls.Find("ulblBenutzername", true)[0];
+
+                auswahl.SelectedIndex = 2;
+                Assert.Equal("User name:", benutzername.Text);
+                Assert.Equal("Password:", anmeldung.Controls.Find("ulblPasswort", true)[0].Text);
+
+                auswahl.SelectedIndex = 1;
+                Assert.Equal("Benutzername:", benutzername.Text);
+            }
+            finally
+            {
+                timer.Stop();
+                // Closing the login form ends the program, so it is disposed without closing.
+                anmeldung.Dispose();
+                GlobalConfig.Language.ActiveLanguage = sprache;
+                System.Threading.Thread.CurrentThread.CurrentUICulture = ui;
+                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+            }
         }
 
         // A data folder with the folders the login and the forms read (config, styles, icons), without files.
