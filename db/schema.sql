@@ -1852,8 +1852,25 @@ CREATE VIEW BHT_Auftragspositionen_Restbestand_mit_Menge AS
     JOIN LATERAL fn_Restmengen(k.MandantID) r ON r.Auftragpos_ID = p.Auftragpos_ID
     WHERE r.Rest_Anzahl > 0 OR r.Rest_Gewicht > 0;
 CREATE VIEW LANRIREN_Auftragspositionen_Restbestand_mit_Menge AS SELECT * FROM BHT_Auftragspositionen_Restbestand_mit_Menge;
--- Pack order positions: the code reads no more than the numbers and the site, so the same rows.
-CREATE VIEW LANRIREN_Packauftragspositionen_Restbestand_mit_Menge AS SELECT * FROM BHT_Auftragspositionen_Restbestand_mit_Menge;
+-- Pack order positions: the goods positions of the KONV orders (not templates) that an LCL order's pack positions
+-- take goods from (LANRIRENPackauftragpositionen, BHTPackauftragPositionDetail), with the order's reference, totals and
+-- description; the remainder is fn_Restmengen's less what LCL references (Von_Auftragpos_ID) already took.
+-- Position_Anzahl and Position_Gewicht are the text the pick list fills with the part it takes over.
+CREATE VIEW LANRIREN_Packauftragspositionen_Restbestand_mit_Menge AS
+    SELECT * FROM (
+        SELECT k.Auftrag_Nr, p.Auftragpos_ID, k.BHT_Ref AS LANRIREN_Ref, k.Kopf_Nr, p.Position_Nr,
+               COALESCE(p.Inhaltsbeschreibung, '') AS Inhaltsbeschreibung, r.Gesamt_Anzahl, r.Gesamt_Gewicht,
+               r.Rest_Anzahl - COALESCE(SUM(v.LCL_Anzahl), 0)::integer AS Rest_Anzahl,
+               r.Rest_Gewicht - COALESCE(SUM(v.LCL_Gewicht), 0)::integer AS Rest_Gewicht,
+               '0'::varchar AS Position_Anzahl, '0'::varchar AS Position_Gewicht, k.MandantID, k.StandortID
+        FROM BHT_Auftragsposition p
+        JOIN BHT_Auftragskopf k ON k.ID = p.Auftragkopf_ID
+        JOIN LATERAL fn_Restmengen(k.MandantID) r ON r.Auftragpos_ID = p.Auftragpos_ID
+        LEFT JOIN LANRIREN_LCL_Verweis v ON v.Von_Auftragpos_ID = p.Auftragpos_ID AND v.Archiviert IS NOT TRUE
+        WHERE k.Auftragsvariante = 'KONV' AND k.vorlage IS NOT TRUE
+        GROUP BY k.Auftrag_Nr, p.Auftragpos_ID, k.BHT_Ref, k.Kopf_Nr, p.Position_Nr, p.Inhaltsbeschreibung,
+                 r.Gesamt_Anzahl, r.Gesamt_Gewicht, r.Rest_Anzahl, r.Rest_Gewicht, k.MandantID, k.StandortID) rest
+    WHERE Rest_Anzahl > 0 OR Rest_Gewicht > 0;
 
 CREATE VIEW IXLERIA_Auftragpositionen_Restbestand_mit_Menge AS
     SELECT p.Auftragpos_ID, p.Auftragkopf_ID, p.Position_Nr, p.Auftrag_Nr, k.Kopf_Nr, k.MandantID, k.StandortID,
