@@ -98,7 +98,7 @@ namespace LanbeVia.GUI
 		/// Speichert die Position. Eine neue Position bekommt ID, Auftragskopf und Anlagedaten;
 		/// die Positionsnummer vergibt die Datenschicht.
 		/// </summary>
-		private bool speichereAuftragPos()
+		protected bool speichereAuftragPos()
 		{
 			generateCurrentDTO();
 			if (!sindPflichtfelderKorrekt())

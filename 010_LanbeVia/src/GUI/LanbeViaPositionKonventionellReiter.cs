@@ -58,7 +58,7 @@ namespace LanbeVia.GUI
         private Infragistics.Win.Misc.UltraLabel lblWare;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtInhaltsbeschreibung;
         private Infragistics.Win.UltraWinGrid.UltraCombo ucmbWarencode;
-        private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
+        protected Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _LanbeViaPositionContainerDetail_Toolbars_Dock_Area_Left;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _LanbeViaPositionContainerDetail_Toolbars_Dock_Area_Right;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _LanbeViaPositionContainerDetail_Toolbars_Dock_Area_Top;
