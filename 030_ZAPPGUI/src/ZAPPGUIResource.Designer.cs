@@ -1038,7 +1038,7 @@ namespace ZAPP_GUI {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Möchten Sie das Speichern der Storno-Daten zum Auftrag wirklich abbrechen?.
+        ///   Looks up a localized string similar to Soll der Auftrag storniert werden?.
         /// </summary>
         internal static string quest_storno {
             get {
