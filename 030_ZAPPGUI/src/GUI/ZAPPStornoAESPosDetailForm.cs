@@ -470,7 +470,7 @@ namespace ZAPP_GUI.GUI
 			ultraToolbar1.Text = "UltraToolbar1";
 			this.ultraToolbarsManager1.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
             ultraToolbar1});
-			buttonTool21.SharedPropsInternal.Caption = "Abrechen";
+			buttonTool21.SharedPropsInternal.Caption = "Abbrechen";
 			buttonTool20.SharedPropsInternal.Caption = "Speichern und Schliessen";
 			buttonTool20.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageAndText;
 			buttonTool19.SharedPropsInternal.Caption = "Speichern";
