@@ -184,6 +184,7 @@ namespace PresentationLayer.GUI
 
         // Daten in die Datenbank schreiben
         BenutzerVerwaltungFassade.SpeichereModul(this.currentModulDetailsDTO);
+        this.newData = false;
 
         // Resets the baseline for the close check, so closing right after a save does not ask
         // again.
