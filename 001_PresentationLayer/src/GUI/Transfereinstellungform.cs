@@ -234,8 +234,8 @@ namespace PresentationLayer.GUI
                 {
                     BenutzerVerwaltungFassade.SpeichereTransfereinstellungDTO(transfereinstellungDTO);
                     CommonUtil.AktualisiereAenderungsdaten(ulblAenderungsdaten, transfereinstellungDTO.AenderungAm, transfereinstellungDTO.AenderungVon);
-                    // After saving, the saved DTO itself becomes the baseline.
-                    currentTransfereinstellungDTO = transfereinstellungDTO;
+                    // After saving, a copy of the saved DTO becomes the baseline.
+                    currentTransfereinstellungDTO = (TransfereinstellungDTO)ObjectUtil.GetDTOKopie(transfereinstellungDTO);
                 }
             }
             return true;
