@@ -928,9 +928,9 @@ namespace CynoRex {
             }
         }
         
-        internal static string tabcol_bezeichnung {
+        internal static string tabcol_Bezeichnung {
             get {
-                return ResourceManager.GetString("tabcol_bezeichnung", resourceCulture);
+                return ResourceManager.GetString("tabcol_Bezeichnung", resourceCulture);
             }
         }
         
