@@ -1,7 +1,8 @@
 // Stand-in for Infragistics NetAdvantage (Infragistics.Win.UltraWinEditors.UltraComboEditor), written from the
 // callers in this code. The combo editor is a ComboBox showing the display texts of its value-list items;
 // Value is the DataValue of the selected item (or the typed text when no item is selected in DropDown style),
-// and setting Value selects the item with that DataValue. ValueChanged is raised whenever Value changes.
+// and setting Value selects the item with that DataValue. ValueChanged is raised when Value changes by a selection,
+// typed text or setting Value; filling, clearing or sorting the items raises none.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -140,7 +141,7 @@ namespace Infragistics.Win.UltraWinEditors
                 else if (dropDownStyle != Infragistics.Win.DropDownStyle.DropDownList && selected == null && Text != text) Text = text;
             }
             finally { syncing = false; }
-            CheckValueChanged();
+            lastValue = Value;
         }
 
         private void CheckValueChanged()

@@ -1,0 +1,79 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Security.Principal;
+using System.Threading;
+using System.Windows.Forms;
+using BusinessLayer;
+using DTO;
+using Infragistics.Win.UltraWinEditors;
+using PresentationLayer.GUI;
+using Tests.Data;
+using Xunit;
+
+namespace Tests.HostAdmin
+{
+    // J3 (users): Neu in the user form after a save empties the form for the next user; refilling the tenant combo
+    // runs its handler on the new selection only.
+    [Collection("Fenster")]
+    public class BenutzerDetailTests
+    {
+        [Fact]
+        public void NeuNachDemSpeichern()
+        {
+            Datenbank.Verbinden();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            IPrincipal vorher = Thread.CurrentPrincipal;
+            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("root"), new[] { "Root" });
+            // Without icon files each missing image is reported in a message box; those are closed. The form icon is a
+            // file of the data folder, which the tests leave unset (as ZappGuiTests' Bilder does).
+            typeof(CORE_Util.CommonUtil).GetField("mivirexFormIcon", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, SystemIcons.Application);
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is BenutzerDetailAnsicht)).ToList())
+                    meldung.Close();
+            };
+            timer.Start();
+            string login = "neu" + Guid.NewGuid().ToString().Substring(0, 8);
+            try
+            {
+                using (BenutzerDetailAnsicht form = new BenutzerDetailAnsicht())
+                {
+                    // as the user list opens Neu
+                    form.CurrentBenutzerDetailsDTO = new BenutzerDTO();
+                    form.CurrentBenutzerDetailsDTO.SprachID = BenutzerVerwaltungFassade.GetSprache("de");
+                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                    form.CurrentMainToolbarMandantID = Datenbank.MandantID;
+                    form.Show();
+                    foreach (string feld in new[] { "utxtLogin", "utxtVorname", "utxtNachname", "utxtPasswort", "utxtPasswortBe" })
+                        form.Controls.Find(feld, true)[0].Text = login;
+                    Werkzeug(form, "SPEICHER").PerformClick();
+                    Assert.NotNull(BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin(login));
+
+                    Werkzeug(form, "NEU").PerformClick();
+
+                    Assert.Equal("", form.Controls.Find("utxtLogin", true)[0].Text);
+                    Assert.NotNull(((UltraComboEditor)form.Controls.Find("ucmbMandant", true)[0]).SelectedItem);
+                    Assert.NotNull(((UltraComboEditor)form.Controls.Find("ucmbStandort", true)[0]).SelectedItem);
+                }
+            }
+            finally
+            {
+                timer.Stop();
+                Thread.CurrentPrincipal = vorher;
+            }
+        }
+
+        private static ToolStripItem Werkzeug(Control control, string key)
+        {
+            ToolStrip strip = control as ToolStrip;
+            if (strip != null && strip.Items.ContainsKey(key))
+                return strip.Items[key];
+            return control.Controls.Cast<Control>().Select(c => Werkzeug(c, key)).FirstOrDefault(i => i != null);
+        }
+    }
+}
