@@ -120,6 +120,14 @@ namespace Infragistics.Win
             CheckValueChanged();
         }
 
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // A click gives the editor the focus, as a click into a text box does; Mono's picker only asks its form,
+            // which hands it on while it holds the focus itself (not, without a window manager, after a dialog).
+            if (!Focused) Focus();
+            base.OnMouseDown(e);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
