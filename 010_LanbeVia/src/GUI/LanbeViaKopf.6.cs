@@ -63,10 +63,10 @@ namespace LanbeVia.GUI
 
                 if (ultraCalendarCombo1.Value != null)
                 {
-                    // DateTime.MinValue is passed on as "no date"; the DateTime cast comes before
-                    // the DBNull check, so a DBNull value would already fail at the cast.
-                    if (!((DateTime) ultraCalendarCombo1.Value).Equals(DateTime.MinValue) &&
-                        ultraCalendarCombo1.Value != DBNull.Value)
+                    // DateTime.MinValue and DBNull (an empty field) are passed on as "no date";
+                    // the DBNull check comes before the DateTime cast.
+                    if (ultraCalendarCombo1.Value != DBNull.Value &&
+                        !((DateTime) ultraCalendarCombo1.Value).Equals(DateTime.MinValue))
                     {
                         schiffssuchDialog.Initets = (DateTime) ultraCalendarCombo1.Value;
                     }
@@ -78,8 +78,8 @@ namespace LanbeVia.GUI
 
                 if (ultraCalendarCombo2.Value != null)
                 {
-                    if (!((DateTime) ultraCalendarCombo2.Value).Equals(DateTime.MinValue) &&
-                        ultraCalendarCombo2.Value != DBNull.Value)
+                    if (ultraCalendarCombo2.Value != DBNull.Value &&
+                        !((DateTime) ultraCalendarCombo2.Value).Equals(DateTime.MinValue))
                     {
                         schiffssuchDialog.Initeta = (DateTime) ultraCalendarCombo2.Value;
                     }
