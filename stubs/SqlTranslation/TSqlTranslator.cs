@@ -11,6 +11,9 @@
 //   column = ''                         -> column::text = '' (SQL Server also compares a datetime with '')
 //   ORDER BY x DESC                     -> x DESC NULLS LAST (SQL Server sorts NULL lowest)
 //   LIKE                                -> ILIKE (SQL Server's default collation ignores case)
+//   UPDATE t SET t.a = x FROM t INNER JOIN u ON c [INNER JOIN ...] WHERE w
+//                                       -> UPDATE t SET a = x FROM u [INNER JOIN ...] WHERE (c) AND (w)
+//                                          (PostgreSQL names the target once and takes no table before a SET column)
 // GETDATE(), getdate() - n and boolean = 0/1 are functions and operators in db/schema.sql; a boolean compared with
 // 'True'/'False' is valid PostgreSQL as it stands.
 using System;
@@ -40,6 +43,7 @@ namespace SqlTranslation
             if (string.IsNullOrEmpty(sql))
                 return sql;
             List<Token> tokens = Tokenize(sql);
+            tokens = UpdateFrom(tokens);
             tokens = Rewrite(tokens);
             StringBuilder result = new StringBuilder(sql.Length + 16);
             foreach (Token t in tokens)
@@ -182,6 +186,60 @@ namespace SqlTranslation
             StringBuilder b = new StringBuilder();
             foreach (Token t in tokens) b.Append(t.Text);
             return b.ToString().Trim();
+        }
+
+        /// <summary>
+        /// UPDATE t SET t.a = x FROM t INNER JOIN u ON c ... WHERE w: the SET columns lose their table, u takes t's
+        /// place in FROM and c goes into the WHERE. Only inner joins, as in the program's SQL.
+        /// </summary>
+        private static List<Token> UpdateFrom(List<Token> t)
+        {
+            int update = Next(t, -1);
+            int target = Next(t, update);
+            int set = Next(t, target);
+            if (set >= t.Count || !t[update].Is("UPDATE") || t[target].Kind != Kind.Word || !t[set].Is("SET"))
+                return t;
+            // FROM, the end of the statement and the first WHERE at depth zero
+            int from = -1, where = -1, stop = t.Count, depth = 0;
+            for (int i = set; i < t.Count && stop == t.Count; i++)
+            {
+                if (t[i].IsPunct("(")) depth++;
+                else if (t[i].IsPunct(")")) depth--;
+                else if (depth == 0 && t[i].IsPunct(";")) stop = i;
+                else if (depth == 0 && from < 0 && t[i].Is("FROM")) from = i;
+                else if (depth == 0 && from > 0 && where < 0 && t[i].Is("WHERE")) where = i;
+            }
+            if (from < 0)
+                return t;
+            int table = Next(t, from);
+            int join = Next(t, table);
+            if (join < stop && t[join].Is("INNER")) join = Next(t, join);
+            if (join >= stop || !t[table].Is(t[target].Text) || !t[join].Is("JOIN"))
+                return t;
+            int first = Next(t, join), on = first;
+            while (on < stop && !t[on].Is("ON")) on++;
+            if (on >= stop)
+                return t;
+            int end = Next(t, on);
+            while (end < stop && end != where && !t[end].Is("INNER") && !t[end].Is("JOIN")) end++;
+
+            List<Token> output = new List<Token>(t.Count + 8);
+            for (int i = 0; i <= from; i++)
+            {
+                // t.a = -> a =
+                if (i > set && t[i].Is(t[target].Text) && t[i + 1].IsPunct(".") && Next(t, i + 2) < from && t[Next(t, i + 2)].IsPunct("="))
+                    i += 2;
+                output.Add(t[i]);
+            }
+            output.Add(new Token(Kind.Space, " "));
+            output.AddRange(t.GetRange(first, on - first));
+            output.AddRange(t.GetRange(end, (where < 0 ? stop : where) - end));
+            output.Add(new Token(Kind.Word, (where < 0 ? "" : " ") + "WHERE (" + Text(t.GetRange(on + 1, end - on - 1)) + ")"));
+            if (where > 0)
+                output.Add(new Token(Kind.Word, " AND (" + Text(t.GetRange(where + 1, stop - where - 1)) + ")"));
+            output.AddRange(t.GetRange(stop, t.Count - stop));
+            // The new WHERE is one token: read it again so that Rewrite sees its parts.
+            return Tokenize(string.Concat(output.ConvertAll(x => x.Text)));
         }
 
         private static List<Token> Rewrite(List<Token> t)

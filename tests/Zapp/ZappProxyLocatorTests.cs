@@ -98,6 +98,38 @@ namespace Tests.Zapp
             Assert.Equal("MSKU7654321", gefunden[1].ContainerNummer);
         }
 
+        // The cancellation of an AES order stores the action and the customs office chosen for an MRN on the
+        // order's AES positions with that MRN.
+        [Fact]
+        public void AesStornoWirdGespeichert()
+        {
+            ProxyLocator locator = Locator();
+            ZAPPAuftragkopf kopf = new ZAPPAuftragkopf();
+            kopf.IdMandant = Datenbank.MandantID;
+            kopf.IdStandort = Datenbank.StandortID;
+            kopf.AenderungVon = "test";
+            kopf = locator.getAuftragkopfProxy().SaveOrUpdate(kopf);
+            ZAPPAuftragposition pos = new ZAPPAuftragposition();
+            pos.IdAuftragkopf = kopf.Id;
+            pos.AenderungVon = "test";
+            pos = locator.GetAuftragpositionProxy().SaveOrUpdate(pos);
+            ZAPPAESPosition aes = new ZAPPAESPosition();
+            aes.IdAuftragsposition = pos.Id;
+            aes.MrnNummer = "26DE123456789012A1";
+            aes.AenderungVon = "test";
+            aes = locator.GetAESPositionProxy().SaveOrUpdate(aes);
+
+            ZAPPAESStorno storno = new ZAPPAESStorno();
+            storno.MrnNummer = aes.MrnNummer;
+            storno.StornoAktion = "WL";
+            storno.StornoWeiterleitungZollstelle = "DE004850";
+            locator.GetAESPositionProxy().updateAESStornoInfo(kopf.Id.ToString(), storno);
+
+            ZAPPAESPosition gelesen = locator.GetAESPositionProxy().FindById(aes.Id);
+            Assert.Equal("WL", gelesen.StornoAktion);
+            Assert.Equal("DE004850", gelesen.StornoWeiterleitungZollstelle);
+        }
+
         // A new PORTBASE order gets its first status NEW, which FindById reports as the order's status code.
         [Fact]
         public void NeuerPortbaseAuftragErhaeltStatusNew()
