@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BusinessLayer;
+using CORE_Base;
 using DTO;
 using Infragistics.Win.UltraWinSchedule;
 using Interfaces.Core;
@@ -26,6 +28,13 @@ namespace Tests.Auftraege
             string code = Guid.NewGuid().ToString("N").Substring(0, 3).ToUpper();
             BHTVerwaltungFassade.SpeichereLanbeViasartCodes(new LanbeViasartDTO(Guid.NewGuid().ToString(), code, "Plus",
                 DateTime.Now, "test", false, true, false, "ANL", true, false, "EI", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1)));
+
+            // a data folder of its own, without images
+            string daten = Path.Combine(Path.GetTempPath(), "sd" + Path.GetRandomFileName());
+            Directory.CreateDirectory(Path.Combine(daten, "icons", "22x22"));
+            DeploymentInfo.Instance().DataPath = daten;
+            PathInfo.setInstance(null);
+            PathInfo.Instance();
 
             LanbeViaskopfDTO kopf = new LanbeViaskopfDTO();
             kopf.Schiff_ets = new DateTime(1850, 1, 1);
