@@ -169,14 +169,7 @@ namespace Tests.Host
             PathInfo.Instance();
 
             // The missing images and the connection message are dialogs: closed as they show.
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is Benutzeranmeldung)).ToList())
-                    meldung.Close();
-            };
-            timer.Start();
+            Timer timer = MeldungenSchliessen();
             Benutzeranmeldung anmeldung = new Benutzeranmeldung();
             try
             {
@@ -260,14 +253,7 @@ namespace Tests.Host
             string sprache = GlobalConfig.Language.ActiveLanguage;
             File.WriteAllText(Path.Combine(Datenordner(), "config", "connection_settings.xml"), Profil("logistik_test"));
             // A missing login image is reported in a message box: closed as it shows.
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is Benutzeranmeldung)).ToList())
-                    meldung.Close();
-            };
-            timer.Start();
+            Timer timer = MeldungenSchliessen();
             Benutzeranmeldung anmeldung = new Benutzeranmeldung();
             try
             {
@@ -291,6 +277,20 @@ namespace Tests.Host
                 System.Threading.Thread.CurrentThread.CurrentUICulture = ui;
                 System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
             }
+        }
+
+        // Closes every other window (the login's messages) as it shows, until the timer is stopped.
+        private static Timer MeldungenSchliessen()
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is Benutzeranmeldung)).ToList())
+                    meldung.Close();
+            };
+            timer.Start();
+            return timer;
         }
 
         // A data folder with the folders the login and the forms read (config, styles, icons), without files.
