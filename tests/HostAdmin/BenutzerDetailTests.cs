@@ -1,7 +1,5 @@
 using System;
-using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
@@ -27,9 +25,8 @@ namespace Tests.HostAdmin
             IPrincipal vorher = Thread.CurrentPrincipal;
             Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("root"), new[] { "Root" });
             // Without icon files each missing image is reported in a message box; those are closed. The form icon is a
-            // file of the data folder, which the tests leave unset (as ZappGuiTests' Bilder does).
-            typeof(CORE_Util.CommonUtil).GetField("mivirexFormIcon", BindingFlags.NonPublic | BindingFlags.Static)
-                .SetValue(null, SystemIcons.Application);
+            // file of the data folder, which the tests leave unset: blank images stand in.
+            Tests.ZappGui.ZappGuiTests.Bilder();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 100;
             timer.Tick += delegate

@@ -1,10 +1,8 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BusinessLayer;
-using CORE_Base;
 using DTO;
 using Infragistics.Win.UltraWinSchedule;
 using Interfaces.Core;
@@ -16,8 +14,8 @@ using Xunit;
 namespace Tests.Auftraege
 {
     // An order opened without ship dates (stored as year 1850) shows empty ETS and ETA fields, which give DBNull; the
-    // ship search opens all the same.
-    [Collection("Fenster")]
+    // ship search opens all the same. Points the data folder elsewhere, so it runs alone with the other such tests.
+    [Collection("DataPath")]
     public class LanbeViaSchiffssucheTests
     {
         [Fact]
@@ -29,12 +27,8 @@ namespace Tests.Auftraege
             BHTVerwaltungFassade.SpeichereLanbeViasartCodes(new LanbeViasartDTO(Guid.NewGuid().ToString(), code, "Plus",
                 DateTime.Now, "test", false, true, false, "ANL", true, false, "EI", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1)));
 
-            // a data folder of its own, without images
-            string daten = Path.Combine(Path.GetTempPath(), "sd" + Path.GetRandomFileName());
-            Directory.CreateDirectory(Path.Combine(daten, "icons", "22x22"));
-            DeploymentInfo.Instance().DataPath = daten;
-            PathInfo.setInstance(null);
-            PathInfo.Instance();
+            // a data folder of its own
+            Tests.Plugins.CynoRexTests.DatenordnerMitIcons();
 
             LanbeViaskopfDTO kopf = new LanbeViaskopfDTO();
             kopf.Schiff_ets = new DateTime(1850, 1, 1);

@@ -185,7 +185,7 @@ namespace Tests.ZappGui
         }
 
         // The form icon and the warning signs come from the data folder; blank images stand in for the files.
-        private static void Bilder()
+        internal static void Bilder()
         {
             Type util = typeof(CORE_Util.CommonUtil);
             util.GetField("mivirexFormIcon", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, SystemIcons.Application);
