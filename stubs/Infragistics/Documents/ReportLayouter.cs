@@ -51,7 +51,8 @@ namespace Infragistics.Documents.Reports.Rendering
         }
 
         /// <summary>A printer page is drawn in points: Mono's printer graphics put text off the page under a scale
-        /// transform (and its preview bitmaps draw point-sized text too small, so they keep the transform).</summary>
+        /// transform (and its preview bitmaps draw point-sized text too small, so they keep the transform). Fonts are
+        /// in world units there too, as Mono's printer graphics draw point-sized fonts 96/72 too large.</summary>
         public void Draw(System.Drawing.Graphics g, bool printer)
         {
             System.Drawing.Drawing2D.GraphicsState state = g.Save();
@@ -64,7 +65,7 @@ namespace Infragistics.Documents.Reports.Rendering
                     using (System.Drawing.Pen pen = new System.Drawing.Pen(l.Color, l.Width))
                         g.DrawLine(pen, l.X1, l.Y1, l.X2, l.Y2);
                 foreach (TextItem t in Texts)
-                    using (Font font = Measure.MakeFont(t.FontName, t.Size, t.Bold, t.Underline, printer ? GraphicsUnit.Point : GraphicsUnit.World))
+                    using (Font font = Measure.MakeFont(t.FontName, t.Size, t.Bold, t.Underline))
                     using (SolidBrush brush = new SolidBrush(t.Color))
                         g.DrawString(t.Text, font, brush, t.X, t.Y, StringFormat.GenericTypographic);
             }
@@ -97,10 +98,10 @@ namespace Infragistics.Documents.Reports.Rendering
             return g;
         }
 
-        public static Font MakeFont(string name, float size, bool bold, bool underline, GraphicsUnit unit = GraphicsUnit.World)
+        public static Font MakeFont(string name, float size, bool bold, bool underline)
         {
             FontStyle style = (bold ? FontStyle.Bold : FontStyle.Regular) | (underline ? FontStyle.Underline : FontStyle.Regular);
-            return new Font(string.IsNullOrEmpty(name) ? "Arial" : name, size <= 0 ? 10f : size, style, unit);
+            return new Font(string.IsNullOrEmpty(name) ? "Arial" : name, size <= 0 ? 10f : size, style, GraphicsUnit.World);
         }
 
         public static float Width(string text, RFont font)

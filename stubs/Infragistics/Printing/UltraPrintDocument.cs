@@ -66,14 +66,22 @@ namespace Infragistics.Win.Printing
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
             pageNumber++;
-            SeiteFuerDrucker = PrintController == null || !PrintController.IsPreview;
+            bool printer = PrintController == null || !PrintController.IsPreview;
+            SeiteFuerDrucker = printer;
             try { base.OnPrintPage(e); }
             finally { SeiteFuerDrucker = false; }
             Color color = appearance.ForeColor.IsEmpty ? Color.Black : appearance.ForeColor;
             // Header and footer sit at the top and bottom edge of the page, inside its margins and padding (1/100 inch).
+            // A printer's graphics draw in points, so there they are scaled to 72/100 (text too, as in the preview).
             Rectangle p = e.PageBounds;
             Rectangle bounds = Rectangle.FromLTRB(p.Left + page.Margins.Left + page.Padding.Left, p.Top + page.Margins.Top + page.Padding.Top,
                 p.Right - page.Margins.Right - page.Padding.Right, p.Bottom - page.Margins.Bottom - page.Padding.Bottom);
+            System.Drawing.Drawing2D.GraphicsState state = e.Graphics.Save();
+            if (printer)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
             using (Font font = new Font("Arial", 8f))
             using (Brush brush = new SolidBrush(color))
             {
@@ -83,6 +91,7 @@ namespace Infragistics.Win.Printing
                 Row(e.Graphics, font, brush, bounds, bounds.Bottom - lineHeight - 2,
                     swap ? footer.TextRight : footer.TextLeft, footer.TextCenter, swap ? footer.TextLeft : footer.TextRight);
             }
+            e.Graphics.Restore(state);
         }
 
         private void Row(Graphics g, Font font, Brush brush, Rectangle bounds, float y, string left, string center, string right)

@@ -12,6 +12,9 @@ namespace Infragistics.Win.Printing
     {
         public UltraPrintPreviewDialog()
         {
+            // Opens centred at two thirds of the screen's width and nine tenths of its height, so a page can be read.
+            StartPosition = FormStartPosition.CenterScreen;
+            Size = new System.Drawing.Size(Screen.PrimaryScreen.WorkingArea.Width * 2 / 3, Screen.PrimaryScreen.WorkingArea.Height * 9 / 10);
             foreach (Control c in Controls)
                 if (c is ToolBar) ((ToolBar)c).ButtonClick += ToolBar_ButtonClick;
         }
