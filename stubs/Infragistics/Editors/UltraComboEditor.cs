@@ -138,6 +138,7 @@ namespace Infragistics.Win.UltraWinEditors
                 foreach (ValueListItem item in items) base.Items.Add(item);
                 EndUpdate();
                 if (selected != null && items.Contains(selected)) base.SelectedIndex = base.Items.IndexOf(selected);
+                else if (selected != null) Text = string.Empty;
                 else if (dropDownStyle != Infragistics.Win.DropDownStyle.DropDownList && selected == null && Text != text) Text = text;
             }
             finally { syncing = false; }
