@@ -19,6 +19,8 @@ namespace Infragistics.Win
         private object lastValue;
         private object emptyValue;
         private static readonly MethodInfo EndDateEdit = typeof(DateTimePicker).GetMethod("EndDateEdit", BindingFlags.NonPublic | BindingFlags.Instance);
+        private static readonly MethodInfo SelectedPart = typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", BindingFlags.NonPublic | BindingFlags.Instance);
+        private static readonly FieldInfo EditingPart = typeof(DateTimePicker).GetField("editing_part_index", BindingFlags.NonPublic | BindingFlags.Instance);
 
         protected DateEditorBase()
         {
@@ -148,7 +150,17 @@ namespace Infragistics.Win
                 CheckValueChanged();
                 base.OnKeyDown(new KeyEventArgs(Keys.Right));
             }
+            // Mono keeps every digit in the selected part (a filled part starts over) and drops the separator: typing
+            // the date separator after digits, or filling a part, moves on to the next part (not past the last one).
+            int part = SelectedPart == null || EditingPart == null ? -1 : (int)SelectedPart.Invoke(this, null);
             base.OnKeyPress(e);
+            if (part < 0) return;
+            bool editing = (int)EditingPart.GetValue(this) >= 0;
+            if (e.KeyChar.ToString() == DateTimeFormatInfo.GetInstance(Culture).DateSeparator ? editing : char.IsDigit(e.KeyChar) && !editing)
+            {
+                base.OnKeyDown(new KeyEventArgs(Keys.Right));
+                if ((int)SelectedPart.Invoke(this, null) < part) base.OnKeyDown(new KeyEventArgs(Keys.Left));
+            }
         }
 
         private void CheckValueChanged()
