@@ -42,10 +42,10 @@ namespace LanbeVia.GUI
 			dto.Kfz_fahrgestell_nr = utxtFahrgestellNr.Text;
 			dto.VerpackungsCode = ucmbVerpackung.Value as string;
 			dto.WarenartCode = ucmbWarencode.Value == null ? null : ucmbWarencode.Value.ToString();
-			dto.USPCode = ucmbUSPCode.Value as string;
-			dto.UmschlaghinweisCode1 = ucmbUmschlagHinweis1.Value as string;
-			dto.UmschlaghinweisCode2 = ucmbUmschlagHinweis2.Value as string;
-			dto.UmschlaghinweisCode3 = ucmbUmschlagHinweis3.Value as string;
+			dto.USPCode = ucmbUSPCode.Value as string ?? String.Empty;
+			dto.UmschlaghinweisCode1 = ucmbUmschlagHinweis1.Value as string ?? String.Empty;
+			dto.UmschlaghinweisCode2 = ucmbUmschlagHinweis2.Value as string ?? String.Empty;
+			dto.UmschlaghinweisCode3 = ucmbUmschlagHinweis3.Value as string ?? String.Empty;
 
 			currentLanbeViaspositionDTO = dto;
 		}
