@@ -120,7 +120,7 @@ namespace LanbeVia.GUI
 		}
 
 		/// <summary>
-		/// Speichert die Position. Eine neue Position bekommt ID, Auftragskopf und Anlagedaten;
+		/// Speichert die Position. Eine neue Position bekommt ID, Auftragskopf, Auftragsnummer und Anlagedaten;
 		/// die Positionsnummer vergibt die Datenschicht.
 		/// </summary>
 		private bool speichereAuftragPos()
@@ -136,6 +136,7 @@ namespace LanbeVia.GUI
 				currentLanbeViaspositionDTO.AnlageAm = DateTime.Now;
 			}
 			currentLanbeViaspositionDTO.AuftragkopfID = auftragkopfID;
+			currentLanbeViaspositionDTO.AuftragNr = currentLanbeViaskopfDTO.AuftragNr;
 			currentLanbeViaspositionDTO.AenderungVon = angemeldeterBenutzerDTO.Vorname + " " + angemeldeterBenutzerDTO.Nachname;
 
 			BHTVerwaltungFassade.SpeichereAuftragsposition(currentLanbeViaspositionDTO);

@@ -95,7 +95,7 @@ namespace LanbeVia.GUI
 			return ok;
 		}
 		/// <summary>
-		/// Speichert die Position. Eine neue Position bekommt ID, Auftragskopf und Anlagedaten;
+		/// Speichert die Position. Eine neue Position bekommt ID, Auftragskopf, Auftragsnummer und Anlagedaten;
 		/// die Positionsnummer vergibt die Datenschicht.
 		/// </summary>
 		protected bool speichereAuftragPos()
@@ -111,6 +111,7 @@ namespace LanbeVia.GUI
 				currentLanbeViaspositionDTO.AnlageAm = DateTime.Now;
 			}
 			currentLanbeViaspositionDTO.AuftragkopfID = auftragkopfID;
+			currentLanbeViaspositionDTO.AuftragNr = currentLanbeViaskopfDTO.AuftragNr;
 			currentLanbeViaspositionDTO.AenderungVon = angemeldeterBenutzerDTO.Vorname + " " + angemeldeterBenutzerDTO.Nachname;
 
 			BHTVerwaltungFassade.SpeichereAuftragsposition(currentLanbeViaspositionDTO);
