@@ -11,6 +11,7 @@
 //   column = ''                         -> column::text = '' (SQL Server also compares a datetime with '')
 //   ORDER BY x DESC                     -> x DESC NULLS LAST (SQL Server sorts NULL lowest)
 //   LIKE                                -> ILIKE (SQL Server's default collation ignores case)
+//   1AND (a keyword right after a number) -> 1 AND
 //   UPDATE t SET t.a = x FROM t INNER JOIN u ON c [INNER JOIN ...] WHERE w
 //                                       -> UPDATE t SET a = x FROM u [INNER JOIN ...] WHERE (c) AND (w)
 //                                          (PostgreSQL names the target once and takes no table before a SET column)
@@ -20,6 +21,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace SqlTranslation
 {
@@ -97,7 +99,17 @@ namespace SqlTranslation
                 else if (char.IsDigit(c))
                 {
                     while (i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '.')) i++;
-                    tokens.Add(new Token(Kind.Number, s.Substring(start, i - start)));
+                    // "1AND": SQL Server reads a keyword written right after a number apart from it, PostgreSQL
+                    // needs a space; an exponent ("1e5", "1E-05") stays part of the number.
+                    Match keyword = Regex.Match(s.Substring(start, i - start), "^([0-9.]+)([A-Za-z]+)$");
+                    if (keyword.Success && !Regex.IsMatch(keyword.Groups[2].Value, "^[eE]$"))
+                    {
+                        tokens.Add(new Token(Kind.Number, keyword.Groups[1].Value));
+                        tokens.Add(new Token(Kind.Space, " "));
+                        i = start + keyword.Groups[1].Length;
+                    }
+                    else
+                        tokens.Add(new Token(Kind.Number, s.Substring(start, i - start)));
                 }
                 else if (char.IsLetter(c) || c == '_' || c == '@' || c == '#' || c == ':' && i + 1 < s.Length && char.IsLetter(s[i + 1]))
                 {
