@@ -1843,10 +1843,14 @@ CREATE FUNCTION IXLERIA_Restmengen(varchar) RETURNS TABLE (Auftragpos_ID varchar
     WHERE k.MandantID = $1 AND k.Archiviert IS NOT TRUE AND p.Archiviert IS NOT TRUE
     GROUP BY p.Auftragpos_ID, p.Auftrag_Nr, p.Position_Nr, p.Anzahl, p.Container_Gewicht_Netto $$;
 
--- Positions that still hold something, with their order's client, site and numbers.
+-- Positions that still hold something, with their order's client, site and numbers, their description, totals and
+-- remainder; Position_Anzahl and Position_Gewicht are the text the follow-up positions picker (BHTFolgeauftragPositionen)
+-- fills with the part it takes over.
 CREATE VIEW BHT_Auftragspositionen_Restbestand_mit_Menge AS
     SELECT p.Auftragpos_ID, p.Auftragkopf_ID, p.Position_Nr, p.Auftrag_Nr, k.Kopf_Nr, k.MandantID, k.StandortID,
-           k.BenutzerID, k.vorlage, p.Anlage_am, r.Rest_Anzahl, r.Rest_Gewicht
+           k.BenutzerID, k.vorlage, p.Anlage_am, r.Rest_Anzahl, r.Rest_Gewicht,
+           COALESCE(p.Inhaltsbeschreibung, '') AS Inhaltsbeschreibung, r.Gesamt_Anzahl, r.Gesamt_Gewicht,
+           '0'::varchar AS Position_Anzahl, '0'::varchar AS Position_Gewicht
     FROM BHT_Auftragsposition p
     JOIN BHT_Auftragskopf k ON k.ID = p.Auftragkopf_ID
     JOIN LATERAL fn_Restmengen(k.MandantID) r ON r.Auftragpos_ID = p.Auftragpos_ID
