@@ -29,7 +29,7 @@ namespace LanbeVia.GUI {
 		/// <summary>Name der SQL-View mit denen die Auftragspositionen abgefragt werden</summary>
 		private const String BHT_AUFTRAGSPOSITIONEN_RESTBESTAND_MIT_MENGE_VIEW_NAME = "BHT_Auftragspositionen_Restbestand_mit_Menge";
 		/// <summary>Alle anderen Tabellen sind in Apos enthalten</summary>
-		private const String AUFTRAGSPOSITION_TABELLEN_NAME = "BHT_Auftragsposition";
+		private const String AUFTRAGSPOSITION_TABELLEN_NAME = "LANRIREN_Auftragsposition";
 		#endregion
 		#region Members
 		private Infragistics.Win.Misc.UltraGroupBox ugrpFolgeauftragPos;
