@@ -1,0 +1,103 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BusinessLayer;
+using DTO;
+using Infragistics.Win.UltraWinGrid;
+using LanbeVia.GUI;
+using Tests.Data;
+using VELRALIN;
+using Xunit;
+
+namespace Tests.Auftraege
+{
+    // A KONV order's goods positions, saved through the position form, are offered to the order's next head: the
+    // follow-up positions picker (BHTFolgeauftragPositionen) of head 002 lists head 001's positions with their
+    // description, total and remainder.
+    [Collection("Fenster")]
+    public class LanbeViaFolgeauftragTests
+    {
+        [Fact]
+        public void FolgeauftragPositionenZeigenDieWarenpositionenDesErstenKopfesMitRest()
+        {
+            Datenbank.Verbinden();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            // Missing images are reported in message boxes; they are closed as they show.
+            Tests.ZappGui.ZappGuiTests.Bilder();
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>()
+                    .Where(f => !(f is LanbeViaPositionKonventionellReiter) && !(f is BHTFolgeauftragPositionen)).ToList())
+                    meldung.Close();
+            };
+            timer.Start();
+            try
+            {
+                BenutzerDTO benutzer = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                LanbeViaskopfDTO kopf = new LanbeViaskopfDTO();
+                kopf.Id = Guid.NewGuid().ToString(); kopf.KopfNr = "001"; kopf.Auftragsart = "100";
+                kopf.MandantID = Datenbank.MandantID; kopf.StandortID = Datenbank.StandortID;
+                kopf.Auftragsvariante = "KONV"; kopf.Warenrichtung = "E";
+                BHTVerwaltungFassade.SpeichereAuftragskopf(kopf);
+                warenposition(kopf, benutzer, 10, 1000, "Maschinenteile");
+                warenposition(kopf, benutzer, 4, 200, "Ersatzteile");
+
+                // the order's next head, as sending head 001 with a follow-up order type makes it
+                LanbeViaskopfDTO folgekopf = new LanbeViaskopfDTO();
+                folgekopf.Id = Guid.NewGuid().ToString(); folgekopf.KopfNr = "002"; folgekopf.Auftragsart = "101";
+                folgekopf.Ref_ID = kopf.Ref_ID; folgekopf.AuftragNr = kopf.AuftragNr;
+                folgekopf.MandantID = Datenbank.MandantID; folgekopf.StandortID = Datenbank.StandortID;
+                folgekopf.Auftragsvariante = "KONV"; folgekopf.Warenrichtung = "E";
+                BHTVerwaltungFassade.SpeichereAuftragskopf(folgekopf);
+
+                using (BHTFolgeauftragPositionen auswahl = new BHTFolgeauftragPositionen())
+                {
+                    auswahl.AngemeldeterBenutzerDTO = benutzer;
+                    auswahl.CurrentLanbeViaskopfDTO = folgekopf;
+                    auswahl.IstAendernErlaubt = true;
+                    auswahl.Show();
+                    UltraGrid positionen = (UltraGrid)auswahl.Controls.Find("ugridKonvPositionen", true).Single();
+                    Assert.Equal(new[] { "Maschinenteile 10/10 1000", "Ersatzteile 4/4 200" }, positionen.Rows.Cast<UltraGridRow>()
+                        .Select(r => r.Cells["Inhaltsbeschreibung"].Value + " " + r.Cells["Rest_Anzahl"].Value + "/"
+                            + r.Cells["Gesamt_Anzahl"].Value + " " + r.Cells["Rest_Gewicht"].Value));
+                }
+            }
+            finally
+            {
+                timer.Stop();
+            }
+        }
+
+        // A goods position as the order form's goods button enters it: the position form, filled and saved and closed.
+        private static void warenposition(LanbeViaskopfDTO kopf, BenutzerDTO benutzer, int anzahl, int gewicht, string inhalt)
+        {
+            using (LanbeViaPositionKonventionellReiter form = new LanbeViaPositionKonventionellReiter())
+            {
+                form.CurrentLanbeViaspositionDTO = new LanbeViaspositionDTO();
+                form.Newdata = true;
+                form.IstAendernErlaubt = true;
+                form.CurrentLanbeViaskopfDTO = kopf;
+                form.Warenrichtungscode = "E";
+                form.AuftragkopfID = kopf.Id;
+                form.AngemeldeterBenutzerDTO = benutzer;
+                form.Show();
+                form.Controls.Find("umskAnzahl", true).Single().Text = anzahl.ToString();
+                form.Controls.Find("umskNetto", true).Single().Text = gewicht.ToString();
+                ((UltraCombo)form.Controls.Find("ucmbVerpackung", true).Single()).Value = "KI";
+                ((UltraCombo)form.Controls.Find("ucmbWarencode", true).Single()).Value = "8437";
+                form.Controls.Find("utxtInhaltsbeschreibung", true).Single().Text = inhalt;
+                Werkzeug(form, "SPEICHERSCHLIESSEN").PerformClick();
+            }
+        }
+
+        private static ToolStripItem Werkzeug(Control control, string key)
+        {
+            ToolStrip strip = control as ToolStrip;
+            if (strip != null && strip.Items.ContainsKey(key))
+                return strip.Items[key];
+            return control.Controls.Cast<Control>().Select(c => Werkzeug(c, key)).FirstOrDefault(i => i != null);
+        }
+    }
+}
