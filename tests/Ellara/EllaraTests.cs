@@ -44,6 +44,18 @@ namespace Tests.Ellara
             Assert.DoesNotContain(kopf.Id, LanbeViaskopfDAO.getLanbeViaKopfIDLoeschList(5, 30));
         }
 
+        // A keyword written right after a number, as the follow-up positions picker writes its condition
+        // ("WHERE Auftrag_Nr = 1AND Kopf_Nr < '002'"), stands apart from the number, as SQL Server reads it.
+        [Fact]
+        public void SchluesselwortDirektNachEinerZahl()
+        {
+            LanbeViaskopfDTO kopf = NeuerAuftrag();
+            NeuePosition(kopf, "MSCU1234565");
+            DataTable positionen = DataAccessLayer.CoreDAO.GetDataset("SELECT * FROM BHT_Auftragsposition WHERE Auftrag_Nr = "
+                + kopf.AuftragNr + "AND Auftragkopf_ID = '" + kopf.Id + "' ORDER BY Position_Nr").Tables[0];
+            Assert.Equal("MSCU1234565", Assert.Single(positionen.Rows.Cast<DataRow>())["Container_Nr"]);
+        }
+
         private static LanbeViaspositionDTO NeuePosition(LanbeViaskopfDTO kopf, string containerNr)
         {
             LanbeViaspositionDTO position = new LanbeViaspositionDTO(Guid.NewGuid().ToString(), DateTime.Now, "test");
