@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
 using BusinessLayer;
+using CORE_ContactDataPanel;
 using DTO;
 using Infragistics.Win.UltraWinEditors;
 using PresentationLayer.GUI;
@@ -13,7 +15,8 @@ using Xunit;
 namespace Tests.HostAdmin
 {
     // J3 (users): Neu in the user form after a save empties the form for the next user; refilling the tenant combo
-    // runs its handler on the new selection only.
+    // runs its handler on the new selection only. Issue 38: saving the user made after Neu leaves the phone numbers
+    // of the user shown before in place.
     [Collection("Fenster")]
     public class BenutzerDetailTests
     {
@@ -63,6 +66,62 @@ namespace Tests.HostAdmin
                 timer.Stop();
                 Thread.CurrentPrincipal = vorher;
             }
+        }
+
+        [Fact]
+        public void NeuLaesstDieTelefonnummerDesVorigenBenutzers()
+        {
+            Datenbank.Verbinden();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            IPrincipal vorher = Thread.CurrentPrincipal;
+            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("root"), new[] { "Root" });
+            Tests.ZappGui.ZappGuiTests.Bilder();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is BenutzerDetailAnsicht)).ToList())
+                    meldung.Close();
+            };
+            timer.Start();
+            string kennung = Guid.NewGuid().ToString().Substring(0, 8);
+            try
+            {
+                using (BenutzerDetailAnsicht form = new BenutzerDetailAnsicht())
+                {
+                    // as the user list opens Neu
+                    form.CurrentBenutzerDetailsDTO = new BenutzerDTO();
+                    form.CurrentBenutzerDetailsDTO.SprachID = BenutzerVerwaltungFassade.GetSprache("de");
+                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                    form.CurrentMainToolbarMandantID = Datenbank.MandantID;
+                    form.Show();
+                    foreach (string feld in new[] { "utxtLogin", "utxtVorname", "utxtNachname", "utxtPasswort", "utxtPasswortBe" })
+                        form.Controls.Find(feld, true)[0].Text = "a" + kennung;
+                    Kontaktdaten(form).PhoneNumbers = new List<PhoneNumber> { new PhoneNumber { CountryCode = "0049", CityCode = "40", PersonalCode = "123456" } };
+                    Werkzeug(form, "SPEICHER").PerformClick();
+                    string benutzerA = BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin("a" + kennung).ID;
+                    Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
+
+                    Werkzeug(form, "NEU").PerformClick();
+                    foreach (string feld in new[] { "utxtLogin", "utxtVorname", "utxtNachname", "utxtPasswort", "utxtPasswortBe" })
+                        form.Controls.Find(feld, true)[0].Text = "b" + kennung;
+                    Werkzeug(form, "SPEICHER").PerformClick();
+                    Assert.NotNull(BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin("b" + kennung));
+
+                    PhoneNumberBenutzerZuordnungDTO zuordnung = Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
+                    Assert.Equal("123456", Assert.Single(BenutzerVerwaltungFassade.GetPhoneNumberDTO("id", zuordnung.Id_PhoneNumber)).PersonalCode);
+                }
+            }
+            finally
+            {
+                timer.Stop();
+                Thread.CurrentPrincipal = vorher;
+            }
+        }
+
+        private static ContactDataPanel Kontaktdaten(Control control)
+        {
+            return control as ContactDataPanel ?? control.Controls.Cast<Control>().Select(Kontaktdaten).FirstOrDefault(p => p != null);
         }
 
         private static ToolStripItem Werkzeug(Control control, string key)

@@ -1325,7 +1325,7 @@ namespace PresentationLayer.GUI
 
 			CommonUtil.SetIcons(ultraToolbarsManager1);
 
-			currentBenutzerDetailsDTO.BenutzerAbteilungen = getAbteilungBenutzerZuweisung();
+			generateCurrentDTO();
 			dbBenutzerDetailsDTO = (BenutzerDTO)ObjectUtil.GetDTOKopie(currentBenutzerDetailsDTO);
 			dbBenutzerStandortModulDTO = (BenutzerStandortModulDTO)ObjectUtil.GetDTOKopie(currentBenutzerStandortModulDTO);
 
@@ -1352,7 +1352,14 @@ namespace PresentationLayer.GUI
                 case "NEU":
                     currentBenutzerDetailsDTO = new BenutzerDTO();
                     currentBenutzerDetailsDTO.SprachID = BenutzerVerwaltungFassade.GetSprache("de");
+                    m_initial_messengerRefs.Clear();
+                    m_initial_phoneNumberRefs.Clear();
+                    m_mapMZ.Clear();
+                    m_mapPZ.Clear();
                     fuelleElemente();
+                    generateCurrentDTO();
+                    dbBenutzerDetailsDTO = (BenutzerDTO)ObjectUtil.GetDTOKopie(currentBenutzerDetailsDTO);
+                    dbBenutzerStandortModulDTO = (BenutzerStandortModulDTO)ObjectUtil.GetDTOKopie(currentBenutzerStandortModulDTO);
                     break;
                 case "ABBRECHEN":
                     this.Close();
