@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Principal;
+using System.Threading;
+using System.Windows.Forms;
+using BusinessLayer;
+using DTO;
+using PresentationLayer.GUI;
+using Tests.Data;
+using Xunit;
+
+namespace Tests.HostLizenz
+{
+    // Issue 38: Neu in the licence form empties it for the next licence.
+    [Collection("Fenster")]
+    public class LizenzDetailTests
+    {
+        [Fact]
+        public void NeuLeertDasFormular()
+        {
+            Datenbank.Verbinden();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            IPrincipal vorher = Thread.CurrentPrincipal;
+            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("root"), new[] { "Root" });
+            Tests.ZappGui.ZappGuiTests.Bilder();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is LizenzDetailAnsicht)).ToList())
+                    meldung.Close();
+            };
+            timer.Start();
+            DateTime jetzt = DateTime.Now;
+            LizenzDTO lizenz = new LizenzDTO(Guid.NewGuid().ToString(), "Lizenz" + Guid.NewGuid().ToString().Substring(0, 8), false,
+                new DateTime(9999, 12, 31, 23, 59, 59), "", "Test", jetzt, "Test", jetzt, Datenbank.StandortID, Datenbank.MandantID,
+                new Lizenz_ModulDTO[0]);
+            BenutzerVerwaltungFassade.SpeichereLizenz(lizenz);
+            try
+            {
+                using (LizenzDetailAnsicht form = new LizenzDetailAnsicht())
+                {
+                    // as the licence list opens a licence
+                    form.CurrentLizenzDetailsDTO = lizenz;
+                    form.MandantenListe = new List<MandantDTO> { new MandantDTO(Datenbank.MandantID, "Mandant", "1", false, jetzt, "Test") };
+                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                    form.Show();
+                    Assert.Equal(lizenz.Name, form.Controls.Find("utxtLizenz", true)[0].Text);
+
+                    // the tool the user sees as Neu
+                    Werkzeug(form, "Neu").PerformClick();
+
+                    Assert.Equal("", form.Controls.Find("utxtLizenz", true)[0].Text);
+                }
+            }
+            finally
+            {
+                timer.Stop();
+                Thread.CurrentPrincipal = vorher;
+            }
+        }
+
+        private static ToolStripItem Werkzeug(Control control, string text)
+        {
+            ToolStrip strip = control as ToolStrip;
+            ToolStripItem item = strip == null ? null : strip.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text);
+            return item ?? control.Controls.Cast<Control>().Select(c => Werkzeug(c, text)).FirstOrDefault(i => i != null);
+        }
+    }
+}
