@@ -23,34 +23,12 @@ namespace Tests.HostAdmin
         [Fact]
         public void NeuNachDemSpeichern()
         {
-            Datenbank.Verbinden();
-            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
-            IPrincipal vorher = Thread.CurrentPrincipal;
-            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("root"), new[] { "Root" });
-            // Without icon files each missing image is reported in a message box; those are closed. The form icon is a
-            // file of the data folder, which the tests leave unset: blank images stand in.
-            Tests.ZappGui.ZappGuiTests.Bilder();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is BenutzerDetailAnsicht)).ToList())
-                    meldung.Close();
-            };
-            timer.Start();
             string login = "neu" + Guid.NewGuid().ToString().Substring(0, 8);
-            try
+            AlsRoot<BenutzerDetailAnsicht>(delegate
             {
-                using (BenutzerDetailAnsicht form = new BenutzerDetailAnsicht())
+                using (BenutzerDetailAnsicht form = NeuerBenutzer())
                 {
-                    // as the user list opens Neu
-                    form.CurrentBenutzerDetailsDTO = new BenutzerDTO();
-                    form.CurrentBenutzerDetailsDTO.SprachID = BenutzerVerwaltungFassade.GetSprache("de");
-                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
-                    form.CurrentMainToolbarMandantID = Datenbank.MandantID;
-                    form.Show();
-                    foreach (string feld in new[] { "utxtLogin", "utxtVorname", "utxtNachname", "utxtPasswort", "utxtPasswortBe" })
-                        form.Controls.Find(feld, true)[0].Text = login;
+                    Ausfuellen(form, login);
                     Werkzeug(form, "SPEICHER").PerformClick();
                     Assert.NotNull(BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin(login));
 
@@ -60,16 +38,38 @@ namespace Tests.HostAdmin
                     Assert.NotNull(((UltraComboEditor)form.Controls.Find("ucmbMandant", true)[0]).SelectedItem);
                     Assert.NotNull(((UltraComboEditor)form.Controls.Find("ucmbStandort", true)[0]).SelectedItem);
                 }
-            }
-            finally
-            {
-                timer.Stop();
-                Thread.CurrentPrincipal = vorher;
-            }
+            });
         }
 
         [Fact]
         public void NeuLaesstDieTelefonnummerDesVorigenBenutzers()
+        {
+            string kennung = Guid.NewGuid().ToString().Substring(0, 8);
+            AlsRoot<BenutzerDetailAnsicht>(delegate
+            {
+                using (BenutzerDetailAnsicht form = NeuerBenutzer())
+                {
+                    Ausfuellen(form, "a" + kennung);
+                    Kontaktdaten(form).PhoneNumbers = new List<PhoneNumber> { new PhoneNumber { CountryCode = "0049", CityCode = "40", PersonalCode = "123456" } };
+                    Werkzeug(form, "SPEICHER").PerformClick();
+                    string benutzerA = BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin("a" + kennung).ID;
+                    Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
+
+                    Werkzeug(form, "NEU").PerformClick();
+                    Ausfuellen(form, "b" + kennung);
+                    Werkzeug(form, "SPEICHER").PerformClick();
+                    Assert.NotNull(BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin("b" + kennung));
+
+                    PhoneNumberBenutzerZuordnungDTO zuordnung = Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
+                    Assert.Equal("123456", Assert.Single(BenutzerVerwaltungFassade.GetPhoneNumberDTO("id", zuordnung.Id_PhoneNumber)).PersonalCode);
+                }
+            });
+        }
+
+        /// <summary>Connects, signs in as Root and runs the steps while every form other than a T (the messages) is
+        /// closed. Without icon files each missing image is reported in a message box; the form icon is a file of the
+        /// data folder, which the tests leave unset: blank images stand in.</summary>
+        internal static void AlsRoot<T>(Action schritte) where T : Form
         {
             Datenbank.Verbinden();
             BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
@@ -80,43 +80,34 @@ namespace Tests.HostAdmin
             timer.Interval = 100;
             timer.Tick += delegate
             {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is BenutzerDetailAnsicht)).ToList())
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is T)).ToList())
                     meldung.Close();
             };
             timer.Start();
-            string kennung = Guid.NewGuid().ToString().Substring(0, 8);
-            try
-            {
-                using (BenutzerDetailAnsicht form = new BenutzerDetailAnsicht())
-                {
-                    // as the user list opens Neu
-                    form.CurrentBenutzerDetailsDTO = new BenutzerDTO();
-                    form.CurrentBenutzerDetailsDTO.SprachID = BenutzerVerwaltungFassade.GetSprache("de");
-                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
-                    form.CurrentMainToolbarMandantID = Datenbank.MandantID;
-                    form.Show();
-                    foreach (string feld in new[] { "utxtLogin", "utxtVorname", "utxtNachname", "utxtPasswort", "utxtPasswortBe" })
-                        form.Controls.Find(feld, true)[0].Text = "a" + kennung;
-                    Kontaktdaten(form).PhoneNumbers = new List<PhoneNumber> { new PhoneNumber { CountryCode = "0049", CityCode = "40", PersonalCode = "123456" } };
-                    Werkzeug(form, "SPEICHER").PerformClick();
-                    string benutzerA = BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin("a" + kennung).ID;
-                    Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
-
-                    Werkzeug(form, "NEU").PerformClick();
-                    foreach (string feld in new[] { "utxtLogin", "utxtVorname", "utxtNachname", "utxtPasswort", "utxtPasswortBe" })
-                        form.Controls.Find(feld, true)[0].Text = "b" + kennung;
-                    Werkzeug(form, "SPEICHER").PerformClick();
-                    Assert.NotNull(BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin("b" + kennung));
-
-                    PhoneNumberBenutzerZuordnungDTO zuordnung = Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
-                    Assert.Equal("123456", Assert.Single(BenutzerVerwaltungFassade.GetPhoneNumberDTO("id", zuordnung.Id_PhoneNumber)).PersonalCode);
-                }
-            }
+            try { schritte(); }
             finally
             {
                 timer.Stop();
                 Thread.CurrentPrincipal = vorher;
             }
+        }
+
+        // as the user list opens Neu
+        private static BenutzerDetailAnsicht NeuerBenutzer()
+        {
+            BenutzerDetailAnsicht form = new BenutzerDetailAnsicht();
+            form.CurrentBenutzerDetailsDTO = new BenutzerDTO();
+            form.CurrentBenutzerDetailsDTO.SprachID = BenutzerVerwaltungFassade.GetSprache("de");
+            form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+            form.CurrentMainToolbarMandantID = Datenbank.MandantID;
+            form.Show();
+            return form;
+        }
+
+        private static void Ausfuellen(BenutzerDetailAnsicht form, string text)
+        {
+            foreach (string feld in new[] { "utxtLogin", "utxtVorname", "utxtNachname", "utxtPasswort", "utxtPasswortBe" })
+                form.Controls.Find(feld, true)[0].Text = text;
         }
 
         private static ContactDataPanel Kontaktdaten(Control control)

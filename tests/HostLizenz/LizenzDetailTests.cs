@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Principal;
-using System.Threading;
 using System.Windows.Forms;
 using BusinessLayer;
 using DTO;
@@ -19,26 +17,13 @@ namespace Tests.HostLizenz
         [Fact]
         public void NeuLeertDasFormular()
         {
-            Datenbank.Verbinden();
-            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
-            IPrincipal vorher = Thread.CurrentPrincipal;
-            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("root"), new[] { "Root" });
-            Tests.ZappGui.ZappGuiTests.Bilder();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is LizenzDetailAnsicht)).ToList())
-                    meldung.Close();
-            };
-            timer.Start();
             DateTime jetzt = DateTime.Now;
             LizenzDTO lizenz = new LizenzDTO(Guid.NewGuid().ToString(), "Lizenz" + Guid.NewGuid().ToString().Substring(0, 8), false,
                 new DateTime(9999, 12, 31, 23, 59, 59), "", "Test", jetzt, "Test", jetzt, Datenbank.StandortID, Datenbank.MandantID,
                 new Lizenz_ModulDTO[0]);
-            BenutzerVerwaltungFassade.SpeichereLizenz(lizenz);
-            try
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<LizenzDetailAnsicht>(delegate
             {
+                BenutzerVerwaltungFassade.SpeichereLizenz(lizenz);
                 using (LizenzDetailAnsicht form = new LizenzDetailAnsicht())
                 {
                     // as the licence list opens a licence
@@ -53,12 +38,7 @@ namespace Tests.HostLizenz
 
                     Assert.Equal("", form.Controls.Find("utxtLizenz", true)[0].Text);
                 }
-            }
-            finally
-            {
-                timer.Stop();
-                Thread.CurrentPrincipal = vorher;
-            }
+            });
         }
 
         private static ToolStripItem Werkzeug(Control control, string text)
