@@ -312,7 +312,7 @@ namespace Tests.Host
                 + "<WebService>false</WebService></Connection></Connections></ALPOSettings>";
         }
 
-        private static ToolStripItem Werkzeug(Control control, string key)
+        internal static ToolStripItem Werkzeug(Control control, string key)
         {
             ToolStrip strip = control as ToolStrip;
             if (strip != null && strip.Items.ContainsKey(key))

@@ -29,10 +29,10 @@ namespace Tests.HostAdmin
                 using (BenutzerDetailAnsicht form = NeuerBenutzer())
                 {
                     Ausfuellen(form, login);
-                    Werkzeug(form, "SPEICHER").PerformClick();
+                    Tests.Host.HostVerbindungenTests.Werkzeug(form, "SPEICHER").PerformClick();
                     Assert.NotNull(BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin(login));
 
-                    Werkzeug(form, "NEU").PerformClick();
+                    Tests.Host.HostVerbindungenTests.Werkzeug(form, "NEU").PerformClick();
 
                     Assert.Equal("", form.Controls.Find("utxtLogin", true)[0].Text);
                     Assert.NotNull(((UltraComboEditor)form.Controls.Find("ucmbMandant", true)[0]).SelectedItem);
@@ -51,13 +51,13 @@ namespace Tests.HostAdmin
                 {
                     Ausfuellen(form, "a" + kennung);
                     Kontaktdaten(form).PhoneNumbers = new List<PhoneNumber> { new PhoneNumber { CountryCode = "0049", CityCode = "40", PersonalCode = "123456" } };
-                    Werkzeug(form, "SPEICHER").PerformClick();
+                    Tests.Host.HostVerbindungenTests.Werkzeug(form, "SPEICHER").PerformClick();
                     string benutzerA = BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin("a" + kennung).ID;
                     Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
 
-                    Werkzeug(form, "NEU").PerformClick();
+                    Tests.Host.HostVerbindungenTests.Werkzeug(form, "NEU").PerformClick();
                     Ausfuellen(form, "b" + kennung);
-                    Werkzeug(form, "SPEICHER").PerformClick();
+                    Tests.Host.HostVerbindungenTests.Werkzeug(form, "SPEICHER").PerformClick();
                     Assert.NotNull(BusinessLayerProxy.BusinessLayerProxy.GetBenutzerByLogin("b" + kennung));
 
                     PhoneNumberBenutzerZuordnungDTO zuordnung = Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
@@ -113,14 +113,6 @@ namespace Tests.HostAdmin
         private static ContactDataPanel Kontaktdaten(Control control)
         {
             return control as ContactDataPanel ?? control.Controls.Cast<Control>().Select(Kontaktdaten).FirstOrDefault(p => p != null);
-        }
-
-        private static ToolStripItem Werkzeug(Control control, string key)
-        {
-            ToolStrip strip = control as ToolStrip;
-            if (strip != null && strip.Items.ContainsKey(key))
-                return strip.Items[key];
-            return control.Controls.Cast<Control>().Select(c => Werkzeug(c, key)).FirstOrDefault(i => i != null);
         }
     }
 }

@@ -88,16 +88,8 @@ namespace Tests.Auftraege
                 ((UltraCombo)form.Controls.Find("ucmbVerpackung", true).Single()).Value = "KI";
                 ((UltraCombo)form.Controls.Find("ucmbWarencode", true).Single()).Value = "8437";
                 form.Controls.Find("utxtInhaltsbeschreibung", true).Single().Text = inhalt;
-                Werkzeug(form, "SPEICHERSCHLIESSEN").PerformClick();
+                Tests.Host.HostVerbindungenTests.Werkzeug(form, "SPEICHERSCHLIESSEN").PerformClick();
             }
-        }
-
-        private static ToolStripItem Werkzeug(Control control, string key)
-        {
-            ToolStrip strip = control as ToolStrip;
-            if (strip != null && strip.Items.ContainsKey(key))
-                return strip.Items[key];
-            return control.Controls.Cast<Control>().Select(c => Werkzeug(c, key)).FirstOrDefault(i => i != null);
         }
     }
 }
