@@ -3,7 +3,7 @@
 // SQL Server constructs the program's SQL uses; the rest passes through unchanged:
 //   SELECT [DISTINCT] TOP n / TOP (n)   -> LIMIT n at the end of the same (sub)query
 //   WITH (NOLOCK)                       -> dropped
-//   dbo.name                            -> name
+//   dbo.name, [dbo].name                -> name
 //   [name]                              -> "name" (lower case, as PostgreSQL folds the unquoted names of the schema)
 //   DATEADD(day, n, d)                  -> dateadd('day', n, d) (function in db/schema.sql)
 //   CONVERT(type, x, 120)               -> to_char(x, 'YYYY-MM-DD HH24:MI:SS'); CONVERT(type, x) -> CAST(x AS type)
@@ -268,6 +268,12 @@ namespace SqlTranslation
                 if (tok.Kind == Kind.BracketName)
                 {
                     string name = tok.Text.Substring(1, Math.Max(0, tok.Text.Length - 2)).ToLowerInvariant();
+                    // [dbo].name -> name
+                    if (name == "dbo" && i + 1 < t.Count && t[i + 1].IsPunct("."))
+                    {
+                        i++;
+                        continue;
+                    }
                     output.Add(new Token(Kind.QuotedName, "\"" + name.Replace("\"", "\"\"") + "\""));
                     continue;
                 }

@@ -76,8 +76,8 @@ namespace Tests.Data
             Assert.Equal("zwei", EigenschaftDAO.GetEigenschaftWert(Datenbank.MandantID, "TESTWERT"));
         }
 
-        // J24: a database update runs its statements and sets DBVERSION in one transaction; a failing statement
-        // rolls back the whole update.
+        // J24: a database update runs its statements (written as SQL Server scripts them, [dbo].[name]) and sets
+        // DBVERSION in one transaction; a failing statement rolls back the whole update.
         [Fact]
         public void DatenbankUpdateLaeuftGanzOderGarNicht()
         {
@@ -88,7 +88,7 @@ namespace Tests.Data
             UpdateDTO update = new UpdateDTO();
             update.Versionnummer = "1.41.0.0";
             update.Versionscheck = true;
-            update.SQLStatements = new[] { "INSERT INTO CORE_Rolle (ID, Name, Archiviert) VALUES ('" + Guid.NewGuid() + "', 'Zoll', 'False')" };
+            update.SQLStatements = new[] { "INSERT INTO [dbo].[CORE_Rolle] (ID, Name, Archiviert) VALUES ('" + Guid.NewGuid() + "', 'Zoll', 'False')" };
 
             Assert.NotEqual("", UpdateDAO.StartUpdate(fehlerhaft));
             Assert.Equal("1.40.0.0", EigenschaftDAO.GetEigenschaftWert("0", "DBVERSION"));
