@@ -6,7 +6,8 @@
 // - SOAP (any path but /zapp/): the operation is the body's element; the client's method of that name gives its
 //   parameter and result types (read and written as the client's SoapHttpClientProtocol writes and reads them,
 //   in the namespace of its [SoapDocumentMethod]); the same-named method of 012's ADOLayerExt (the direct data path)
-//   does the work, its DTOs cloned between the client's and DTO's types. A fault answers an exception.
+//   does the work, its DTOs cloned between the client's and DTO's types. A fault answers an exception, and an
+//   operation the client sends with the ServiceAuthHeader whose user or password is not the program's.
 //   IXLERIA's operations (named "...Ixleria_...", sent by 020's WSLayer) take the types of 020's client
 //   ObdeLix.ALPO.ALPOWebService; the work is done by 020's ADOLayer (the direct data path) in the member that
 //   WSLayer's member sending the operation overrides.
@@ -29,6 +30,7 @@ using ALPO_Spring;
 using BusinessLayerProxy.ALPO;
 using CORE_Base;
 using CORE_Util;
+using DataAccessLayer;
 using DTO;
 using Spring.Web.Services;
 
@@ -119,6 +121,14 @@ namespace WebServices
                 string name;
                 if (!andereNamen.TryGetValue(op, out name))
                     name = op;
+                // An operation sent with the ServiceAuthHeader: a user of the program and the MD5 of his password (as Security).
+                if (client.IsDefined(typeof(SoapHeaderAttribute), false))
+                {
+                    XmlElement kopf = dokument.GetElementsByTagName("ServiceAuthHeader", soap.RequestNamespace).OfType<XmlElement>().FirstOrDefault();
+                    DTO.BenutzerDTO benutzer = kopf == null ? null : BenutzerDAO.GetBenutzerByLogin(kopf["Username", soap.RequestNamespace]?.InnerText);
+                    if (benutzer == null || Security.BytesToString(Security.Encrypt(benutzer.Passwort)) != kopf["Password", soap.RequestNamespace]?.InnerText)
+                        throw new Exception("Login fehlgeschlagen");
+                }
                 object ziel = clientTyp == ixleriaClient ? ixleria : ado;
                 // Of overloads, the one whose parameter types have the client's type names.
                 MethodInfo[] kandidaten = ado.GetType().GetMethods().Where(m => m.Name == name && m.GetParameters().Length == werte.Length).ToArray();
