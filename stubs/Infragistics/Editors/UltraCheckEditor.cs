@@ -1,6 +1,7 @@
 // Stand-in for Infragistics NetAdvantage (Infragistics.Win.UltraWinEditors.UltraCheckEditor), written from the
 // callers in this code. The check editor is a CheckBox; CheckedValue is the boxed Checked state (null when
-// indeterminate) and CheckedValueChanged follows it.
+// indeterminate) and CheckedValueChanged follows it; CheckStateChanged and CheckedValueChanged come on every change,
+// from code too.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -31,6 +32,13 @@ namespace Infragistics.Win.UltraWinEditors
                 if (value == null || value is DBNull) CheckState = CheckState.Indeterminate;
                 else Checked = Convert.ToBoolean(value);
             }
+        }
+
+        /// <summary>Set through CheckState: Mono's CheckBox.Checked raises only CheckedChanged.</summary>
+        public new bool Checked
+        {
+            get { return base.Checked; }
+            set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
         }
 
         public UIElementButtonStyle ButtonStyle { get; set; }
