@@ -1,7 +1,7 @@
 // Stand-in for Infragistics NetAdvantage, written from the callers in this code: the common part of the date
 // editors (UltraDateTimeEditor, UltraCalendarCombo). A DateTimePicker whose Value is a boxed DateTime or, when empty,
 // null (DBNull in the calendar combo): an empty editor shows an empty box (and an empty Text), Delete/Backspace
-// clears it, picking a date sets it.
+// clears it, picking a date sets it; a typed date is the date stored.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -18,9 +18,11 @@ namespace Infragistics.Win
         private bool settingValue;
         private object lastValue;
         private object emptyValue;
+        private int typedDay;
         private static readonly MethodInfo EndDateEdit = typeof(DateTimePicker).GetMethod("EndDateEdit", BindingFlags.NonPublic | BindingFlags.Instance);
         private static readonly MethodInfo SelectedPart = typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", BindingFlags.NonPublic | BindingFlags.Instance);
         private static readonly FieldInfo EditingPart = typeof(DateTimePicker).GetField("editing_part_index", BindingFlags.NonPublic | BindingFlags.Instance);
+        private static readonly FieldInfo Parts = typeof(DateTimePicker).GetField("part_data", BindingFlags.NonPublic | BindingFlags.Instance);
 
         protected DateEditorBase()
         {
@@ -30,7 +32,7 @@ namespace Infragistics.Win
             lastValue = emptyValue = EmptyValue;
             // Opening the calendar of an empty editor fills it with the calendar's date, so picking that
             // date (e.g. today) gives a value too; Mono raises DropDown but calls no OnDropDown/OnCloseUp.
-            DropDown += delegate { if (!hasValue) { ShowValue(true); CheckValueChanged(); Invalidate(); } };
+            DropDown += delegate { typedDay = 0; if (!hasValue) { ShowValue(true); CheckValueChanged(); Invalidate(); } };
             // Mono's calendar draws day names and numbers into cells as high as the font with a LineLimit format,
             // which drops text a pixel higher than its cell (so no days show); its calendar (a non-public field
             // there) draws them without that limit.
@@ -62,6 +64,7 @@ namespace Infragistics.Win
             set
             {
                 settingValue = true;
+                typedDay = 0;
                 try
                 {
                     if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0) || DateTime.MinValue.Equals(value))
@@ -116,6 +119,14 @@ namespace Infragistics.Win
 
         protected override void OnValueChanged(EventArgs eventargs)
         {
+            // Mono sets the typed parts one by one: it drops a day that does not fit the month shown and cuts the day
+            // to a shorter month or a common year. The day typed comes back as soon as the month and year take it.
+            DateTime d = base.Value;
+            if (!settingValue && typedDay > 0 && typedDay != d.Day && typedDay <= DateTime.DaysInMonth(d.Year, d.Month))
+            {
+                base.Value = d.AddDays(typedDay - d.Day);
+                return;
+            }
             base.OnValueChanged(eventargs);
             if (settingValue) return;
             if (!hasValue) ShowValue(true);
@@ -138,6 +149,7 @@ namespace Infragistics.Win
                 e.Handled = true;
                 return;
             }
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) typedDay = 0;
             base.OnKeyDown(e);
         }
 
@@ -153,6 +165,7 @@ namespace Infragistics.Win
             // Mono keeps every digit in the selected part (a filled part starts over) and drops the separator: typing
             // the date separator after digits, or filling a part, moves on to the next part (not past the last one).
             int part = SelectedPart == null || EditingPart == null ? -1 : (int)SelectedPart.Invoke(this, null);
+            if (part >= 0 && char.IsDigit(e.KeyChar) && IsDayPart(part)) typedDay = ((int)EditingPart.GetValue(this) == part ? typedDay * 10 : 0) + e.KeyChar - '0';
             base.OnKeyPress(e);
             if (part < 0) return;
             bool editing = (int)EditingPart.GetValue(this) >= 0;
@@ -161,6 +174,13 @@ namespace Infragistics.Win
                 base.OnKeyDown(new KeyEventArgs(Keys.Right));
                 if ((int)SelectedPart.Invoke(this, null) < part) base.OnKeyDown(new KeyEventArgs(Keys.Left));
             }
+        }
+
+        private bool IsDayPart(int part)
+        {
+            object data = Parts == null ? null : ((object[])Parts.GetValue(this))[part];
+            FieldInfo kind = data == null ? null : data.GetType().GetField("date_time_part", BindingFlags.NonPublic | BindingFlags.Instance);
+            return kind != null && kind.GetValue(data).ToString() == "Day";
         }
 
         private void CheckValueChanged()
