@@ -12,9 +12,11 @@ namespace Infragistics.Win.Printing
     {
         public UltraPrintPreviewDialog()
         {
-            // Opens centred at two thirds of the screen's width and nine tenths of its height, so a page can be read.
+            // Opens centred at two thirds of the screen's width and nine tenths of its height, the page at full size
+            // (Mono's auto zoom fits it into half the height), so it can be read.
             StartPosition = FormStartPosition.CenterScreen;
             Size = new System.Drawing.Size(Screen.PrimaryScreen.WorkingArea.Width * 2 / 3, Screen.PrimaryScreen.WorkingArea.Height * 9 / 10);
+            PrintPreviewControl.Zoom = 1.0;
             foreach (Control c in Controls)
                 if (c is ToolBar) ((ToolBar)c).ButtonClick += ToolBar_ButtonClick;
         }
