@@ -124,6 +124,12 @@ namespace Infragistics.Win.UltraWinGrid
             switch (action)
             {
                 case UltraComboAction.Dropdown:
+                    // the callers drop the list only to make the row shown by the text the chosen one (then confirm,
+                    // close or save); Mono's list is left shut, as it opened on a combo without focus and stayed over
+                    // other tabs and dialogs
+                    int match = combo.FindStringExact(combo.Text);
+                    if (match >= 0) combo.SelectedIndex = match;
+                    return true;
                 case UltraComboAction.OpenDropDown:
                     combo.DroppedDown = true; return true;
                 case UltraComboAction.ToggleDropdown:
