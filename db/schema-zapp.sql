@@ -1,7 +1,7 @@
 -- Schema of the NHibernate path (ZAPP_*, APCS_*, PORTBASE_*, SOLAS_*) on PostgreSQL, standing in for the SQL
 -- Server database. The tables follow the mappings of the business objects in ZAPP_BusinessObjects (028), as
 -- HbmSerializer writes them for NHibernate 5: Guid -> uuid, string -> varchar (with the mapped length), DateTime ->
--- timestamp, int -> integer, decimal -> numeric(19,5), bool -> boolean. Names are unquoted, like NHibernate's SQL.
+-- timestamp, int -> integer, decimal -> numeric (no scale), bool -> boolean. Names are unquoted, like NHibernate's SQL.
 -- AuftragNummer is numbered by the database (mapped insert="false"). The *_Auftraguebersicht entities are views.
 -- Loaded after schema.sql, which holds the CORE_*/BHT_* tables; the columns the mappings add to CORE_Nachrichtkopf
 -- and CORE_Nachrichtposition are added here. Code lists (ZAPP/APCS/PORTBASE master data) start empty: the user
@@ -221,7 +221,7 @@ CREATE TABLE PORTBASE_Auftragkopf (
     BestimmungshafenCode varchar(5),
     LadehafenCode varchar(5),
     Bemerkung varchar(288),
-    Gesamtgewicht numeric(19,5),
+    Gesamtgewicht numeric,
     PRIMARY KEY (Id)
 );
 
@@ -238,7 +238,7 @@ CREATE TABLE PORTBASE_Auftragposition (
     ContainerNummer varchar(12),
     ShippersOwned boolean NOT NULL,
     Buchungsnummer varchar(35),
-    Bruttogewicht numeric(19,5),
+    Bruttogewicht numeric,
     Gewichteinheit varchar(10),
     PRIMARY KEY (Id)
 );
@@ -385,7 +385,7 @@ CREATE TABLE SOLAS_Auftragkopf (
     SchiffReiseNummer varchar(17),
     LadeHafen varchar(35),
     BestimmungHafen varchar(35),
-    VgmGewicht numeric(19,5),
+    VgmGewicht numeric,
     Ermittlungsart varchar(1),
     ZertifikatNummer varchar(50),
     ZertifikatDatum timestamp,
@@ -491,12 +491,12 @@ CREATE TABLE ZAPP_AesDetail (
     AesWarenposition varchar(2),
     AesPackstueck varchar(2),
     Mindermenge boolean NOT NULL,
-    GeminderteEigenmasse numeric(19,5),
+    GeminderteEigenmasse numeric,
     Warenbezeichnung varchar(32),
     Mindermenge_position boolean NOT NULL,
     Mindermenge_packstueck boolean NOT NULL,
     Packstuecke_komplett boolean NOT NULL,
-    Rohmasse numeric(19,5),
+    Rohmasse numeric,
     PRIMARY KEY (Id)
 );
 
@@ -514,7 +514,7 @@ CREATE TABLE ZAPP_AesPosition (
     MrnKomplett boolean NOT NULL,
     MrnMindermenge boolean NOT NULL,
     Positionnummer integer NOT NULL,
-    Rohmasse numeric(19,5),
+    Rohmasse numeric,
     BestimmungslandCode varchar(3),
     HerkunftslandCode varchar(3),
     StornoAktion varchar(2),
@@ -597,7 +597,7 @@ CREATE TABLE ZAPP_Auftragposition (
     IdAuftragkopf uuid NOT NULL,
     PositionNummer integer,
     Inhalt varchar(72),
-    Gewicht numeric(19,5),
+    Gewicht numeric,
     Markierung varchar(72),
     Anzahl integer,
     VerpackungCode varchar(2),
@@ -666,7 +666,7 @@ CREATE TABLE ZAPP_Gefahrgutposition (
     AusloeserBezeichnung varchar(110),
     GgvKlasse varchar(4),
     GgvZiffer varchar(4),
-    Gewicht numeric(19,5),
+    Gewicht numeric,
     LimitedQuantities boolean NOT NULL,
     RadioaktivBlattNummer varchar(2),
     Vertraeglichkeitsgruppe varchar(1),
@@ -866,7 +866,7 @@ CREATE TABLE ZAPP_Zollposition (
     AnmeldungPosNummer integer,
     PositionNummer integer,
     Inhalt varchar(24),
-    Gewicht numeric(19,5),
+    Gewicht numeric,
     AnmeldungsartCode varchar(3),
     Vorabgefertigt boolean NOT NULL,
     Marktordnungware boolean NOT NULL,
@@ -875,7 +875,7 @@ CREATE TABLE ZAPP_Zollposition (
     HerkunftslandCode varchar(3),
     Gestellungsbuchnummer varchar(10),
     AusfuhranmeldungNummer varchar(14),
-    Eigenmasse numeric(19,5),
+    Eigenmasse numeric,
     VerfahrenCode varchar(4),
     BefreiungSonstige boolean NOT NULL,
     BefreiungAKM boolean NOT NULL,
@@ -922,7 +922,7 @@ CREATE TABLE ZAPP_Zollware (
     ZeilenNummer integer,
     Warennummer varchar,
     Warenbeschreibung varchar,
-    Eigenmasse numeric(19,5),
+    Eigenmasse numeric,
     PRIMARY KEY (Id)
 );
 
