@@ -61,6 +61,7 @@ namespace CynoRex.Dialogs
             this.ulblImoNr = new Infragistics.Win.Misc.UltraLabel();
             this.utxtImoNr = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.uoptImportExport = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            this.ulblImportExport = new Infragistics.Win.Misc.UltraLabel();
             this.ucalETS = new Infragistics.Win.UltraWinSchedule.UltraCalendarCombo();
             this.ulblETS = new Infragistics.Win.Misc.UltraLabel();
             this.ulblETA = new Infragistics.Win.Misc.UltraLabel();
@@ -126,6 +127,7 @@ namespace CynoRex.Dialogs
             this.ugrboxLANRIRENSchiff.Controls.Add(this.ulblImoNr);
             this.ugrboxLANRIRENSchiff.Controls.Add(this.utxtImoNr);
             this.ugrboxLANRIRENSchiff.Controls.Add(this.uoptImportExport);
+            this.ugrboxLANRIRENSchiff.Controls.Add(this.ulblImportExport);
             this.ugrboxLANRIRENSchiff.Controls.Add(this.ucalETS);
             this.ugrboxLANRIRENSchiff.Controls.Add(this.ulblETS);
             this.ugrboxLANRIRENSchiff.Controls.Add(this.ulblETA);
@@ -181,6 +183,12 @@ namespace CynoRex.Dialogs
             this.uoptImportExport.ItemSpacingHorizontal = 10;
             this.uoptImportExport.ItemSpacingVertical = 1;
             this.uoptImportExport.Name = "uoptImportExport";
+            // 
+            // ulblImportExport
+            // 
+            resources.ApplyResources(this.ulblImportExport, "ulblImportExport");
+            this.ulblImportExport.BackColor = System.Drawing.Color.Transparent;
+            this.ulblImportExport.Name = "ulblImportExport";
             // 
             // ucalETS
             // 
@@ -470,6 +478,7 @@ namespace CynoRex.Dialogs
         private Infragistics.Win.Misc.UltraLabel ulblETS;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager uToolTipManager;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet uoptImportExport;
+        private Infragistics.Win.Misc.UltraLabel ulblImportExport;
         private Infragistics.Win.Misc.UltraLabel ulblLANRIRENSchiffAenderung;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtImoNr;
         private Infragistics.Win.Misc.UltraLabel ulblImoNr;
