@@ -1470,6 +1470,10 @@ namespace PresentationLayer.GUI
 					    case DialogResult.No:
 						    ok = true;
 						    break;
+					    case DialogResult.Cancel:
+						    m_contactDataEditor.Changed = true;
+						    ok = false;
+						    break;
 				    }
 			    }
 			    else
