@@ -166,7 +166,7 @@ namespace CORE_ContactDataPanel
         private void fillCountryCodes()
         {
             // fill comboeditor list with country codes andcorresponding names
-            Hashtable codes = Codes.NamesGerman();
+            Hashtable codes = GlobalConfig.Language.ActiveLanguage == "en" ? Codes.NamesEnglish() : Codes.NamesGerman();
             // Hashtable order is unspecified; the ascending sort style fixes the list order.
             foreach (DictionaryEntry code in codes)
             {
