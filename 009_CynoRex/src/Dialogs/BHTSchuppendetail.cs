@@ -714,6 +714,7 @@ namespace CynoRex.Dialogs
                 generateCurrentDTO();
 
                 BHTVerwaltungFassade.SpeichereSchuppen(currentSchuppenDetailsDTO);
+                newdata = false;
 
                 //ueberpruefung der Aenderung
                 dbSchuppenDetailsDTO = (BHTSchuppenDTO)ObjectUtil.GetDTOKopie(currentSchuppenDetailsDTO);

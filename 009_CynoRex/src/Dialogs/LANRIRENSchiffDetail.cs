@@ -302,6 +302,7 @@ namespace CynoRex.Dialogs
                 this.generateCurrentDTO();
 
                 LANRIRENVerwaltungFassade.SpeichereBHTSchiff(currentSchiffDetailDTO);
+                newdata = false;
                 // After saving, the saved state becomes the new baseline, so closing right
                 // afterwards finds no difference and shows no prompt.
                 this.dbSchiffDetailsDTO = (LANRIRENSchiffDTO) ObjectUtil.GetDTOKopie(currentSchiffDetailDTO);
