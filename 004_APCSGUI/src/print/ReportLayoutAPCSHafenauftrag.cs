@@ -140,12 +140,13 @@ namespace APCS_GUI.print
             // cell ends on the right edge (6 + 4 + 6 = 16).
             String cellValue = "";
             ReportUtil.createKeyValueField(gridCell, this.tr(""), cellValue);
-            gridCell = gridRow.AddCell();
-            setCellBorder(gridCell, false);
-            gridCell.ColSpan = 6;
-            // AnlageAm is nullable and is read with .Value without a check, so a header without a
-            // creation time throws here, after the header rows above have already been added.
-            ReportUtil.createKeyValueField(gridCell, this.tr(auftragsanlage), m_auftragkopf.AnlageAm.Value.ToShortDateString() + " " + m_auftragkopf.AnlageAm.Value.ToShortTimeString());
+            if (m_auftragkopf.AnlageAm.HasValue)
+            {
+                gridCell = gridRow.AddCell();
+                setCellBorder(gridCell, false);
+                gridCell.ColSpan = 6;
+                ReportUtil.createKeyValueField(gridCell, this.tr(auftragsanlage), m_auftragkopf.AnlageAm.Value.ToShortDateString() + " " + m_auftragkopf.AnlageAm.Value.ToShortTimeString());
+            }
             gridRow = grid.AddRow();
             gridCell = gridRow.AddCell();
             setCellBorder(gridCell, false);

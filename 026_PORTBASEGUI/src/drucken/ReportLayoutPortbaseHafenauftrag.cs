@@ -127,12 +127,13 @@ namespace PORTBASE_GUI.drucken
             // The document number is fixed, so every printout shows the same value.
             String doc = "001";
             ReportUtil.createKeyValueField(c, tr(kopf), doc);
-            c = row.AddCell();
-            setCellBorder(c, false);
-            c.ColSpan = 6;
-            // AnlageAm is read through Value, so an order without a creation time throws here
-            // instead of printing an empty field.
-            ReportUtil.createKeyValueField(c, tr(auftragsanlage), m_auftragskopf.AnlageAm.Value.ToShortDateString() + " " + m_auftragskopf.AnlageAm.Value.ToShortTimeString());
+            if (m_auftragskopf.AnlageAm.HasValue)
+            {
+                c = row.AddCell();
+                setCellBorder(c, false);
+                c.ColSpan = 6;
+                ReportUtil.createKeyValueField(c, tr(auftragsanlage), m_auftragskopf.AnlageAm.Value.ToShortDateString() + " " + m_auftragskopf.AnlageAm.Value.ToShortTimeString());
+            }
 
             row = grid.AddRow();
             c = row.AddCell();
