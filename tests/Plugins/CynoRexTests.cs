@@ -97,5 +97,40 @@ namespace Tests.Plugins
             Assert.Equal(new DateTime(2030, 12, 31), tabelle.DTODataSet.Tables[0].Rows[0]["gueltig_bis"]);
             Aufruf(tabelle, "deleteRowSpecific", 0);
         }
+
+        // Issue 43: a ship saved after Neu is no longer new, so its second save stores the changed ETS (not refused
+        // as a duplicate SIS number).
+        [Fact]
+        public void NeuesSchiffZweimalGespeichert()
+        {
+            string sis = "Z" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<LANRIRENSchiffDetail>(delegate
+            {
+                // as the ship list opens Neu
+                using (LANRIRENSchiffDetail dialog = new LANRIRENSchiffDetail())
+                {
+                    dialog.CurrentSchiffDetailDTO = new BHTSchiffDTO();
+                    dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
+                    dialog.Newdata = true;
+                    dialog.Show();
+                    Feld(dialog, "utxtSis_nr", sis);
+                    Datum(dialog, "ucalETA").Value = new DateTime(2030, 5, 1);
+                    Datum(dialog, "ucalETS").Value = new DateTime(2030, 5, 2);
+                    Tests.Host.HostVerbindungenTests.Werkzeug(dialog, "SPEICHER").PerformClick();
+                    Datum(dialog, "ucalETS").Value = new DateTime(2030, 5, 9);
+                    Tests.Host.HostVerbindungenTests.Werkzeug(dialog, "SPEICHER").PerformClick();
+                }
+            });
+
+            LANRIRENSchiffControl__Neu tabelle = new LANRIRENSchiffControl__Neu();
+            Assert.True((bool)Aufruf(tabelle, "getDataSpecific", sis, "sis_nr", 1, 25));
+            Assert.Equal(new DateTime(2030, 5, 9), tabelle.DTODataSet.Tables[0].Rows[0]["ets"]);
+            Aufruf(tabelle, "deleteRowSpecific", 0);
+        }
+
+        private static DateTimePicker Datum(object ziel, string feld)
+        {
+            return (DateTimePicker)ziel.GetType().GetField(feld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ziel);
+        }
     }
 }
