@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinSchedule;
 using CORE_Util;
 
 namespace CORE_Controls
@@ -21,8 +22,8 @@ namespace CORE_Controls
 
         private UltraLabel ulblVon;
         private UltraLabel ulblBis;
-        private DateTimePicker dtpVon;
-        private DateTimePicker dtpBis;
+        private UltraCalendarCombo dtpVon;
+        private UltraCalendarCombo dtpBis;
         private UltraButton ubtnOk;
         private UltraButton ubtnAbbrechen;
 
@@ -54,8 +55,8 @@ namespace CORE_Controls
 
         private void ubtnOk_Click(object sender, EventArgs e)
         {
-            datum_von = dtpVon.Value.Date;
-            datum_bis = dtpBis.Value.Date.AddDays(1).AddSeconds(-1);
+            datum_von = (DateTime)dtpVon.Value;
+            datum_bis = ((DateTime)dtpBis.Value).AddDays(1).AddSeconds(-1);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -64,8 +65,8 @@ namespace CORE_Controls
         {
             this.ulblVon = new UltraLabel();
             this.ulblBis = new UltraLabel();
-            this.dtpVon = new DateTimePicker();
-            this.dtpBis = new DateTimePicker();
+            this.dtpVon = new UltraCalendarCombo();
+            this.dtpBis = new UltraCalendarCombo();
             this.ubtnOk = new UltraButton();
             this.ubtnAbbrechen = new UltraButton();
             this.SuspendLayout();
@@ -75,7 +76,6 @@ namespace CORE_Controls
             this.ulblVon.Text = rm.GetString("datum_von");
             this.dtpVon.Location = new Point(80, 12);
             this.dtpVon.Size = new Size(150, 20);
-            this.dtpVon.Format = DateTimePickerFormat.Short;
             this.dtpVon.TabIndex = 0;
 
             this.ulblBis.Location = new Point(12, 45);
@@ -83,7 +83,6 @@ namespace CORE_Controls
             this.ulblBis.Text = rm.GetString("datum_bis");
             this.dtpBis.Location = new Point(80, 42);
             this.dtpBis.Size = new Size(150, 20);
-            this.dtpBis.Format = DateTimePickerFormat.Short;
             this.dtpBis.TabIndex = 1;
 
             this.ubtnOk.Location = new Point(68, 80);
