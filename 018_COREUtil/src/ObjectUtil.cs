@@ -216,7 +216,8 @@ namespace CORE_Util
 
         /// <summary>
         /// Vergleicht zwei Objekte nach ihren Werten: gleicher Typ und gleiche Werte aller öffentlichen
-        /// Eigenschaften und Felder, Unterobjekte und Listen eingeschlossen.
+        /// Eigenschaften und Felder, Unterobjekte und Listen eingeschlossen. Eine Zeichenkette null (aus der
+        /// Datenbank) und "" (aus einem leeren Feld) gelten als gleich.
         /// </summary>
         public static bool ObjectsEqual(object objekt1, object objekt2)
         {
@@ -226,6 +227,8 @@ namespace CORE_Util
         private static bool gleich(object a, object b, Dictionary<object, object> inArbeit)
         {
             if (ReferenceEquals(a, b))
+                return true;
+            if ((a == null && "".Equals(b)) || (b == null && "".Equals(a)))
                 return true;
             if (a == null || b == null)
                 return false;
