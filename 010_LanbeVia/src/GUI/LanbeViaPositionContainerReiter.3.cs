@@ -438,6 +438,7 @@ namespace LanbeVia.GUI
 			zollpos.PositionNr = currentLanbeViaspositionDTO.PositionNr;
 			zollpos.MRNNr = utxtMRNNr.Text.Trim().ToUpper();
 			zollpos.MRNKomplett = true;
+			zollpos.AESPos = true;
 			zollpos.AnlageAm = DateTime.Now;
 			zollpos.AenderungAm = DateTime.Now;
 			zollpos.AenderungVon = angemeldeterBenutzerDTO.Vorname + " " + angemeldeterBenutzerDTO.Nachname;
