@@ -1,8 +1,11 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BusinessLayer;
+using CORE_Base;
 using DTO;
 using LanbeVia.GUI;
 using VELRALIN;
@@ -41,6 +44,8 @@ namespace Tests.Auftraege
                     Assert.False(geaendert.IsDisposed);
                 }
             });
+            // the form caches the country list for the run; the ZAPP customs test caches its own under that key
+            ((Hashtable)typeof(CachingManager).GetField("hashtableDS", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Remove("BHT_LAND");
         }
 
         // as the position's customs grid opens a row (zeigeZollposition)
