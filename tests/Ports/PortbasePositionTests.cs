@@ -1,7 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Resources;
+using System.Windows.Forms;
 using ALPO_Spring;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
+using PORTBASE_GUI.GUI;
 using PORTBASE_Util.Enums;
 using Tests.Data;
 using Xunit;
@@ -19,12 +23,7 @@ namespace Tests.Ports
         {
             Datenbank.Verbinden();
             Datenbank.SpringKonfiguration();
-            PORTBASEAuftragkopf kopf = new PORTBASEAuftragkopf();
-            kopf.IdMandant = new Guid(Datenbank.MandantID);
-            kopf.IdStandort = new Guid(Datenbank.StandortID);
-            kopf.Gewichteinheit = PortbaseEnums.Gewichteinheit.KGM;
-            kopf.AenderungVon = "test";
-            kopf = ProxyLocator.GetInstance().GetPortbaseAuftragkopfProxy().SaveOrUpdate(kopf);
+            PORTBASEAuftragkopf kopf = Auftrag();
             IPORTBASEAuftragPositionProxy proxy = ProxyLocator.GetInstance().GetPortbaseAuftragpositionProxy();
             PORTBASEAuftragposition erste = new PORTBASEAuftragposition();
             erste.IdAuftragkopf = kopf.Id;
@@ -37,6 +36,44 @@ namespace Tests.Ports
 
             Assert.Null(proxy.FindById(erste.Id));
             Assert.Equal(1, proxy.FindById(zweite.Id).PositionNummer);
+        }
+
+        internal static PORTBASEAuftragkopf Auftrag()
+        {
+            PORTBASEAuftragkopf kopf = new PORTBASEAuftragkopf();
+            kopf.IdMandant = new Guid(Datenbank.MandantID);
+            kopf.IdStandort = new Guid(Datenbank.StandortID);
+            kopf.Gewichteinheit = PortbaseEnums.Gewichteinheit.KGM;
+            kopf.AenderungVon = "test";
+            kopf = ProxyLocator.GetInstance().GetPortbaseAuftragkopfProxy().SaveOrUpdate(kopf);
+            return kopf;
+        }
+    }
+
+    // Issue 44: Speichern in the position dialog, opened as Warenpositionen → Hinzufügen opens it, with nothing filled
+    // stores no position (container and booking number are mandatory).
+    [Collection("Fenster")]
+    public class PortbasePositionDialogTests
+    {
+        [Fact]
+        public void LeerePositionWirdNichtGespeichert()
+        {
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<PORTBASEAuftragpositionDetailForm>(delegate
+            {
+                Datenbank.SpringKonfiguration();
+                PORTBASEAuftragkopf kopf = PortbasePositionTests.Auftrag();
+                using (PORTBASEAuftragpositionDetailForm form = new PORTBASEAuftragpositionDetailForm())
+                {
+                    PORTBASEAuftragposition position = new PORTBASEAuftragposition();
+                    position.IdAuftragkopf = kopf.Id;
+                    form.CurrentAuftragposition = position;
+                    form.Show();
+                    string speichern = new ResourceManager("PORTBASE_GUI.PORTBASEGUIResource", form.GetType().Assembly).GetString("SPEICHERN");
+                    form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == speichern).PerformClick();
+                }
+
+                Assert.Empty(ProxyLocator.GetInstance().GetPortbaseAuftragpositionProxy().FindFilteredParentID(kopf.Id));
+            });
         }
     }
 }

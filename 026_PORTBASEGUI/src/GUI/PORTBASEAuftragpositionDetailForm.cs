@@ -9,11 +9,13 @@ using CORE_Base;
 
 using CORE_Util;
 
+using CORE_Validation.GUI;
 using CORE_Validation.ValidationObjects.Base;
 using CORE_Validation.ValidationObjects.Portbase;
 
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinToolTip;
 
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 
@@ -24,8 +26,9 @@ using ZAPP_Proxy.PORTBASE;
 namespace PORTBASE_GUI.GUI
 {
     /// <summary>
-    /// Erfassung einer Containerposition eines PORTBASE-Auftrags. Eine Containernummer, die im Auftrag
-    /// schon vorkommt, wird nicht gespeichert; die Positionsnummer vergibt das Speichern.
+    /// Erfassung einer Containerposition eines PORTBASE-Auftrags. Eine Position mit leeren Pflichtfeldern
+    /// oder einer Containernummer, die im Auftrag schon vorkommt, wird nicht gespeichert; die
+    /// Positionsnummer vergibt das Speichern.
     /// </summary>
     public class PORTBASEAuftragpositionDetailForm : Form
     {
@@ -38,6 +41,8 @@ namespace PORTBASE_GUI.GUI
         private readonly UltraTextEditor utxtBruttogewicht = new UltraTextEditor();
         private readonly UltraComboEditor ucmbGewichteinheit = new UltraComboEditor();
         private readonly UltraButton ubtnSpeichern = new UltraButton();
+        private readonly UltraToolTipManager ultraToolTipManager1 = new UltraToolTipManager();
+        private readonly GuiControlSet controlsToValidate = new GuiControlSet();
         private PORTBASEAuftragposition currentAuftragposition;
         private bool istAendernErlaubt = true;
 
@@ -60,6 +65,9 @@ namespace PORTBASE_GUI.GUI
             foreach (PortbaseEnums.Gewichteinheit einheit in Enum.GetValues(typeof(PortbaseEnums.Gewichteinheit)))
                 ucmbGewichteinheit.Items.Add(einheit, einheit.ToString());
             addZeile("Gewichteinheit", ucmbGewichteinheit);
+            controlsToValidate.ObjectName = typeof(PORTBASEAuftragposition).Name;
+            controlsToValidate.AddControl("ContainerNummer", utxtContainerNummer);
+            controlsToValidate.AddControl("Buchungsnummer", utxtBuchungsnummer);
 
             FlowLayoutPanel buttons = new FlowLayoutPanel();
             buttons.Dock = DockStyle.Bottom;
@@ -129,7 +137,9 @@ namespace PORTBASE_GUI.GUI
             currentAuftragposition.AenderungVon = CoreData.GetInstance().GetAenderungVonText();
 
             PortbaseAuftragpositionValidation validation = new PortbaseAuftragpositionValidation(currentAuftragposition, ValidationEnums.CheckLevel.PFLICHTFELDER, rm);
+            validation.Validate();
             validation.ValidateContainerBereitsVorhanden();
+            controlsToValidate.SetWarningsAndErrors(ultraToolTipManager1, validation);
             if (validation.Result != ValidationEnums.ResultLevel.OK)
             {
                 CORE_MessageBox messageBox = new CORE_MessageBox();
