@@ -55,6 +55,9 @@ namespace CORE_Controls
 
         private void ubtnOk_Click(object sender, EventArgs e)
         {
+            // an emptied field gives no period: the dialog stays open
+            if (!(dtpVon.Value is DateTime) || !(dtpBis.Value is DateTime))
+                return;
             datum_von = (DateTime)dtpVon.Value;
             datum_bis = ((DateTime)dtpBis.Value).AddDays(1).AddSeconds(-1);
             this.DialogResult = DialogResult.OK;

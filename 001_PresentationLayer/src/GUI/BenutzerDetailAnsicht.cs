@@ -1454,6 +1454,7 @@ namespace PresentationLayer.GUI
 				|| !ObjectUtil.ObjectsEqual(currentBenutzerStandortModulDTO, dbBenutzerStandortModulDTO)
 				|| m_contactDataEditor.Changed))
 			{
+				bool kontakteGeaendert = m_contactDataEditor.Changed;
 				m_contactDataEditor.Changed = false;
 
 			    if (mitSpeicherabfrage)
@@ -1471,7 +1472,7 @@ namespace PresentationLayer.GUI
 						    ok = true;
 						    break;
 					    case DialogResult.Cancel:
-						    m_contactDataEditor.Changed = true;
+						    m_contactDataEditor.Changed = kontakteGeaendert;
 						    ok = false;
 						    break;
 				    }
