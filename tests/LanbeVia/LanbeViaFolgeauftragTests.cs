@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using BusinessLayer;
 using DTO;
 using Infragistics.Win.UltraWinGrid;
@@ -20,22 +19,11 @@ namespace Tests.Auftraege
         [Fact]
         public void FolgeauftragPositionenZeigenDieWarenpositionenDesErstenKopfesMitRest()
         {
-            Datenbank.Verbinden();
-            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
-            // Missing images are reported in message boxes; they are closed as they show.
-            Tests.ZappGui.ZappGuiTests.Bilder();
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
+            BenutzerDTO benutzer = null;
+            LanbeViaskopfDTO folgekopf = new LanbeViaskopfDTO();
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<LanbeViaPositionKonventionellReiter>(delegate
             {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>()
-                    .Where(f => !(f is LanbeViaPositionKonventionellReiter) && !(f is BHTFolgeauftragPositionen)).ToList())
-                    meldung.Close();
-            };
-            timer.Start();
-            try
-            {
-                BenutzerDTO benutzer = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                benutzer = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
                 LanbeViaskopfDTO kopf = new LanbeViaskopfDTO();
                 kopf.Id = Guid.NewGuid().ToString(); kopf.KopfNr = "001"; kopf.Auftragsart = "100";
                 kopf.MandantID = Datenbank.MandantID; kopf.StandortID = Datenbank.StandortID;
@@ -45,13 +33,15 @@ namespace Tests.Auftraege
                 warenposition(kopf, benutzer, 4, 200, "Ersatzteile");
 
                 // the order's next head, as sending head 001 with a follow-up order type makes it
-                LanbeViaskopfDTO folgekopf = new LanbeViaskopfDTO();
                 folgekopf.Id = Guid.NewGuid().ToString(); folgekopf.KopfNr = "002"; folgekopf.Auftragsart = "101";
                 folgekopf.Ref_ID = kopf.Ref_ID; folgekopf.AuftragNr = kopf.AuftragNr;
                 folgekopf.MandantID = Datenbank.MandantID; folgekopf.StandortID = Datenbank.StandortID;
                 folgekopf.Auftragsvariante = "KONV"; folgekopf.Warenrichtung = "E";
                 BHTVerwaltungFassade.SpeichereAuftragskopf(folgekopf);
+            });
 
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<BHTFolgeauftragPositionen>(delegate
+            {
                 using (BHTFolgeauftragPositionen auswahl = new BHTFolgeauftragPositionen())
                 {
                     auswahl.AngemeldeterBenutzerDTO = benutzer;
@@ -63,11 +53,7 @@ namespace Tests.Auftraege
                         .Select(r => r.Cells["Inhaltsbeschreibung"].Value + " " + r.Cells["Rest_Anzahl"].Value + "/"
                             + r.Cells["Gesamt_Anzahl"].Value + " " + r.Cells["Rest_Gewicht"].Value));
                 }
-            }
-            finally
-            {
-                timer.Stop();
-            }
+            });
         }
 
         // A goods position as the order form's goods button enters it: the position form, filled and saved and closed.
