@@ -10,8 +10,13 @@ using CORE_Base;
 
 using CORE_Util;
 
+using CORE_Validation.GUI;
+using CORE_Validation.ValidationObjects.Base;
+using CORE_Validation.ValidationObjects.SOLAS;
+
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinToolTip;
 
 using Interfaces.Core;
 
@@ -25,8 +30,8 @@ namespace SOLAS_GUI.GUI
 {
     /// <summary>
     /// Erfassung eines SOLAS-Auftrags (VGM): Container, Buchung, Reeder, Häfen, Gewicht und
-    /// verantwortliche Person. Gespeichert wird über den SOLAS-Auftragkopf-Proxy; geprüft und gesendet
-    /// wird aus der Auftragsübersicht.
+    /// verantwortliche Person. Gespeichert wird über den SOLAS-Auftragkopf-Proxy, ein Auftrag mit leeren
+    /// oder ungültigen Pflichtfeldern nicht; gesendet wird aus der Auftragsübersicht.
     /// </summary>
     public class SOLASAuftragkopfForm : Form
     {
@@ -37,6 +42,8 @@ namespace SOLAS_GUI.GUI
         private UltraComboEditor ucmbErmittlungsArt;
         private UltraDateTimeEditor udteWiegeNoteDatum;
         private UltraLabel lblStatus;
+        private readonly UltraToolTipManager ultraToolTipManager1 = new UltraToolTipManager();
+        private readonly GuiControlSet controlsToValidate = new GuiControlSet();
 
         private SOLASAuftragkopf currentAuftragskopf;
         private DTO.BenutzerDTO angemeldeterBenutzerDto;
@@ -90,6 +97,23 @@ namespace SOLAS_GUI.GUI
             addZeile("SendVermas", uchkSendVermas);
             uchkSendMail = new UltraCheckEditor();
             addZeile("SendMail", uchkSendMail);
+            controlsToValidate.ObjectName = typeof(SOLASAuftragkopf).Name;
+            controlsToValidate.AddControl("ContainerNr", textfelder["ContainerNr"]);
+            controlsToValidate.AddControl("ISOCode", textfelder["Isocode"]);
+            controlsToValidate.AddControl("BookingNr", textfelder["BookingNr"]);
+            controlsToValidate.AddControl("ReederCode", textfelder["ReederCode"]);
+            controlsToValidate.AddControl("ReederName", textfelder["ReederName"]);
+            controlsToValidate.AddControl("ReederEMail", textfelder["ReederMail"]);
+            controlsToValidate.AddControl("Ladehafen", textfelder["LadeHafen"]);
+            controlsToValidate.AddControl("Bestimmungshafen", textfelder["BestimmungHafen"]);
+            controlsToValidate.AddControl("VGMGewicht", textfelder["VgmGewicht"]);
+            controlsToValidate.AddControl("WiegeNote", textfelder["WiegeNote"]);
+            controlsToValidate.AddControl("WiegeNoteDatum", udteWiegeNoteDatum);
+            controlsToValidate.AddControl("PersonFirma", textfelder["VerantwortlichePersonFirmaName"]);
+            controlsToValidate.AddControl("PersonName", textfelder["VerantwortlichePersonName"]);
+            controlsToValidate.AddControl("PersonMail", textfelder["VerantwortlichePersonMail"]);
+            controlsToValidate.AddControl("Vermas", uchkSendVermas);
+            controlsToValidate.AddControl("Mail", uchkSendMail);
 
             FlowLayoutPanel buttons = new FlowLayoutPanel();
             buttons.Dock = DockStyle.Bottom;
@@ -210,7 +234,8 @@ namespace SOLAS_GUI.GUI
         }
 
         /// <summary>
-        /// Übernimmt die Felder in den Auftragkopf und speichert ihn. Ein neuer Auftrag bekommt Benutzer,
+        /// Übernimmt die Felder in den Auftragkopf, prüft seine Pflichtfelder (markiert die fehlenden oder
+        /// ungültigen und speichert dann nicht) und speichert ihn. Ein neuer Auftrag bekommt Benutzer,
         /// Mandant, Standort, den Status AUFTR und seine Auftragsnummer als Maske.
         /// </summary>
         private bool speichern()
@@ -250,6 +275,12 @@ namespace SOLAS_GUI.GUI
             kopf.VerantwortlichePersonTelefon = textfelder["VerantwortlichePersonTelefon"].Text;
             kopf.SendVermas = uchkSendVermas.Checked;
             kopf.SendMail = uchkSendMail.Checked;
+
+            SOLASAuftragkopfValidation validation = new SOLASAuftragkopfValidation(kopf, ValidationEnums.CheckLevel.PFLICHTFELDER, rm);
+            validation.Validate();
+            controlsToValidate.SetWarningsAndErrors(ultraToolTipManager1, validation);
+            if (validation.Result != ValidationEnums.ResultLevel.OK)
+                return false;
             if (string.IsNullOrEmpty(kopf.Statuscode))
                 kopf.Statuscode = SOLASEnums.Status.AUFTR.ToString();
             kopf.AenderungVon = CoreData.GetInstance().GetAenderungVonText();
