@@ -166,6 +166,15 @@ namespace Infragistics.Win.UltraWinEditors
             CheckValueChanged();
         }
 
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            // Mono's ComboBox drops its selection when its text box gets a character, Escape included;
+            // the editor keeps the selection it shows on Escape, so that character stops here (after the
+            // KeyPress handlers, which may have cleared Handled).
+            base.OnKeyPress(e);
+            if (e.KeyChar == (char)Keys.Escape) e.Handled = true;
+        }
+
         protected override void OnDropDown(EventArgs e)
         {
             base.OnDropDown(e);
