@@ -102,7 +102,7 @@ namespace CORE_Validation.ValidationObjects.APCS
                 else
                 {
                     // The error is attached to the document type field, not to the MRN.
-                    this.GetNewValidationInfo("ZolldokumentTyp", CurrentResource.GetString("tooltip_ZollDokumentTyp_ungueltig"), ValidationEnums.ResultLevel.PFLICHTFELDERROR);
+                    this.GetNewValidationInfo("ZollDokumentTyp", CurrentResource.GetString("tooltip_ZollDokumentTyp_ungueltig"), ValidationEnums.ResultLevel.PFLICHTFELDERROR);
                 }
             }
         }
