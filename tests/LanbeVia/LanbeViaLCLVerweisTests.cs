@@ -1,7 +1,11 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Resources;
+using System.Text;
 using BusinessLayer;
+using CORE_Util.drucken;
 using Tests.Data;
 using VELRALIN;
 using Xunit;
@@ -43,6 +47,39 @@ namespace Tests.Auftraege
             Assert.Equal(7, (int)rest["Rest_Anzahl"]);
             Assert.Equal(700, (int)rest["Rest_Gewicht"]);
             Assert.Equal(0, BHTVerwaltungFassade.GetAuftragsPosAnzahlOhneLCLVerweis(lcl.Id));
+        }
+
+        // Issue 47: all LCL references of a pack position share one grid of the printed order; it gets the columns of
+        // one reference, so two references print at full width, their words whole.
+        [Fact]
+        public void ZweiVerweiseEinerPositionDruckenInVollerBreite()
+        {
+            Datenbank.Verbinden();
+            global::BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            LanbeViaskopfDTO lcl = kopf("LCL");
+            LanbeViaspositionDTO pack = position(lcl.Id, 3, 300, "Packstueck");
+            foreach (int gewicht in new[] { 4000, 5000 })
+            {
+                BHTLCLVerweisDTO verweis = new BHTLCLVerweisDTO();
+                verweis.LCLVerweisID = Guid.NewGuid().ToString();
+                verweis.AuftragsPositionID = pack.AuftragsPositionID; verweis.AuftragsPositionIDVon = pack.AuftragsPositionID;
+                verweis.LANRIRENRef = "REF" + gewicht / 1000; verweis.KopfNr = "001"; verweis.PositionNr = 1;
+                verweis.LCL_Anzahl = 1; verweis.LCL_Gewicht = gewicht; verweis.AenderungAm = DateTime.Now;
+                LANRIRENVerwaltungFassade.SpeichereLCLVerweis(verweis);
+            }
+
+            // The report reads the shed and the transport mode without a null check.
+            lcl.Schuppen = "S1"; lcl.Verkehrtraeger = "1";
+            LanbeVia.drucken.ReportLayoutBHTHafenauftrag layout = new LanbeVia.drucken.ReportLayoutBHTHafenauftrag();
+            layout.SetResourceManager(new ResourceManager("LanbeVia.drucken.LanbeViaDrucken", typeof(LanbeVia.drucken.ReportLayoutBHTHafenauftrag).Assembly));
+            ReportPrinter printer = new ReportPrinter();
+            printer.M_printLayoutManager.RegisterReportLayout("BHTHafenauftrag", layout);
+            string pdf;
+            using (MemoryStream stream = printer.GetPDFStream("BHTHafenauftrag", lcl, "de"))
+                pdf = Encoding.ASCII.GetString(stream.ToArray());
+            // A grid with the columns of both references gives each cell half its width: "40" over "00".
+            Assert.Contains("(4000) Tj", pdf);
+            Assert.Contains("(5000) Tj", pdf);
         }
 
         private static LanbeViaskopfDTO kopf(string auftragsvariante)

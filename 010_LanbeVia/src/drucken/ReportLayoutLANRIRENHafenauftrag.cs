@@ -722,10 +722,14 @@ namespace LanbeVia.drucken
 				headerCell.ColSpan = 36;
 
 #region Zollpositionen
-				// All customs positions of an item share one grid. Each fill method calls initGrid
-				// on that shared grid before adding its own rows.
+				// All customs positions of an item share one grid, which gets its columns once.
 				IGrid zPositionGrid  = headerCell.AddGrid();
-				foreach (BHTZollpositionDTO zPosition in ZollPositionen(iPosition))
+				List<BHTZollpositionDTO> zPositionen = ZollPositionen(iPosition);
+				if (zPositionen.Count > 0)
+				{
+					CORE_Util.drucken.ReportUtil.initGrid(zPositionGrid, 16, 10);
+				}
+				foreach (BHTZollpositionDTO zPosition in zPositionen)
 				{
 					if (zPosition != null)
 					{
@@ -747,7 +751,12 @@ namespace LanbeVia.drucken
 #region ASumAKopf
 
 				IGrid aSumAKoepfeGrid = headerCell.AddGrid();
-				foreach (BHTZollASumAKopfDTO aSumAKopf in aSumAKoepfe(iPosition))
+				List<BHTZollASumAKopfDTO> aSumAKopfListe = aSumAKoepfe(iPosition);
+				if (aSumAKopfListe.Count > 0)
+				{
+					CORE_Util.drucken.ReportUtil.initGrid(aSumAKoepfeGrid, 16, 10);
+				}
+				foreach (BHTZollASumAKopfDTO aSumAKopf in aSumAKopfListe)
 				{
 					if (aSumAKopf != null)
 					{
@@ -760,7 +769,12 @@ namespace LanbeVia.drucken
 #region GefahrgutPositionen
 
 				IGrid gefhargutGrid  = headerCell.AddGrid();
-				foreach (BHTGefahrgutpositionDTO gPosition in GefahrgutPositionen(iPosition))
+				List<BHTGefahrgutpositionDTO> gPositionen = GefahrgutPositionen(iPosition);
+				if (gPositionen.Count > 0)
+				{
+					CORE_Util.drucken.ReportUtil.initGrid(gefhargutGrid, 16, 10);
+				}
+				foreach (BHTGefahrgutpositionDTO gPosition in gPositionen)
 				{
 					if (gPosition != null)
 					{
@@ -777,7 +791,12 @@ namespace LanbeVia.drucken
 				if (!string.IsNullOrEmpty(this.m_auftragskopf.Auftragsvariante) && this.m_auftragskopf.Auftragsvariante.Equals("LCL"))
 				{
 					IGrid lclVerweisGrid = headerCell.AddGrid();
-					foreach (BHTLCLVerweisDTO lclVerweis in LCLVerweise(iPosition))
+					List<BHTLCLVerweisDTO> lclVerweise = LCLVerweise(iPosition);
+					if (lclVerweise.Count > 0)
+					{
+						CORE_Util.drucken.ReportUtil.initGrid(lclVerweisGrid, 32, 10);
+					}
+					foreach (BHTLCLVerweisDTO lclVerweis in lclVerweise)
 					{
 						if (lclVerweis != null)
 						{
@@ -794,8 +813,6 @@ namespace LanbeVia.drucken
 		{
 			if (lclVerweis != null)
 			{
-				CORE_Util.drucken.ReportUtil.initGrid(grid, 32, 10);
-
 				IGridRow lclVerweisRow = grid.AddRow();
 				IGridCell lclVerweisCell = lclVerweisRow.AddCell();
 				lclVerweisCell.ColSpan = 32;
@@ -836,8 +853,6 @@ namespace LanbeVia.drucken
 		{
 			if (gPosition != null)
 			{
-				CORE_Util.drucken.ReportUtil.initGrid(grid, 16, 10);
-
 				IGridRow gPositionRow = grid.AddRow();
 				IGridCell gpositionsCell = gPositionRow.AddCell();
 				gpositionsCell.ColSpan = 16;
@@ -907,8 +922,6 @@ namespace LanbeVia.drucken
 		{
 			if (zPosition != null && grid != null)
 			{
-				CORE_Util.drucken.ReportUtil.initGrid(grid, 16, 10);
-
 				IGridRow zPositionRow = grid.AddRow();
 				IGridCell zpositionsCell = zPositionRow.AddCell();
 				zpositionsCell.ColSpan = 16;
@@ -973,8 +986,6 @@ namespace LanbeVia.drucken
 		{
 			if (aePosition != null && grid != null)
 			{
-				CORE_Util.drucken.ReportUtil.initGrid(grid, 16, 10);
-
 				IGridRow zPositionRow = grid.AddRow();
 				IGridCell zpositionsCell = zPositionRow.AddCell();
 				zpositionsCell.ColSpan = 16;
@@ -1005,7 +1016,6 @@ namespace LanbeVia.drucken
 		{
 			if (grid != null && aSumAKopf != null)
 			{
-				CORE_Util.drucken.ReportUtil.initGrid(grid, 16, 10);
 				string bezeichnung;
 				
 				IGridRow aSumAKoepfeRow = grid.AddRow();
@@ -1096,6 +1106,7 @@ namespace LanbeVia.drucken
 					aSumAKoepfeCell = aSumAKoepfeRow.AddCell();
 					aSumAKoepfeCell.ColSpan = 14;
 					IGrid aSumAPositioneGrid = aSumAKoepfeCell.AddGrid();
+					CORE_Util.drucken.ReportUtil.initGrid(aSumAPositioneGrid, 14, 0);
 					foreach (BHTZollASumAPositionDTO aSumAPosition in aSumAPositionen(aSumAKopf))
 					{
 						if (aSumAPosition != null)
@@ -1111,8 +1122,6 @@ namespace LanbeVia.drucken
 		{
 			// This method has no null check of its own. It depends on the caller skipping null
 			// positions.
-			CORE_Util.drucken.ReportUtil.initGrid(grid, 14, 0);
-
 			IGridRow aSumAPositionRow = grid.AddRow();
 			IGridCell aSumAPositionCell = aSumAPositionRow.AddCell();
 			aSumAPositionCell.ColSpan = 14;
@@ -1185,6 +1194,7 @@ namespace LanbeVia.drucken
 			// The same arrangement appears in the packages grid below it.
 			aSumAPositionCell.ColSpan = 12;
 			IGrid aSumAPackstueckeGrid = aSumAPositionCell.AddGrid();
+			CORE_Util.drucken.ReportUtil.initGrid(aSumAPackstueckeGrid, 12, 0);
 			foreach (BHTZollASumAPackstueckDTO aSumAPackstueck in aSumAPackstuecke(aSumAPosition))
 			{
 				if (aSumAPackstueck != null)
@@ -1196,7 +1206,6 @@ namespace LanbeVia.drucken
 		
 		private void fillWithASumAPackstueck(IGrid grid, BHTZollASumAPackstueckDTO aSumAPackstueck)
 		{
-			CORE_Util.drucken.ReportUtil.initGrid(grid, 12, 0);
 			IGridRow aSumAPackstueckRow = grid.AddRow();
 			IGridCell aSumAPackstueckCell = aSumAPackstueckRow.AddCell();
 			aSumAPackstueckCell.ColSpan = 12;
