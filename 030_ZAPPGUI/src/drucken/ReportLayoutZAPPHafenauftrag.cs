@@ -555,6 +555,9 @@ namespace ZAPP_GUI.drucken
 					IZAPPAESPositionProxy daoAesPos = ProxyLocator.GetInstance().GetAESPositionProxy();
 					IList dataSourceAesPos = daoAesPos.FindFilteredParentID(aPosition.Id);
 					if(dataSourceAesPos != null) {
+						if(dataSourceAesPos.Count > 0) {
+							ReportUtil.initGrid(zollGrid, 16, 10);
+						}
 						foreach(ZAPPAESPosition aesPosition in dataSourceAesPos) {
 							if(null != aesPosition) {
 								fillWithZollPositionAES(zollGrid, aesPosition);
@@ -565,6 +568,9 @@ namespace ZAPP_GUI.drucken
 					IZAPPZollpositionProxy daoZollPos = ProxyLocator.GetInstance().GetZollpositionProxy();
 					IList dataSourceZollPos = daoZollPos.FindFilteredParentID(aPosition.Id);
 					if(dataSourceZollPos != null) {
+						if(dataSourceZollPos.Count > 0) {
+							ReportUtil.initGrid(zollGrid, 16, 10);
+						}
 						foreach(ZAPPZollposition zollPosition in dataSourceZollPos) {
 							if(null != zollPosition) {
                                 if (istASumADux)
@@ -583,6 +589,9 @@ namespace ZAPP_GUI.drucken
 				IZAPPGefahrgutpositionProxy daoGw = ProxyLocator.GetInstance().GetGefahrgutpositionProxy();
 				IList dataSourceGwPos = daoGw.FindFilteredParentID(aPosition.Id);
 				if(dataSourceGwPos != null) {
+					if(dataSourceGwPos.Count > 0) {
+						ReportUtil.initGrid(gwGrid, 16, 10);
+					}
 					foreach(ZAPPGefahrgutposition positionGw in dataSourceGwPos) {
 						if(null != positionGw) {
 							fillWithGefahrgutPosition(gwGrid, positionGw);
@@ -600,10 +609,6 @@ namespace ZAPP_GUI.drucken
 		{
 			if(null != gPosition)
 			{
-				// initGrid is called again for every dangerous-goods position on the same shared
-				// grid, so each position re-initialises that grid before adding its own rows.
-				ReportUtil.initGrid(grid, 16, 10);
-
 				IGridRow rowZP = grid.AddRow();
 				IGridCell cellZP = rowZP.AddCell();
 				cellZP.ColSpan = 16;
@@ -662,8 +667,6 @@ namespace ZAPP_GUI.drucken
 		{
 			if(null != zappZollpos && null != grid)
 			{
-				ReportUtil.initGrid(grid, 16, 10);
-
 				IGridRow rowZP = grid.AddRow();
 				IGridCell cellZP = rowZP.AddCell();
 				cellZP.ColSpan = 16;
@@ -783,8 +786,6 @@ namespace ZAPP_GUI.drucken
 		{
 			if(null != zappAesPos && null != grid)
 			{
-				ReportUtil.initGrid(grid, 16, 10);
-
 				IGridRow rowZP = grid.AddRow();
 				IGridCell cellZP = rowZP.AddCell();
 				cellZP.ColSpan = 16;
@@ -900,8 +901,6 @@ namespace ZAPP_GUI.drucken
 		{
 			if (null != zappZollpos && null != grid)
 			{
-				ReportUtil.initGrid(grid, 16, 10);
-
 				IGridRow rowZP = grid.AddRow();
 				IGridCell cellZP = rowZP.AddCell();
 				cellZP.ColSpan = 16;
