@@ -361,6 +361,10 @@ namespace APCS_GUI.print
                 IList zollPositionList = zollPositionProxy.FindFilteredParentID(a_position.Id);
                 if (zollPositionList != null)
                 {
+                    if (zollPositionList.Count > 0)
+                    {
+                        ReportUtil.initGrid(gridInnen, 16, 10);
+                    }
                     foreach (APCSAuftragpositionZoll zollPos in zollPositionList)
                     {
                         if (zollPos != null)
@@ -376,10 +380,6 @@ namespace APCS_GUI.print
         {
             if (zollPos != null && grid != null)
             {
-                // Called once per customs entry on the same grid, so initGrid runs again each time
-                // before that entry's rows are appended. All entries of one position share this
-                // grid.
-                ReportUtil.initGrid(grid, 16, 10);
                 IGridRow gridRow = grid.AddRow();
                 IGridCell gridCell = gridRow.AddCell();
                 gridCell.ColSpan = 16;
