@@ -319,6 +319,8 @@ namespace LanbeVia.GUI
                 auftragsKopfDTO.HauptmarkierungArt = dr["Hauptmarkierung_Art"] as string;
                 auftragsKopfDTO.Hauptmarkierung = dr["Hauptmarkierung"] as string;
                 auftragsKopfDTO.BLNr = dr["BL_Nr"] as string;
+                auftragsKopfDTO.Abw_AG_umschlag_kd_nr = dr["Abw_AG_umschlag_kd_nr"] as string;
+                auftragsKopfDTO.KundenReferenz = dr["kundenreferenz"] as string;
                 auftragsKopfDTO.AbholerKennwort = dr["Abholerkennwort"] as string;
                 auftragsKopfDTO.CFS_Auftragsart = dr["CFS_Auftragsart"] as string;
                 auftragsKopfDTO.CFS_Offerte = dr["CFS_Offerte"] as string;
