@@ -64,6 +64,7 @@ namespace PORTBASE_GUI.GUI
             addZeile("Bruttogewicht", utxtBruttogewicht);
             foreach (PortbaseEnums.Gewichteinheit einheit in Enum.GetValues(typeof(PortbaseEnums.Gewichteinheit)))
                 ucmbGewichteinheit.Items.Add(einheit, einheit.ToString());
+            ucmbGewichteinheit.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             addZeile("Gewichteinheit", ucmbGewichteinheit);
             controlsToValidate.ObjectName = typeof(PORTBASEAuftragposition).Name;
             controlsToValidate.AddControl("ContainerNummer", utxtContainerNummer);
