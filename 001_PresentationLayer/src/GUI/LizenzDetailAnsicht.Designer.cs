@@ -1019,6 +1019,7 @@ namespace PresentationLayer.GUI
 
                 System.Diagnostics.Debug.WriteLine("speichere [Lizenz] id: " + this.currentLizenzDetailsDTO.ID + " name: " + this.currentLizenzDetailsDTO.Name);
                 BusinessLayer.BenutzerVerwaltungFassade.SpeichereLizenz(this.currentLizenzDetailsDTO);
+                this.newData = false;
 
                 this.dbLizenzDetailsDTO = (DTO.LizenzDTO) CORE_Util.ObjectUtil.GetDTOKopie(this.currentLizenzDetailsDTO);
                 CORE_Util.CommonUtil.AktualisiereAenderungsdaten(this.ulblAenderungsdaten, this.currentLizenzDetailsDTO.AenderungAm, this.currentLizenzDetailsDTO.AenderungVon);

@@ -108,8 +108,8 @@ namespace PresentationLayer.GUI {
 
         private readonly ResourceManager rm;
         /// <summary>
-        /// True while the name field is empty. Delete uses it to skip records that were never
-        /// saved.
+        /// True when the controls were filled with an empty name, until the record is saved. Delete
+        /// uses it to skip records that were never saved.
         /// </summary>
         private bool newData;
         private StandortDTO currentStandortDetailsDTO;
@@ -1160,6 +1160,7 @@ namespace PresentationLayer.GUI {
                     return false;
                 }
                 BenutzerVerwaltungFassade.SpeichereStandort(currentStandortDetailsDTO);
+                newData = false;
                 // Refresh the snapshot so that closing right after a save does not ask again.
                 dbStandortDetailsDTO = (StandortDTO) ObjectUtil.GetDTOKopie(currentStandortDetailsDTO);
                 CommonUtil.AktualisiereAenderungsdaten(ulblAenderungsdaten,
