@@ -245,6 +245,40 @@ namespace Tests.Host
             Assert.Equal("", einstellungen.Controls.Find("utxtFTPServer", true)[0].Text);
         }
 
+        // Issue 50: Löschen right after the first save of a new site asks (answered Yes) and archives the site.
+        [Fact]
+        public void LoeschenNachDemErstenSpeichernArchiviertDenStandort()
+        {
+            Datenbank.Verbinden();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            Datenordner();
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is StandortDetailAnsicht)).ToList())
+                    meldung.DialogResult = DialogResult.Yes;
+            };
+            timer.Start();
+            string id;
+            using (StandortDetailAnsicht standort = new StandortDetailAnsicht())
+            {
+                // as the site list opens Neu
+                standort.CurrentStandortDetailsDTO = new StandortDTO();
+                standort.SelectedMandantID = Datenbank.MandantID;
+                standort.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                standort.Show();
+                standort.Controls.Find("utxtStandort", true)[0].Text = "Standort" + Guid.NewGuid().ToString().Substring(0, 8);
+                standort.Controls.Find("utxtMivirexKundenNr", true)[0].Text = "1";
+                Werkzeug(standort, "SPEICHER").PerformClick();
+                id = standort.CurrentStandortDetailsDTO.ID;
+                Werkzeug(standort, "LOESCHEN").PerformClick();
+            }
+            timer.Stop();
+
+            Assert.True((bool)BenutzerVerwaltungFassade.GetStandort(id).Tables[0].Rows[0]["archiviert"]);
+        }
+
         // J10: picking Englisch in the login form's language combo turns its labels English, Deutsch back German.
         [Fact]
         public void AnmeldungInDerGewaehltenSprache()
