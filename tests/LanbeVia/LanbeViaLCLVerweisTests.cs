@@ -80,6 +80,8 @@ namespace Tests.Auftraege
             // A grid with the columns of both references gives each cell half its width: "40" over "00".
             Assert.Contains("(4000) Tj", pdf);
             Assert.Contains("(5000) Tj", pdf);
+            // The order fits on one page: the paddings and borders below its last text line start no second page.
+            Assert.Contains("/Count 1 ", pdf);
         }
 
         private static LanbeViaskopfDTO kopf(string auftragsvariante)

@@ -172,6 +172,8 @@ namespace Infragistics.Documents.Reports.Rendering
                     foreach (float b in breaks) if (b > start + 1f && b <= end) best = b;
                     if (best > 0f) end = best;
                 }
+                // Below the last text line only paddings, borders and margins follow: they start no page of their own.
+                if (!strip.Texts.Exists(t => t.Y >= end)) end = total;
                 Page page = new Page { Width = PageWidth, Height = PageHeight };
                 float shift = top - start;
                 foreach (TextItem t in strip.Texts)
