@@ -18,6 +18,7 @@ namespace Infragistics.Win.UltraWinEditors
         private Infragistics.Win.AutoCompleteMode autoCompleteMode;
         private bool syncing;
         private object lastValue;
+        private object valueBeforeDropDown;
 
         public UltraComboEditor()
         {
@@ -168,15 +169,26 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            // Mono's ComboBox drops its selection when its text box gets a character, Escape included;
-            // the editor keeps the selection it shows on Escape, so that character stops here (after the
+            // Mono's ComboBox drops its selection when its text box gets a character, Enter and Escape included;
+            // the editor keeps the selection it shows on these, so those characters stop here (after the
             // KeyPress handlers, which may have cleared Handled).
             base.OnKeyPress(e);
-            if (e.KeyChar == (char)Keys.Escape) e.Handled = true;
+            if (e.KeyChar == (char)Keys.Escape || e.KeyChar == (char)Keys.Enter) e.Handled = true;
+        }
+
+        /// <summary>Escape on an open list closes just the list and brings back the value it opened on; the form
+        /// does not see that key.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.Escape || !DroppedDown) return base.ProcessCmdKey(ref msg, keyData);
+            DroppedDown = false;
+            Value = valueBeforeDropDown;
+            return true;
         }
 
         protected override void OnDropDown(EventArgs e)
         {
+            valueBeforeDropDown = Value;
             base.OnDropDown(e);
             if (AfterDropDown != null) AfterDropDown(this, e);
         }

@@ -19,6 +19,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly AppearanceSlot appearance;
         private bool filling;
         private object lastValue;
+        private object valueBeforeDropDown;
 
         public UltraCombo()
         {
@@ -31,6 +32,7 @@ namespace Infragistics.Win.UltraWinGrid
             combo.TextChanged += delegate { if (!filling) { OnTextChanged(EventArgs.Empty); ValueMayHaveChanged(); } };
             combo.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
             combo.KeyPress += Combo_KeyPress;
+            combo.DropDown += delegate { valueBeforeDropDown = Value; };
             combo.Validating += Combo_Validating;
             Controls.Add(combo);
             Height = combo.Height;
@@ -269,6 +271,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (CharacterCasing == CharacterCasing.Upper) e.KeyChar = char.ToUpper(e.KeyChar);
             else if (CharacterCasing == CharacterCasing.Lower) e.KeyChar = char.ToLower(e.KeyChar);
             OnKeyPress(e);
+            // Mono's ComboBox drops its selection when its text box gets Enter or Escape; the combo keeps it
+            if (e.KeyChar == (char)Keys.Escape || e.KeyChar == (char)Keys.Enter) e.Handled = true;
+        }
+
+        /// <summary>Escape on an open list closes just the list and brings back the value it opened on; the form
+        /// does not see that key.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.Escape || !combo.DroppedDown) return base.ProcessCmdKey(ref msg, keyData);
+            combo.DroppedDown = false;
+            Value = valueBeforeDropDown;
+            return true;
         }
 
         private void Combo_Validating(object sender, System.ComponentModel.CancelEventArgs e)
