@@ -105,7 +105,8 @@ namespace Tests.CoreB
         }
 
         /// <summary>Presses the keys (X keysyms) in order and releases them in reverse on the window of the control,
-        /// as the X server delivers a user's keystrokes to the program.</summary>
+        /// as the X server delivers a user's keystrokes to the program (SendKeys goes to Mono's active window, which
+        /// stays unset without a window manager).</summary>
         private static void Tasten(Control control, params int[] keysyms)
         {
             IntPtr display = XOpenDisplay(IntPtr.Zero);
