@@ -39,25 +39,14 @@ namespace Tests.CoreB
             PhoneNumber nummer = new PhoneNumber();
             nummer.CountryCode = "0049";
             nummer.CityCode = "40";
-            // Without icon files the dialog reports each missing image in a message box; those are closed.
             bool eingegeben = false;
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
+            Bearbeiten(nummer, delegate(Form dialog)
             {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is PhoneDialog)).ToList())
-                    meldung.Close();
-                Form dialog = Application.OpenForms.OfType<PhoneDialog>().FirstOrDefault();
-                if (dialog == null || !dialog.Enabled || eingegeben)
+                if (eingegeben)
                     return;
                 eingegeben = true;
-                dialog.Controls.Find("m_utxtPersonalCode", true)[0].Text = "123456";
-                ((Button)dialog.Controls.Find("m_ubtnOk", true)[0]).PerformClick();
-            };
-            timer.Start();
-
-            PhoneDialog.Edit(nummer);
-            timer.Stop();
+                NummerEingebenUndOk(dialog);
+            });
 
             Assert.True(nummer.Valid);
             Assert.Equal("0049 (40) 123456", nummer.PhoneNr);
@@ -72,15 +61,8 @@ namespace Tests.CoreB
             nummer.CityCode = "40";
             string land = null;
             int schritt = 0;
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
+            Bearbeiten(nummer, delegate(Form dialog)
             {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is PhoneDialog)).ToList())
-                    meldung.Close();
-                Form dialog = Application.OpenForms.OfType<PhoneDialog>().FirstOrDefault();
-                if (dialog == null || !dialog.Enabled)
-                    return;
                 UltraComboEditor combo = (UltraComboEditor)dialog.Controls.Find("m_ucmbCountryCode", true)[0];
                 if (!combo.Focused)
                     return;
@@ -89,19 +71,37 @@ namespace Tests.CoreB
                     case 0: Tasten(combo, 0xffe9, 0xff54); break;
                     case 1: Tasten(combo, 0xff54); break;
                     case 2: land = "00" + PhoneInfo.PhoneCodes()[combo.Value.ToString()]; Tasten(combo, 0xff0d); break;
-                    case 3:
-                        dialog.Controls.Find("m_utxtPersonalCode", true)[0].Text = "123456";
-                        ((Button)dialog.Controls.Find("m_ubtnOk", true)[0]).PerformClick();
-                        break;
+                    case 3: NummerEingebenUndOk(dialog); break;
                 }
-            };
-            timer.Start();
-
-            PhoneDialog.Edit(nummer);
-            timer.Stop();
+            });
 
             Assert.NotEqual("0049", land);
             Assert.Equal(land + " (40) 123456", nummer.PhoneNr);
+        }
+
+        /// <summary>Opens the phone dialog on the number; while it is open, a timer closes the message boxes it shows
+        /// (without icon files it reports each missing image in one) and hands the dialog to the step.</summary>
+        private static void Bearbeiten(PhoneNumber nummer, Action<Form> schritt)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is PhoneDialog)).ToList())
+                    meldung.Close();
+                Form dialog = Application.OpenForms.OfType<PhoneDialog>().FirstOrDefault();
+                if (dialog != null && dialog.Enabled)
+                    schritt(dialog);
+            };
+            timer.Start();
+            PhoneDialog.Edit(nummer);
+            timer.Stop();
+        }
+
+        private static void NummerEingebenUndOk(Form dialog)
+        {
+            dialog.Controls.Find("m_utxtPersonalCode", true)[0].Text = "123456";
+            ((Button)dialog.Controls.Find("m_ubtnOk", true)[0]).PerformClick();
         }
 
         /// <summary>Presses the keys (X keysyms) in order and releases them in reverse on the window of the control,
