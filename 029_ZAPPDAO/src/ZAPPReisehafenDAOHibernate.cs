@@ -25,6 +25,8 @@ namespace ZAPP_DAO
             if (suchobj.Kriterium != null && suchobj.Kriterium.Equals("AbfahrtNr"))
             {
                 crit.Add(Expression.Eq(suchobj.Kriterium, suchobj.Suchbegriff));
+                // Die Schiffreise wird mitgeladen, die Maske liest sie nach dem Ende der Session.
+                crit.SetFetchMode("Schiffreise", FetchMode.Join);
                 crit.AddOrder(Order.Asc("DatumETS"));
                 crit.AddOrder(Order.Asc("Hafenname"));
                 crit.AddOrder(Order.Asc("AbfahrtNr"));
@@ -79,6 +81,19 @@ namespace ZAPP_DAO
 
 
 
+        }
+
+        /// <summary>
+        /// Lädt die Schiffreise mit, die Maske liest sie nach dem Ende der Session.
+        /// </summary>
+        public override ZAPPReisehafen FindById(Guid id)
+        {
+            ZAPPReisehafen result = base.FindById(id);
+            if (result != null)
+            {
+                NHibernateUtil.Initialize(result.Schiffreise);
+            }
+            return result;
         }
 
         /// <summary>

@@ -165,6 +165,32 @@ namespace Tests.Zapp
             Assert.Equal(new int?[] { 12, 2 }, status.Select(s => s.PositionNummer).ToArray());
         }
 
+        // A voyage port handed to the ZAPP order form, by id (Übernehmen in the ship search) or by its departure
+        // number, carries its voyage loaded: the form reads it after the service call's session is closed.
+        [Fact]
+        public void ReisehafenBringtSeineSchiffreiseMit()
+        {
+            IZAPPReisehafenProxy proxy = Locator().GetReisehafenProxy();
+            string abfahrtNr = Guid.NewGuid().ToString("N").Substring(0, 7);
+            ZAPPSchiffreise reise = new ZAPPSchiffreise();
+            reise.AbfahrtNr = abfahrtNr;
+            reise.Schiffname = "Testschiff";
+            reise.AenderungVon = "test";
+            ZAPPReisehafen hafen = new ZAPPReisehafen();
+            hafen.AbfahrtNr = abfahrtNr;
+            hafen.Schiffreise = reise;
+            hafen.AenderungVon = "test";
+            hafen = proxy.SaveOrUpdate(hafen);
+
+            ZAPPDBSuchObject suche = new ZAPPDBSuchObject();
+            suche.Kriterium = "AbfahrtNr";
+            suche.Suchbegriff = abfahrtNr;
+            ZAPPReisehafen gefunden = (ZAPPReisehafen)Assert.Single(proxy.FindFiltertforOverview(suche).Cast<object>());
+
+            Assert.Equal("Testschiff", gefunden.Schiffreise.Schiffname);
+            Assert.Equal("Testschiff", proxy.FindById(hafen.Id).Schiffreise.Schiffname);
+        }
+
         // A packaging code is found by a part of its German label, and comes back with that label to show.
         [Fact]
         public void VerpackungWirdUeberBezeichnungGefunden()
