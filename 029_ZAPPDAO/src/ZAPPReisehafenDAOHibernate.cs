@@ -25,7 +25,7 @@ namespace ZAPP_DAO
             if (suchobj.Kriterium != null && suchobj.Kriterium.Equals("AbfahrtNr"))
             {
                 crit.Add(Expression.Eq(suchobj.Kriterium, suchobj.Suchbegriff));
-                // Die Schiffreise wird mitgeladen, die Maske liest sie nach dem Ende der Session.
+                // The voyage is fetched with each port call: the order form reads it after the session is closed.
                 crit.SetFetchMode("Schiffreise", FetchMode.Join);
                 crit.AddOrder(Order.Asc("DatumETS"));
                 crit.AddOrder(Order.Asc("Hafenname"));
@@ -84,7 +84,7 @@ namespace ZAPP_DAO
         }
 
         /// <summary>
-        /// Lädt die Schiffreise mit, die Maske liest sie nach dem Ende der Session.
+        /// Loads the voyage with the port call: the order form reads it after the session is closed.
         /// </summary>
         public override ZAPPReisehafen FindById(Guid id)
         {
