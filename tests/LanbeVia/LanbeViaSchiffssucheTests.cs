@@ -69,7 +69,7 @@ namespace Tests.Auftraege
             }
         }
 
-        private class Host : IHost
+        internal class Host : IHost
         {
             public string GetMandant() { return Datenbank.MandantID; }
             public string GetStandort() { return Datenbank.StandortID; }

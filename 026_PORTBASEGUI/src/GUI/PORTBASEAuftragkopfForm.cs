@@ -1489,7 +1489,7 @@ namespace PORTBASE_GUI.GUI
             {
                 // Ist dann Speicher fehlgeschlagen soll der PositionsGrid nicht angepasst werden.
 
-                if (hatAenderungen)
+                if (currentAuftragskopf.Id == Guid.Empty || hatAenderungen)
                 {
                     if (!SpeichereAuftragkopf("SPEICHERN"))
                     {
