@@ -40,6 +40,32 @@ namespace Tests.Ports
             Assert.Equal(1, proxy.FindById(zweite.Id).PositionNummer);
         }
 
+        // Issue 56: Warenpositionen → Hinzufügen on a new order that shows unchanged (its head filled before it
+        // opened) saves the head first, so the position window opens for a stored order, not for an empty Id.
+        [Fact]
+        public void HinzufuegenSpeichertDenNeuenAuftragZuerst()
+        {
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<PORTBASEAuftragkopfForm>(delegate
+            {
+                Datenbank.SpringKonfiguration();
+                CORE_Base.CachingManager.GetInstance().AddIList("PORTBASE_ZolldokumentTypCode", new ArrayList { new PORTBASEZolldokumentTyp { Code = "ICT" } });
+                using (PORTBASEAuftragkopfForm form = new PORTBASEAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
+                {
+                    form.CurrentAuftragskopf = new PORTBASEAuftragkopf { ZollDokumentTyp = "ICT", MrnNummer = "ICT1", AusstellerSachbearbeiterTelefon = "040 1",
+                        AusstellerSachbearbeiterFax = "040 2", AusstellerSachbearbeiterEmail = "ab@cd.de" };
+                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                    form.MandantID = Datenbank.MandantID;
+                    form.StandortID = Datenbank.StandortID;
+                    form.Newdata = true;
+                    form.Show();
+                    typeof(PORTBASEAuftragkopfForm).GetMethod("ubtnWarenPosHinzufuegen_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { form, EventArgs.Empty });
+
+                    Assert.NotNull(ProxyLocator.GetInstance().GetPortbaseAuftragkopfProxy().FindById(form.CurrentAuftragskopf.Id));
+                }
+            });
+        }
+
         internal static PORTBASEAuftragkopf Auftrag()
         {
             PORTBASEAuftragkopf kopf = new PORTBASEAuftragkopf();
@@ -75,32 +101,6 @@ namespace Tests.Ports
                 }
 
                 Assert.Empty(ProxyLocator.GetInstance().GetPortbaseAuftragpositionProxy().FindFilteredParentID(kopf.Id));
-            });
-        }
-
-        // Issue 56: Warenpositionen → Hinzufügen on a new order that shows unchanged (its head filled before it
-        // opened) saves the head first, so the position window opens for a stored order, not for an empty Id.
-        [Fact]
-        public void HinzufuegenSpeichertDenNeuenAuftragZuerst()
-        {
-            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<PORTBASEAuftragkopfForm>(delegate
-            {
-                Datenbank.SpringKonfiguration();
-                CORE_Base.CachingManager.GetInstance().AddIList("PORTBASE_ZolldokumentTypCode", new ArrayList { new PORTBASEZolldokumentTyp { Code = "ICT" } });
-                using (PORTBASEAuftragkopfForm form = new PORTBASEAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
-                {
-                    form.CurrentAuftragskopf = new PORTBASEAuftragkopf { ZollDokumentTyp = "ICT", MrnNummer = "ICT1", AusstellerSachbearbeiterTelefon = "040 1",
-                        AusstellerSachbearbeiterFax = "040 2", AusstellerSachbearbeiterEmail = "ab@cd.de" };
-                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
-                    form.MandantID = Datenbank.MandantID;
-                    form.StandortID = Datenbank.StandortID;
-                    form.Newdata = true;
-                    form.Show();
-                    typeof(PORTBASEAuftragkopfForm).GetMethod("ubtnWarenPosHinzufuegen_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(form, new object[] { form, EventArgs.Empty });
-
-                    Assert.NotNull(ProxyLocator.GetInstance().GetPortbaseAuftragkopfProxy().FindById(form.CurrentAuftragskopf.Id));
-                }
             });
         }
     }
