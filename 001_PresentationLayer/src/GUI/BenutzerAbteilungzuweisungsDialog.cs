@@ -35,6 +35,9 @@ namespace PresentationLayer.GUI
 
 		private DTO.Abteilung_BenutzerDTO dbAbteilungBenutzerlDetailsDTO;
 
+        // Abteilung der Zeile, die dieser Dialog gerade bearbeitet (leer bei neuem Eintrag)
+        private string bearbeiteteAbteilungID;
+
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel upnlLizenzModulzuweisungDialog;
         private Infragistics.Win.Misc.UltraGroupBox ugrbLizenzModulzuweisungDialog;
@@ -244,6 +247,24 @@ namespace PresentationLayer.GUI
 			dr["Profil_ID"] = currentAbteilungBenutzerEintrag.ProfilID;// Client benutzt nur noch die ID
 			dr["Profil_Name"] = profilName;// Name dient nur als Referenz/Tooltip
 
+            if (!String.IsNullOrEmpty(bearbeiteteAbteilungID) && !bearbeiteteAbteilungID.Equals(currentAbteilungBenutzerEintrag.AbteilungID))
+            {
+                DataRow drAlt = null;
+                foreach (DataRow drZeile in abteilungBenutzerZuweisungDT.Rows)
+                {
+                    if (bearbeiteteAbteilungID.Equals(drZeile["Abteilung_ID"] as string))
+                    {
+                        drAlt = drZeile;
+                        break;
+                    }
+                }
+                if (drAlt != null)
+                {
+                    abteilungBenutzerZuweisungDT.Rows.Remove(drAlt);
+                }
+            }
+            bearbeiteteAbteilungID = currentAbteilungBenutzerEintrag.AbteilungID;
+
             // The baseline is refreshed after a successful save, so closing afterwards finds no
             // unsaved changes.
             dbAbteilungBenutzerlDetailsDTO = ObjectUtil.GetDTOKopie(currentAbteilungBenutzerEintrag) as DTO.Abteilung_BenutzerDTO;
@@ -316,6 +337,7 @@ namespace PresentationLayer.GUI
 		private void BenutzerAbteilungzuweisungsDialog_Load(object sender, EventArgs e)
 		{
             Icon = CommonUtil.GetMIVIREXIcon();
+            bearbeiteteAbteilungID = currentAbteilungBenutzerEintrag != null ? currentAbteilungBenutzerEintrag.AbteilungID : null;
             fuelleElemente();
 			CommonUtil.SetIcons(ultraToolbarsManager1);
 
@@ -333,6 +355,7 @@ namespace PresentationLayer.GUI
                     // A fresh entry has no IDs, so every list falls back to its first item. The
                     // baseline is not reset, so closing compares against the previous entry.
                     currentAbteilungBenutzerEintrag = new Abteilung_BenutzerDTO();
+                    bearbeiteteAbteilungID = null;
 					fuelleElemente();
 					break;
 
