@@ -96,6 +96,7 @@ namespace PresentationLayer.GUI
 					// Splits the copy taken above. Each field assignment below fires TextChanged,
 					// which rebuilds utxtVerbindung while this loop runs.
 					string[] connStrA = allconnstr.Split(';');
+					bool integriert = false;
 					foreach (string s in connStrA)
 					{						if (s.StartsWith("Server=",StringComparison.OrdinalIgnoreCase))
 							{utxtServerName.Text = s.Substring(s.IndexOf('=')+1); }
@@ -109,13 +110,13 @@ namespace PresentationLayer.GUI
 						{utxtKennwort.Text = s.Substring(s.IndexOf('=')+2);
 							if (utxtKennwort.Text.EndsWith("'"))
 							{utxtKennwort.Text = utxtKennwort.Text.Substring(0,utxtKennwort.Text.Length-1);}	}
-						// Every segment overwrites the checkbox, so only the last segment decides.
-						// This matches BuildConnectionStr, which writes "Integrated Security=SSPI"
-						// last.
+						// Any segment with "Integrated Security=SSPI" sets the checkbox, wherever
+						// it stands in the string.
 						if (s.StartsWith("Integrated Security=SSPI",StringComparison.OrdinalIgnoreCase))
-							{uchkbIntegrierteSicherheit.Checked = true;}
-						else{uchkbIntegrierteSicherheit.Checked = false;}
+							{integriert = true;}
 					IntegrierteSicherheitSwitch();}
+					uchkbIntegrierteSicherheit.Checked = integriert;
+					IntegrierteSicherheitSwitch();
 				}
 			}
 			catch(Exception ex)
