@@ -1409,6 +1409,11 @@ namespace PresentationLayer.GUI
          // Erforderlich fr die Windows Form-Designeruntersttzung
          //
          InitializeComponent();
+         foreach (Control c in ugrbBHTStatuswerte.Controls)
+            if (c is UltraCheckEditor) ((UltraCheckEditor)c).CheckedChanged += new System.EventHandler(this.u_ValueChanged);
+         foreach (Control c in ugrbZAPPStatuswerte.Controls)
+            if (c is UltraCheckEditor) ((UltraCheckEditor)c).CheckedChanged += new System.EventHandler(this.u_ValueChanged);
+         utxtAlertMailFremdadresse.ValueChanged += new System.EventHandler(this.u_ValueChanged);
          // Must run before initializeToolbars, because the button captions and tooltips are read
          // from rm.
          rm = new System.Resources.ResourceManager(
@@ -1869,7 +1874,8 @@ namespace PresentationLayer.GUI
       /// </summary>
       private void u_ValueChanged(object sender, System.EventArgs e)
       {
-         // Wired to the deputy box's ValueChanged and the port-printout box's Click.
+         // Wired to the deputy box's ValueChanged, the port-printout box's Click, the BHT/ZAPP
+         // and alert-mail checkboxes' CheckedChanged and the foreign address box's ValueChanged.
          hatAenderungen = true;
       }
 
