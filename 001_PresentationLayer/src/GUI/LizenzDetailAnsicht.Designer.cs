@@ -1093,7 +1093,7 @@ namespace PresentationLayer.GUI
             {
                 try
                 {
-                    ablaufdatum = (DateTime) this.ucalcmbAblaufdatum.Value;
+                    ablaufdatum = ((DateTime?) this.ucalcmbAblaufdatum.Value) ?? new System.DateTime(9999, 12, 31, 23, 59, 59);
                 }
                 catch (InvalidCastException)
                 {
@@ -1137,7 +1137,8 @@ namespace PresentationLayer.GUI
             DTO.StandortDTO standortDTO = getStandortDTO(standortID);
             
             DTO.LizenzDTO newDTO = new DTO.LizenzDTO(id, name, demo, ablaufdatum, "", erstellt_von, erstellt_am, aenderung_von, aenderung_am,
-                                                        standortDTO.ID, standortDTO.MandantID, lizenzModulzuweisung);
+                                                        (standortDTO != null) ? standortDTO.ID : standortID,
+                                                        (standortDTO != null) ? standortDTO.MandantID : "", lizenzModulzuweisung);
 
             PresentationLayer.GUI.Util.LizenzKeyGenerator lKeyG = new PresentationLayer.GUI.Util.LizenzKeyGenerator(newDTO);
 
