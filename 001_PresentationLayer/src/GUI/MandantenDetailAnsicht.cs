@@ -150,9 +150,9 @@ namespace PresentationLayer.GUI
                     {
                         ucmbSprache.SelectedItem = ucmbSprache.Items[count];
                     }
-                }
 
-                count++;
+                    count++;
+                }
             }
             #endregion
 
@@ -427,6 +427,8 @@ namespace PresentationLayer.GUI
                     // a deleted tenant ID. Every answer except No and Cancel counts as
                     // confirmation.
                     BenutzerVerwaltungFassade.LoescheMandant(this.currentMandantDetailsDTO.ID);
+                    generateCurrentDTO();
+                    this.dbMandantDetailsDTO = (MandantDTO)ObjectUtil.GetDTOKopie(currentMandantDetailsDTO);
                     break;
             }
         }
