@@ -123,8 +123,8 @@ namespace PresentationLayer.GUI
                             ucmbModul.Enabled = false;
                         }
                     }
+                    zaehler++;
                 }
-                zaehler++;
             }
 
             ucmbTyp.Items.Add("Concurrent User", "Concurrent User");
@@ -174,9 +174,10 @@ namespace PresentationLayer.GUI
                 ultraToolbarsManager1.Tools["SPEICHER"].SharedProps.Visible = true;
                 ultraToolbarsManager1.Tools["SPEICHERSCHLIESSEN"].SharedProps.Visible = true;
 
+                bool modulAuswahlFrei = ucmbModul.Enabled;
                 foreach (Control c in ugrbLizenzModulzuweisungDialog.Controls)
                 {
-                    c.Enabled = true;
+                    c.Enabled = c != ucmbModul || modulAuswahlFrei;
                 }
             }
             else
@@ -354,7 +355,7 @@ namespace PresentationLayer.GUI
             {
                 try
                 {
-                    ablaufdatum = (DateTime)ucalcmbAblaufdatum.Value;
+                    ablaufdatum = ucalcmbAblaufdatum.Value is DateTime ? (DateTime)ucalcmbAblaufdatum.Value : new DateTime(9999, 12, 31, 23, 59, 59);
                 }
                 catch (InvalidCastException) 
                 {
