@@ -327,6 +327,7 @@ namespace PresentationLayer.GUI
 				case "NEU":
 					currentProfilDetailsDTO = new ProfilDTO();
 					fuelleElemente();
+					dbProfilDetailsDTO = (ProfilDTO)ObjectUtil.GetDTOKopie(currentProfilDetailsDTO);
 					break;
 				case "ABBRECHEN":
 					Close();
@@ -399,6 +400,12 @@ namespace PresentationLayer.GUI
             // prompt on every close.
             dbProfilDetailsDTO.AenderungAm = currentProfilDetailsDTO.AenderungAm;
             dbProfilDetailsDTO.AenderungVon = currentProfilDetailsDTO.AenderungVon;
+            // A snapshot without ID takes the ID and tenant that generateCurrentDTO just assigned.
+            if (dbProfilDetailsDTO.ID == null || dbProfilDetailsDTO.ID.Equals(""))
+            {
+                dbProfilDetailsDTO.ID = currentProfilDetailsDTO.ID;
+                dbProfilDetailsDTO.MandantID = currentProfilDetailsDTO.MandantID;
+            }
 
             if (!ObjectUtil.ObjectsEqual(currentProfilDetailsDTO, dbProfilDetailsDTO))
             {
