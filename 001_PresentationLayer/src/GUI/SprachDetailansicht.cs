@@ -179,7 +179,8 @@ namespace PresentationLayer.GUI
                 switch (messageBox.ShowDialog())
                 {
                     case DialogResult.Yes:
-                        speichereSprache();
+                        if (!speichereSprache())
+                            e.Cancel = true;
                         break;
                     case DialogResult.No:
                         break;
