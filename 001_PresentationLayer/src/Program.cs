@@ -103,11 +103,14 @@ namespace PresentationLayer
                 Application.Run(new Benutzeranmeldung());
 
             }
-            catch (Exception )
+            catch (Exception ex)
             {
-                // An exception that escapes the login window restarts the whole application
-                // instead of ending it.
-                Application.Restart();
+                // An exception that escapes the login window is shown, and the whole application
+                // restarts only if the user asks for it.
+                if (MessageBox.Show(ex.ToString() + "\n\nAnwendung neu starten?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes)
+                {
+                    Application.Restart();
+                }
             }
 
         }
