@@ -57,11 +57,11 @@ namespace MisaNex.Event
             foreach (xmlEvent xmlEvent in this.XMLEvent)
             {
                 //leere Eintragungen entfernen
-                if (xmlEvent.ReferenceKeys.ReferenceKey.Count == 0)
+                if (xmlEvent.ReferenceKeys != null && xmlEvent.ReferenceKeys.ReferenceKey.Count == 0)
                 {
                     xmlEvent.ReferenceKeys = null;
                 }
-                if (xmlEvent.Payload.Information.Count == 0)
+                if (xmlEvent.Payload == null || xmlEvent.Payload.Information.Count == 0)
                 {
                     xmlEvent.Payload = null;
                 }
@@ -92,8 +92,8 @@ namespace MisaNex.Event
 
 
         /// <summary>
-        /// One event. Empty ReferenceKeys and Payload objects are created up front, so SaveObject
-        /// can read their counts without a null check.
+        /// One event. Empty ReferenceKeys and Payload objects are created up front, and SaveObject
+        /// may later set them to null.
         /// </summary>
         public class xmlEvent
         {
