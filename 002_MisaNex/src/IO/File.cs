@@ -69,6 +69,11 @@ namespace MisaNex.IO
                 catch (System.Exception ex)
                 {
                     GlobalFunctions.TraceMsg(ex);
+                    if (TimeSinceStart.TotalSeconds > secondsToWait)
+                    {
+                        throw;
+                    }
+                    Thread.Sleep(1000);
                 }
             }
         }
@@ -101,13 +106,17 @@ namespace MisaNex.IO
         {
             try
             {
-                // The target is deleted first because File.Move throws when the destination
-                // already exists.
+                // An existing target is overwritten by a copy because File.Move throws when the
+                // destination already exists.
                 if (System.IO.File.Exists(to) == true)
                 {
-                    System.IO.File.Delete(to);
+                    System.IO.File.Copy(from, to, true);
+                    System.IO.File.Delete(from);
                 }
-                System.IO.File.Move(from, to);
+                else
+                {
+                    System.IO.File.Move(from, to);
+                }
             }
             catch (Exception ex)
             {
