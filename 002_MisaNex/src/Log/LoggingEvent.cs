@@ -31,14 +31,15 @@ namespace MisaNex.Log
             this.panicEventlog = panicEventlog;
 
             // A source can belong to only one log. If it is registered to another log, it is
-            // removed and the target log is deleted, so it can be recreated below.
+            // removed and the target log, if present, is deleted, so it can be recreated below.
             if (EventLog.SourceExists(Appname))
             {
                 string lognamesave = EventLog.LogNameFromSourceName(Appname, ".");
                 if (lognamesave != this.eventLogFile)
                 {
                     EventLog.DeleteEventSource(Appname);
-                    EventLog.Delete(this.eventLogFile);
+                    if (EventLog.Exists(this.eventLogFile))
+                        EventLog.Delete(this.eventLogFile);
                 }
             }
 
