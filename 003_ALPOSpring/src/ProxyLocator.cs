@@ -78,7 +78,7 @@ namespace ALPO_Spring
           // does not load Dao.xml. The proxy names requested by the getters below must therefore
           // be defined in both Proxies.xml variants of the service wiring, or lookups fail in one
           // of the two modes.
-          context = new XmlApplicationContext(new string[]{"file://config/Proxies.xml", "file://config/webservices/WebServicesClient.xml", "file://config/Aspects.xml"});  
+          context = new XmlApplicationContext(new string[]{"~/config/Proxies.xml", "~/config/webservices/WebServicesClient.xml", "~/config/Aspects.xml"});  
         }
       }
       catch(Exception e)
