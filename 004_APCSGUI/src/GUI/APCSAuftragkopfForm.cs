@@ -527,6 +527,7 @@ namespace APCS_GUI.GUI
                 {
                     this.newdata = true;
                     this.currentAuftragskopf = new APCSAuftragkopf();
+                    this.validationActions = null;
                     // Presetting the clerk name keeps fuelleElemente from building it from the
                     // user's first and last name. For a new order, only e-mail, fax and phone are
                     // filled from the user.
