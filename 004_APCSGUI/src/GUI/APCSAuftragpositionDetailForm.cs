@@ -566,6 +566,8 @@ namespace APCS_GUI.GUI
             rm = new ResourceManager("APCS_GUI.APCSGUIResource", typeof (APCSAuftragpositionDetailForm).Assembly);
 
             initializeToolbars();
+
+            FormClosing += WELRATIXAuftragpositionpositionDetailForm_FormClosing;
         }
 
         /// <summary>
@@ -986,6 +988,7 @@ namespace APCS_GUI.GUI
                 currentAuftragposition = auftragPos;
 
                 fuelleElemente();
+                refreshMRNPositionenGrid();
             }
         }
         
