@@ -535,7 +535,7 @@ namespace APCS_GUI.GUI
 				IAPCSAuftragPositionZollProxy positionProxy = ProxyLocator.GetInstance().GetAPCSAuftragpositionZollProxy();
 				currentZollPos = positionProxy.SaveOrUpdate(currentZollPos);				
 
-				uctlNavigator.AddItem(currentZollPos.ToString());
+				uctlNavigator.AddItem(currentZollPos.Id.ToString());
 
 				refreshAenderugAm();
 				hatAenderungen = false;
