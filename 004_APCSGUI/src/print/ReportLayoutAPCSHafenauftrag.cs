@@ -278,7 +278,7 @@ namespace APCS_GUI.print
                 IGridCell outerCell = parentGrid.Header.AddCell();
                 outerCell.Borders = new Borders(Pens.Black);
                 IGrid iniger = outerCell.AddGrid();
-                // The column header row spans 1+1+3+4+3+2+3 = 17 against 16 grid columns. The
+                // The column header row spans 1+1+2+4+3+2+3 = 16 across the 16 grid columns. The
                 // value row in gridC below uses the same spans.
                 ReportUtil.initGrid(iniger, 16, 0);
                 IGridRow iniGridRow = iniger.AddRow();
@@ -290,7 +290,7 @@ namespace APCS_GUI.print
                 igridCell.ColSpan = 1;
                 ReportUtil.createHeaderField(igridCell, this.tr(anzahl), ReportUtil.style1());
                 igridCell = iniGridRow.AddCell();
-                igridCell.ColSpan = 3;
+                igridCell.ColSpan = 2;
                 ReportUtil.createHeaderField(igridCell, this.tr(verpackung), ReportUtil.style1());
                 igridCell = iniGridRow.AddCell();
                 igridCell.ColSpan = 4;
@@ -317,7 +317,7 @@ namespace APCS_GUI.print
                 igridCell.ColSpan = 1;
                 ReportUtil.createHeaderField(igridCell, a_position.Anzahl.ToString());
                 igridCell = iniGridRow.AddCell();
-                igridCell.ColSpan = 3;
+                igridCell.ColSpan = 2;
                 ReportUtil.createHeaderField(igridCell, GetBezeichnung(verpackung));
                 igridCell = iniGridRow.AddCell();
 
