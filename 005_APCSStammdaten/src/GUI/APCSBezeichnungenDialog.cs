@@ -243,6 +243,7 @@ namespace APCS_Stammdaten.GUI
 				}
 			}
 			if (selectedIndex >= 0)	ucmbSprache.SelectedIndex = selectedIndex;
+			this.hatAenderungen = false;
 		}
 
 		private void u_ValueChanged(object sender, EventArgs e)
