@@ -425,6 +425,7 @@ namespace APCS_Stammdaten.GUI
 			APCSTerminal dto = codes.FindById(currentAPCSTerminal.Id);
 			dto.Archiviert = true;
 			codes.SaveOrUpdate(dto);
+			hatAenderungen = false;
 			}
 		}
 		#endregion
@@ -995,6 +996,11 @@ namespace APCS_Stammdaten.GUI
 			this.utxtCode.MaxLength = 50;
 			this.utxtCode.Name = "utxtCode";
 			this.utxtCode.ValueChanged += new System.EventHandler(this.u_ValueChanged);
+			this.ucalcmbGueltigAb.ValueChanged += new System.EventHandler(this.u_ValueChanged);
+			this.ucalcmbGueltigBis.ValueChanged += new System.EventHandler(this.u_ValueChanged);
+			this.uchkContainer.CheckedChanged += new System.EventHandler(this.u_ValueChanged);
+			this.uchkRoR0.CheckedChanged += new System.EventHandler(this.u_ValueChanged);
+			this.uchkBreakbulk.CheckedChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// ulblCode
 			// 
