@@ -151,6 +151,7 @@ namespace APCS_Stammdaten.GUI {
             resources.ApplyResources(this.ucalcmbGueltigBis, "ucalcmbGueltigBis");
             this.ucalcmbGueltigBis.Name = "ucalcmbGueltigBis";
             this.ucalcmbGueltigBis.NonAutoSizeHeight = 21;
+            this.ucalcmbGueltigBis.ValueChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // ulblGueltigbis
             // 
@@ -165,6 +166,7 @@ namespace APCS_Stammdaten.GUI {
             resources.ApplyResources(this.ucalcmbGueltigAb, "ucalcmbGueltigAb");
             this.ucalcmbGueltigAb.Name = "ucalcmbGueltigAb";
             this.ucalcmbGueltigAb.NonAutoSizeHeight = 21;
+            this.ucalcmbGueltigAb.ValueChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // lblGueltigab
             // 
