@@ -171,7 +171,7 @@ namespace APCS_Stammdaten.GUI.UserControls {
                     admin = true;
                     user = true;
                 }
-                else if (Thread.CurrentPrincipal.IsInRole("Adminitrator"))
+                else if (Thread.CurrentPrincipal.IsInRole("Administrator"))
                 {
                     root = false;
                     admin = true;
