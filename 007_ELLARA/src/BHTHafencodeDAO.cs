@@ -476,7 +476,7 @@ namespace ELLARA
             strSql += "FROM BHT_Hafencode_Bezeichnung ";
             strSql += "INNER JOIN BHT_Hafencode ";
             strSql += "ON (BHT_Hafencode_Bezeichnung.Hafencode = BHT_Hafencode.Hafencode) ";         
-            strSql += "WHERE (BHT_Hafencode.Bezeichnung LIKE @HAFENCODE OR BHT_Hafencode.Hafencode Like @HAFENCODE) ";
+            strSql += "WHERE (BHT_Hafencode_Bezeichnung.Bezeichnung LIKE @HAFENCODE OR BHT_Hafencode.Hafencode Like @HAFENCODE) ";
             strSql += "AND BHT_Hafencode_Bezeichnung.Sprach_ID = @SPRACHID AND BHT_Hafencode.gueltig_ab < @HEUTE AND BHT_Hafencode.gueltig_bis > @HEUTE";
 
    
