@@ -101,7 +101,7 @@ namespace ELLARA {
         public static void SpeichereLCLVerweis(BHTLCLVerweisDTO paramLCLVerweis) {
             string lCLVerweisID = paramLCLVerweis.LCLVerweisID;
             DataRow row;
-            DataSet lCLVerweis = GetLCLVerweis(lCLVerweisID);
+            DataSet lCLVerweis = getLCLVerweis_byLCLVerweisID(lCLVerweisID);
             DataTable table = lCLVerweis.Tables[LCLVERWEIS_TABELLEN_NAME];
             switch (table.Rows.Count) {
                 case 0:
