@@ -56,12 +56,37 @@ namespace ELLARA
             return GetStatuskopf(statuskopfId, db);
         }
 
+        private static DataSet GetStatuskopf(string statuskopfId, Database db, DbTransaction transaction)
+        {
+            if (transaction == null)
+            {
+                return GetStatuskopf(statuskopfId, db);
+            }
+
+            DataSet dataSet = new DataSet();
+
+            DbCommand dbCommand = db.GetSqlStringCommand("SELECT * FROM " + STATUSKOPF_TABELLEN_NAME + " WHERE Statuskopf_ID = @Statuskopf_ID");
+
+            db.AddInParameter(dbCommand, "@Statuskopf_ID", DbType.String, statuskopfId);
+
+            db.LoadDataSet(dbCommand, dataSet, STATUSKOPF_TABELLEN_NAME, transaction);
+
+            dbCommand.Dispose();
+
+            return dataSet;
+        }
+
         private static DataSet mappingToDataset(BHTStatuskopfDTO paramStatuskopf, Database db)
+        {
+            return mappingToDataset(paramStatuskopf, db, null);
+        }
+
+        private static DataSet mappingToDataset(BHTStatuskopfDTO paramStatuskopf, Database db, DbTransaction transaction)
         {
             string statuskopfID = paramStatuskopf.StatuskopfID;
             DataRow row;
 
-            DataSet dataSet = GetStatuskopf(statuskopfID, db);
+            DataSet dataSet = GetStatuskopf(statuskopfID, db, transaction);
 
             DataTable dataTable = dataSet.Tables[STATUSKOPF_TABELLEN_NAME];
 
@@ -92,7 +117,7 @@ namespace ELLARA
 
         public static void SpeichereStatuskopf(BHTStatuskopfDTO paramStatuskopf, Database db, DbTransaction transaction)
         {
-            DataSet dataSet = mappingToDataset(paramStatuskopf, db);
+            DataSet dataSet = mappingToDataset(paramStatuskopf, db, transaction);
             if (dataSet != null)
             {
                 speichereStatuskopfListe(dataSet, db, transaction);
