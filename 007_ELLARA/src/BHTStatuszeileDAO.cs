@@ -32,10 +32,15 @@ namespace ELLARA
 
         private static DataSet mappingToDataset(BHTStatuszeileDTO paramStatuszeile, Database db)
         {
+            return mappingToDataset(paramStatuszeile, db, null);
+        }
+
+        private static DataSet mappingToDataset(BHTStatuszeileDTO paramStatuszeile, Database db, DbTransaction transaction)
+        {
             string statuszeileId = paramStatuszeile.StatuszeileID;
 
             DataRow dataRow;
-            DataSet dataset = GetStatuszeile(statuszeileId, db);
+            DataSet dataset = GetByKeyValue("statuszeile_ID", statuszeileId, DbType.String, STATUSZEILE_TABELLEN_NAME, db, transaction);
             DataTable statuszeileTable = dataset.Tables[STATUSZEILE_TABELLEN_NAME];
 
             System.DateTime dbZeit = DataAccessLayer.ObjectDAO.getDBZeit();
@@ -81,7 +86,7 @@ namespace ELLARA
 
         public static void SpeichereStatuszeile(BHTStatuszeileDTO paramStatuszeile, Database db, DbTransaction transaction)
         {
-            DataSet dataset = mappingToDataset(paramStatuszeile, db);
+            DataSet dataset = mappingToDataset(paramStatuszeile, db, transaction);
             
             if (dataset == null)
                 return;
