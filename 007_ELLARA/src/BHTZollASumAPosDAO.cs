@@ -84,7 +84,7 @@ namespace ELLARA
             CoreDAO.EXECUTESQL(aSumaSql);
 
             aSumaSql = "UPDATE BHT_ZollASumAPosition SET SumAPosNummer = SumAPosNummer - 1 WHERE ZollASumAKopf_ID ='"
-                + asumaKopfId + "' AND SumAPosLfdNr > " + posNr;
+                + asumaKopfId + "' AND SumAPosLfdNr >= " + posNr + " AND ZollASumAPosition_ID <> '" + posId + "'";
 
             CoreDAO.EXECUTESQL(aSumaSql);
 
@@ -102,8 +102,7 @@ namespace ELLARA
         }
 
         /// <summary>
-        /// Reads with the given database and transaction, but the renumbering updates and the
-        /// delete run through their own calls without that transaction.
+        /// Reads, renumbers and deletes with the given database and transaction.
         /// </summary>
         private static void LoescheZollASumAPosition(string aSumAPositionId, Database db, DbTransaction transaction)
         {
@@ -114,21 +113,33 @@ namespace ELLARA
             string aSumaSql = "UPDATE BHT_ZollASumAPosition SET SumAPosLfdNr = SumAPosLfdNr - 1 WHERE ZollASumAKopf_ID ='"
                 + asumaKopfId + "' AND SumAPosLfdNr > " + posNr;
 
-            CoreDAO.EXECUTESQL(aSumaSql);
+            ExecuteSql(aSumaSql, db, transaction);
 
             aSumaSql = "UPDATE BHT_ZollASumAPosition SET SumAPosNummer = SumAPosNummer - 1 WHERE ZollASumAKopf_ID ='"
-                + asumaKopfId + "' AND SumAPosLfdNr > " + posNr;
+                + asumaKopfId + "' AND SumAPosLfdNr >= " + posNr + " AND ZollASumAPosition_ID <> '" + aSumAPositionId + "'";
 
-            CoreDAO.EXECUTESQL(aSumaSql);
+            ExecuteSql(aSumaSql, db, transaction);
 
             DataTable tbl = asumapos.Tables[ZOLLASUMAPOS_TABELLEN_NAME];
             foreach (DataRow row in tbl.Rows)
             {
                 row.Delete();
             }
-            ObjectDAO.SaveDataset<BHTZollASumAPositionDTO>(asumapos, (Database)null, (DbTransaction)null);
+            ObjectDAO.SaveDataset<BHTZollASumAPositionDTO>(asumapos, db, transaction);
             tbl.Dispose();
             asumapos.Dispose();
+        }
+
+        private static void ExecuteSql(string sql, Database db, DbTransaction transaction)
+        {
+            if (transaction != null)
+            {
+                db.ExecuteNonQuery(transaction, CommandType.Text, sql);
+            }
+            else
+            {
+                CoreDAO.EXECUTESQL(sql);
+            }
         }
 
         /// <summary>
