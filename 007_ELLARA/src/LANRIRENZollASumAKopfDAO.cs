@@ -143,9 +143,8 @@ namespace ELLARA
 
 
         /// <summary>
-        /// Same renumber-then-delete as the public overload, but the header is read through the
-        /// given db and transaction. The renumbering uses a new default connection and the delete
-        /// is saved without the transaction, so neither is part of the caller's transaction.
+        /// Same renumber-then-delete as the public overload, but the header is read, renumbered
+        /// and deleted through the given db and transaction.
         /// </summary>
         private static void LoescheZollASumAKopf(string aSumAKopfId, Database db, DbTransaction transaction)
         {
@@ -154,12 +153,15 @@ namespace ELLARA
             string posId = dataset.Tables[0].Rows[0]["Position_ID"].ToString();
 
             // Durchnummerierung anpassen Gesamt-lfd-Nr
-            Database updateDb = new GenericDatabase(ALPOProperties.getConnection_URL(),
+            Database updateDb = db ?? new GenericDatabase(ALPOProperties.getConnection_URL(),
                 DbProviderFactories.GetFactory("System.Data.SqlClient"));
             DbCommand updateCommand = updateDb.GetSqlStringCommand("UPDATE LANRIREN_ZollASumAKopf SET ZollASumAKopfLfdNr = ZollASumAKopfLfdNr - 1 WHERE Position_ID = @POS_ID AND ZollASumAKopfLfdNr > @LFDNR");
             updateDb.AddInParameter(updateCommand, "@POS_ID", DbType.String, posId);
             updateDb.AddInParameter(updateCommand, "@LFDNR", DbType.Int32, lfdNr);
-            updateDb.ExecuteNonQuery(updateCommand);
+            if (transaction != null)
+                updateDb.ExecuteNonQuery(updateCommand, transaction);
+            else
+                updateDb.ExecuteNonQuery(updateCommand);
             updateCommand.Dispose();
 
             // No reload here, unlike the public overload: the row still holds the LfdNr read
@@ -171,7 +173,7 @@ namespace ELLARA
                 row.Delete();
             }
 
-            SaveDataset<LANRIRENZollASumAKopfDTO>(dataset, null, null);
+            SaveDataset<LANRIRENZollASumAKopfDTO>(dataset, db, transaction);
             dataTable.Dispose();
             dataset.Dispose();
         }
@@ -266,14 +268,14 @@ namespace ELLARA
         }
         /// <summary>
         /// Copies the headers of one order position onto another under new IDs, each with its
-        /// positions. Only the first header is copied: the method returns inside the loop after the
-        /// first successful reload, and it returns null when the old position has none.
+        /// positions. It returns the first copied header, or null when the old position has none.
         /// </summary>
         public static LANRIRENZollASumAKopfDTO CopyZollASumAKoepfeByAuftragPosID(string alteAuftragPosId,
                                                           string neueAuftragPosId)
         {
             DataSet dataset = GetZollASumAKopfByPosID(alteAuftragPosId);
             DataTable dataTable = dataset.Tables[0];
+            LANRIRENZollASumAKopfDTO ersteKopfDTO = null;
             foreach (DataRow row in dataTable.Rows)
             {
                 LANRIRENZollASumAKopfDTO dto = new LANRIRENZollASumAKopfDTO(row);
@@ -292,18 +294,17 @@ namespace ELLARA
                 LANRIRENZollASumAPosDAO.CopyZollASumAPositionenByASumAKopfID(alteId, neueId);
                 DataSet neuesDataset = GetZollASumAKopf(neueId);
                 DataTable neuesDataTable = neuesDataset.Tables[0];
-                if (neuesDataTable.Rows.Count > 0)
+                if (neuesDataTable.Rows.Count > 0 && ersteKopfDTO == null)
                 {
                     DataRow neueRow = neuesDataTable.Rows[0];
-                    LANRIRENZollASumAKopfDTO neueKopfDTO = new LANRIRENZollASumAKopfDTO(neueRow);
-                    neuesDataTable.Dispose();
-                    neuesDataset.Dispose();
-                    return neueKopfDTO;
+                    ersteKopfDTO = new LANRIRENZollASumAKopfDTO(neueRow);
                 }
+                neuesDataTable.Dispose();
+                neuesDataset.Dispose();
             }
             dataTable.Dispose();
             dataset.Dispose();
-            return null;
+            return ersteKopfDTO;
 
         }
 
