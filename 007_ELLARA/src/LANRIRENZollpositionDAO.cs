@@ -65,17 +65,17 @@ namespace ELLARA {
                 i++;
             }
 
-            // One condition on Position_ID per order item of the order. If the order has no items,
-            // the builder gets no values and the query covers whatever an empty where clause
-            // yields.
+            // One condition on Position_ID per order item of the order. The query itself selects
+            // the lines of the order's items, so an order without items yields no lines.
             WhereBuilder builder = new WhereBuilder();
             foreach (string str in ids)
             {
                 builder.AddANDValue("Position_ID", str);
             }
             string wherecls = builder.Text();
-            sqlString = "SELECT * FROM LANRIREN_Zollposition" + wherecls;
+            sqlString = "SELECT * FROM LANRIREN_Zollposition WHERE Position_ID IN (SELECT Auftragpos_ID FROM LANRIREN_Auftragsposition WHERE Auftragkopf_ID = @Kopf_ID)";
             dbCommand = db.GetSqlStringCommand(sqlString);
+            db.AddInParameter(dbCommand, "@Kopf_ID", DbType.String, kopfID);
             db.LoadDataSet(dbCommand, allZollpositions, ZOLLPOSITION_TABELLEN_NAME);
             dbCommand.Dispose();
 
