@@ -175,7 +175,7 @@ namespace ELLARA
 
                 DbTransaction tx = connection.BeginTransaction();
 
-                SpeichereAuftragstatus(paramAuftragstatus, db, null);
+                SpeichereAuftragstatus(paramAuftragstatus, db, tx);
 
                 tx.Commit();
             }
