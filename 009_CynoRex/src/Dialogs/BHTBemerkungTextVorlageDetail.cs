@@ -365,6 +365,7 @@ namespace CynoRex.Dialogs
                 }
 
                 BHTVerwaltungFassade.SpeichereBHTBemerkungtextvorlage(CurrentBemerkungtextvorlageDetailDTO);
+                newdata = false;
 
                 // The snapshot is refreshed after a save, so closing right afterwards does not
                 // offer to save the same state again.
@@ -510,7 +511,7 @@ namespace CynoRex.Dialogs
             {
                 Hashtable ht = CynoRex.Util.GridUtil.ErmittleZellenInhalte(row);
 
-                String id = ht["id"] as String;
+                String id = Convert.ToString(ht["id_textvorlage"]);
                 String sprachId = ht["Sprach_ID"] as String;
 
                 DataTable dtBezeich = dsBezeichnungen.Tables[0];
@@ -520,12 +521,12 @@ namespace CynoRex.Dialogs
                     // Deleted rows are skipped because their fields cannot be read.
                     if (dr.RowState.Equals(DataRowState.Deleted)) continue;
  
-                    String aktId = dr["id"] as String;
+                    String aktId = Convert.ToString(dr["id_textvorlage"]);
                     String aktSprachId = dr["Sprach_ID"] as String;
 
                     // Rows are matched by both id and Sprach_ID, and only the first match is
                     // marked as deleted.
-                    if (aktId.Equals(id) && aktSprachId.Equals(sprachId))
+                    if (String.Equals(aktId, id) && String.Equals(aktSprachId, sprachId))
                     {
                         dr.Delete();
                         m_changed = true;
@@ -561,12 +562,13 @@ namespace CynoRex.Dialogs
         {
             // generateCurrentDTO stamps Aenderung_am with DateTime.Now on every call. Copying both
             // stamps into the snapshot keeps them from counting as a difference, so only the id,
-            // the dates and the other DTO fields can trigger the prompt. A template that was never
+            // the dates, the other DTO fields and pending designation changes can trigger the
+            // prompt. A template that was never
             // saved gets its new Guid here, so it always differs from the snapshot.
             generateCurrentDTO();
             dbBemerkungtextvorlageDTO.Aenderung_am = currentBemerkungtextvorlageDetailDTO.Aenderung_am;
             dbBemerkungtextvorlageDTO.Aenderung_von = currentBemerkungtextvorlageDetailDTO.Aenderung_von;
-            if (!ObjectUtil.ObjectsEqual(currentBemerkungtextvorlageDetailDTO, dbBemerkungtextvorlageDTO))
+            if (m_changed || !ObjectUtil.ObjectsEqual(currentBemerkungtextvorlageDetailDTO, dbBemerkungtextvorlageDTO))
             {
                 CORE_MessageBoxYNC messageBox = new CORE_MessageBoxYNC();
                 messageBox.MessageText.Text = rm.GetString("quest_fenster_schliessen");
