@@ -381,6 +381,10 @@ namespace CynoRex.Dialogs
             // Generating the DTO stamps Aenderung_am and Aenderung_von afresh, so they are copied
             // onto the baseline first. Otherwise the comparison below would always differ and
             // every close would prompt.
+            if (currentIMDGDetailDTO == null)
+            {
+                return;
+            }
             generateCurrentDTO();
             dbIMDGDetailsDTO.Aenderung_am = currentIMDGDetailDTO.Aenderung_am;
             dbIMDGDetailsDTO.Aenderung_von = currentIMDGDetailDTO.Aenderung_von;
