@@ -684,6 +684,7 @@ namespace CynoRex.Dialogs
                 }
                                         
                 LANRIRENVerwaltungFassade.SpeichereISOCode(currentisoCodeDetailDTO);
+                newdata = false;
                 // A new snapshot after saving keeps a later close from asking again for the data
                 // just saved.
                 dbisoCodeDetailsDTO = (LANRIRENContainerISODTO)ObjectUtil.GetDTOKopie(currentisoCodeDetailDTO);
