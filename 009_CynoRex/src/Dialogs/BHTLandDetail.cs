@@ -181,6 +181,7 @@ namespace CynoRex.Dialogs
 
                     if (this.speichereLandCode())
                     {
+                        newdata = false;
                         this.fuelleElemente();
                     }
                     break;
@@ -462,15 +463,21 @@ namespace CynoRex.Dialogs
                 bezeichnungen.INITSprache = "";
                 bezeichnungen.INITBezeichnung = "";
             }
-            // The names dialog edits this same DataTable directly. Only a change in row count sets
-            // m_changed; an edited text with the same count does not.
+            // The names dialog edits this same DataTable directly. A change in row count or any
+            // row change or deletion made while the dialog is open sets m_changed.
             bezeichnungen.DTBezeichnungen = dsBezeichnungen.Tables[0];
             int cbefore = dsBezeichnungen.Tables[0].Rows.Count;
+            bool bearbeitet = false;
+            DataRowChangeEventHandler aenderungHandler = delegate(object s, DataRowChangeEventArgs args) { bearbeitet = true; };
+            dsBezeichnungen.Tables[0].RowChanged += aenderungHandler;
+            dsBezeichnungen.Tables[0].RowDeleted += aenderungHandler;
             bezeichnungen.ShowDialog();
+            dsBezeichnungen.Tables[0].RowChanged -= aenderungHandler;
+            dsBezeichnungen.Tables[0].RowDeleted -= aenderungHandler;
             // Rows marked Deleted still count in Rows.Count, so a deletion made in the dialog
             // alone does not change the count.
             int cafter = dsBezeichnungen.Tables[0].Rows.Count;
-            m_changed = (cbefore != cafter) || m_changed;
+            m_changed = (cbefore != cafter) || bearbeitet || m_changed;
 
     
         }
