@@ -706,6 +706,7 @@ namespace CynoRex.Dialogs
 				case "SPEICHER":
 					if(speichereBHTStatusCode()) 
 					{
+						this.newdata = false;
 						// After a successful save, the fields and description grid are reloaded.
 						fuelleElemente();
 					}
@@ -823,6 +824,10 @@ namespace CynoRex.Dialogs
 
 		private void BHTStatusCodeDetail_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{	
+			if (this.currentBHTStatusDetailDTO == null)
+			{
+				return;
+			}
 			// Before comparing, generateCurrentDTO stamps the current user and time. Copying those
 			// two fields into the baseline keeps the stamp alone from counting as a change.
 			this.generateCurrentDTO();
