@@ -761,9 +761,12 @@ namespace CynoRex.Dialogs
                         e.Cancel = true;
                         break;
                 }
-                // The flag is cleared whatever the answer. After Cancel, a later close attempt
-                // prompts again only if the DTO itself still differs.
-                this.m_changed = false;
+                // The flag is cleared only when the form really closes. After Cancel or a refused
+                // save, a later close attempt prompts again for the description edits.
+                if (!e.Cancel)
+                {
+                    this.m_changed = false;
+                }
             }
         }
 
