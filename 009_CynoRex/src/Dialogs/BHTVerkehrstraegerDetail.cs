@@ -201,6 +201,7 @@ namespace CynoRex.Dialogs
                 case "SPEICHER":
                     if (speichereVerkehrstraegerCode())
                     {
+                        newdata = false;
                         // Refilling after a save shows the new change stamp and the description
                         // rows as stored.
                         fuelleElemente();
