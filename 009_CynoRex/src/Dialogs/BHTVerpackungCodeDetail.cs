@@ -503,6 +503,9 @@ namespace CynoRex.Dialogs
         private void BHTVerpackungCodeDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
 
+            if (currentVerpackungCodeDetailDTO == null)
+                return;
+
             // Aenderungsdaten hinzufügen
             this.generateCurrentDTO();
             // generateCurrentDTO has just stamped DateTime.Now and the user name. Copying that
@@ -533,7 +536,8 @@ namespace CynoRex.Dialogs
                     case DialogResult.Cancel: e.Cancel = true; break;
                     default: break;
                 }
-                m_changed = false;
+                if (!e.Cancel)
+                    m_changed = false;
             }
         }
 
