@@ -705,6 +705,7 @@ namespace CynoRex.Dialogs
                     // Refilling after a save reloads the description grid under the saved code.
                     if (speichereWarencode())
                     {
+                        newdata = false;
                         fuelleElemente();
 
                     }
