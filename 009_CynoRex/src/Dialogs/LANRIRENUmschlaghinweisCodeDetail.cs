@@ -729,10 +729,13 @@ namespace CynoRex.Dialogs
 
             int anzalVorher = this.dsBezeichnungen.Tables[0].Rows.Count;
             dialog.DTBezeichnungen = dsBezeichnungen.Tables[0];
+            DataRowChangeEventHandler zeileGeaendert = delegate { m_changed = true; };
+            dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
             dialog.ShowDialog();
+            dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
             int anzalNachher = this.dsBezeichnungen.Tables[0].Rows.Count;
-            // Only a change in row count sets the flag; an edited text that keeps the count leaves
-            // it as it was. A flag already set stays set.
+            // A change in row count or any row change made while the dialog was open sets the
+            // flag. A flag already set stays set.
             m_changed = (anzalVorher != anzalNachher) || m_changed;
             refreshSprachtextImGrid();
         }
@@ -817,6 +820,7 @@ namespace CynoRex.Dialogs
                         // die Daten werden im aktuellen DTO gespeichert und an die Bussiness-Schicht übergeben
                         if (speichereUmschlaghinweisCode())
                         {
+                            newdata = false;
                             fuelleElemente();
                         }
                         
@@ -1238,7 +1242,10 @@ namespace CynoRex.Dialogs
 						e.Cancel = true;
 						break;
 				}
-				m_changed = false;
+				if (!e.Cancel)
+				{
+					m_changed = false;
+				}
 			}
 		}
 	}
