@@ -805,6 +805,7 @@ namespace CynoRex.Dialogs
                 case "SPEICHER":
                     if (speichereUnLocationCode())
                     {
+                        newdata = false;
                         fuelleElemente();
                     }
                     break;
@@ -1113,7 +1114,7 @@ namespace CynoRex.Dialogs
 
             // Any other difference from the last loaded or saved state asks whether to save. A
             // failed save or Cancel keeps the dialog open.
-            if (!ObjectUtil.ObjectsEqual(currentUnLocationCodeDetailDTO, dbUnLocationCodeDetailsDTO))
+            if (m_changed || !ObjectUtil.ObjectsEqual(currentUnLocationCodeDetailDTO, dbUnLocationCodeDetailsDTO))
             {
                 CORE_MessageBoxYNC cb = new CORE_MessageBoxYNC();
                 cb.MessageText.Text = rm.GetString("quest_fenster_schliessen");
