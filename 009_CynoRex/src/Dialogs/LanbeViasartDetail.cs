@@ -1294,7 +1294,10 @@ namespace CynoRex.Dialogs
                         e.Cancel = true;
                         break;
                 }
-                m_changed = false;
+                if (!e.Cancel)
+                {
+                    m_changed = false;
+                }
             }
         }
 
@@ -1319,12 +1322,25 @@ namespace CynoRex.Dialogs
             }
 
             anwdlg.DTBezeichnungen = dsBezeichnungen.Tables[0];
-            // The child dialog edits the shared table directly. A change is detected only when the
-            // row count differs, so text edits that keep the count leave m_changed unchanged.
+            // The child dialog edits the shared table directly. A change is detected when the
+            // row count differs or when the table raises a row event while the dialog is open.
+            DataTable dtBezeichnungen = dsBezeichnungen.Tables[0];
+            bool zeilenGeaendert = false;
+            DataRowChangeEventHandler merkeAenderung = delegate { zeilenGeaendert = true; };
             int zeilenVorher = dsBezeichnungen.Tables[0].Rows.Count;
-            anwdlg.ShowDialog();
+            dtBezeichnungen.RowChanged += merkeAenderung;
+            dtBezeichnungen.RowDeleted += merkeAenderung;
+            try
+            {
+                anwdlg.ShowDialog();
+            }
+            finally
+            {
+                dtBezeichnungen.RowChanged -= merkeAenderung;
+                dtBezeichnungen.RowDeleted -= merkeAenderung;
+            }
             int zeilenNachher = dsBezeichnungen.Tables[0].Rows.Count;
-            m_changed = (zeilenVorher != zeilenNachher) || m_changed ? true : false;
+            m_changed = (zeilenVorher != zeilenNachher) || zeilenGeaendert || m_changed ? true : false;
         }
 
         private void ubtnHinzufuegen_Click(object sender, System.EventArgs e)
