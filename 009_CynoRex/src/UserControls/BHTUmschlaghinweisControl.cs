@@ -235,7 +235,7 @@ namespace CynoRex.UserControls
         {
             SuchObjektDTO tempSuchDTO = new SuchObjektDTO(suchbegriff, kriterium);
             DTODataSet = BHTVerwaltungFassade.SucheBHTUmschlaghinweisCode_page(tempSuchDTO, from, to, this.AngemeldeterBenutzerDTO.SprachID);
-            // With no result the grid keeps its previous data source, and false is returned to the
+            // With no result the grid is cleared, and false is returned to the
             // base class.
             if (DTODataSet != null)
             {
@@ -244,6 +244,7 @@ namespace CynoRex.UserControls
             }
             else
             {
+                this.UGrid.DataSource = null;
                 return false;
             }
         }
