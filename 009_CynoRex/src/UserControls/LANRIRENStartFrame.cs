@@ -99,7 +99,7 @@ namespace CynoRex.UserControls
 				bolUserVisibleEnabled = true;
 
 			}
-			else if (System.Threading.Thread.CurrentPrincipal.IsInRole("Adminitrator"))
+			else if (System.Threading.Thread.CurrentPrincipal.IsInRole("Administrator"))
 			{
 
 				bolRootVisibleEnabled = false;
