@@ -484,6 +484,10 @@ namespace LanbeVia
                 for (int i = 0; i < objPlugins.Length; i++)
                 {
                     IPlugin Plugin = (IPlugin)CreateInstance((AvailablePlugin)objPlugins[i]);
+                    if (Plugin == null)
+                    {
+                        continue;
+                    }
                     // Each plugin gets the host before it is registered, so objHost must already
                     // be set by InitializeContentClass.
                     Plugin.InitializePlugin(objHost);
