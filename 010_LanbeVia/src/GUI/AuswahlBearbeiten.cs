@@ -257,8 +257,11 @@ namespace LanbeVia.GUI
                     }
                     break;
                 case "SPEICHERSENDEN": // Speichern und Senden
-                    this.senden();
-                    this.Close();
+                    if (this.sindPflichtfelderKorrekt())
+                    {
+                        this.senden();
+                        this.Close();
+                    }
                     break;
             }
         }
@@ -324,6 +327,7 @@ namespace LanbeVia.GUI
             foreach (string auftragID in selectedIDs)
             {
                 // Änderungen überprüfen
+                istAendernErlaubt = false;
                 ermittleErlaubteAktionen(auftragID);
                 
                 if (istAendernErlaubt)
