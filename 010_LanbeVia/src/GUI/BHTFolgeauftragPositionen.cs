@@ -738,6 +738,7 @@ ultraGridColumn13});
 
 							BHTZollASumAPositionDTO newZollASumAPositionDTO = new BHTZollASumAPositionDTO();
 							newZollASumAPositionDTO.FromDataRow(zollAsumAPos);
+							newZollASumAPositionDTO.ZollASumAPositionId = Guid.NewGuid().ToString();
 							// Summary declaration positions are fetched under the old head and
 							// attached to the copied head.
 							newZollASumAPositionDTO.ZollASumAKopfId = newZollASumAKopfDTO.ZollASumAKopfId;
@@ -751,6 +752,7 @@ ultraGridColumn13});
 								if (zollAsumAPackstueck is DataRow) {
 									BHTZollASumAPackstueckDTO newZollASumAPackstueckDTO = new BHTZollASumAPackstueckDTO();
 									newZollASumAPackstueckDTO.FromDataRow(zollAsumAPackstueck);
+									newZollASumAPackstueckDTO.ZollASumAPackstueckId = Guid.NewGuid().ToString();
 									newZollASumAPackstueckDTO.ZollASumAPositionId = newZollASumAPositionDTO.ZollASumAPositionId;
 									newZollASumAPackstueckDTO.AenderungAm =  auftragsPositionDTO.AenderungAm;
 									newZollASumAPackstueckDTO.AenderungVon = auftragsPositionDTO.AenderungVon;
