@@ -487,7 +487,7 @@ namespace LanbeVia.GUI {
 
             bHTgefposDTO.RADVerpackungstyp = ControlsUtils.GetStringFromUpdatedCombo(this.ucmbVerpackungtyp, "bht_code", true);
             bHTgefposDTO.RADAktivBQ = this.utxtAktivitaet.Text.Trim();
-            bHTgefposDTO.RADMasseinheit = this.ucmbeMasseinheit.Value.ToString();
+            bHTgefposDTO.RADMasseinheit = this.ucmbeMasseinheit.Value != null ? this.ucmbeMasseinheit.Value.ToString() : null;
             bHTgefposDTO.RADKategorie = ControlsUtils.GetStringFromUpdatedCombo(this.ucmbKategorie, "bht_code", true);
             bHTgefposDTO.RADTransportindex = this.umskTransportindex.Text.Trim();
             bHTgefposDTO.RADBSFNr = this.utxtBSFNr.Text.Trim();
