@@ -596,6 +596,7 @@ namespace LanbeVia.GUI
             this.fuelleErgebnisListe(dataset);
             this.seitenAnzahl = ((count() - 1) / eintraegeProSeite) + 1;
 
+            this.setText();
             this.setPageNumber();
 
             this.Cursor = Cursors.Default;
