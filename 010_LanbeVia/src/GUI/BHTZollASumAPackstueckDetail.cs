@@ -455,6 +455,7 @@ namespace LanbeVia.GUI
                 currentBHTZollASumAPackstueckDTO = new BHTZollASumAPackstueckDTO();
                 newdata = true;
                 fuelleElemente();
+                dbBHTzollasumapackstueckDTO = (BHTZollASumAPackstueckDTO)ObjectUtil.GetDTOKopie(currentBHTZollASumAPackstueckDTO);
             }
         }
 
@@ -492,6 +493,7 @@ namespace LanbeVia.GUI
                         {
                             currentBHTZollASumAPackstueckDTO = new BHTZollASumAPackstueckDTO();
                             fuelleElemente();
+                            dbBHTzollasumapackstueckDTO = (BHTZollASumAPackstueckDTO)ObjectUtil.GetDTOKopie(currentBHTZollASumAPackstueckDTO);
                             kopieren = false;
                         }
                         else
