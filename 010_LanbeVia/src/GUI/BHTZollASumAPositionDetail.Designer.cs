@@ -1917,6 +1917,7 @@ namespace LanbeVia.GUI
                 ucmbEmpfaengerLand.Value = currentBHTZollASumAPositionDTO.EmpfaengerLand;
             
                 ucmbWarennummer.Value = currentBHTZollASumAPositionDTO.SumAPosWarennummer;
+                utxtWarenbeschreibung.Text = currentBHTZollASumAPositionDTO.SumAPosWarenbeschreibung;
                 ucmbeBefoerderKosten.Value = currentBHTZollASumAPositionDTO.SumAPosBefoerderungskostenZahlweiseCode;
                 ucmbUNnummer.Value = currentBHTZollASumAPositionDTO.SumAPosGefahrgutUnNr;
                 umskRohmasse.Value = currentBHTZollASumAPositionDTO.SumAPosRohmasse;
