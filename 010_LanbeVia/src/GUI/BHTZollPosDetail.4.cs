@@ -510,6 +510,7 @@ namespace LanbeVia.GUI
                 // save prompt is declined.
                 this.newdata = true;
                 fuelleElemente();
+                dbBHTzollpositionDTO = (BHTZollpositionDTO)CORE_Util.ObjectUtil.GetDTOKopie(currentBHTZollpositionDTO);
             }
 
         }
@@ -566,7 +567,7 @@ namespace LanbeVia.GUI
             }
             else
             {
-                utxtAnzahlPackstuecke.Enabled = true;
+                utxtAnzahlPackstuecke.Enabled = !uchkWarenposKomplett.Checked;
             }
         }
         
