@@ -507,7 +507,7 @@ namespace LanbeVia.GUI
                 warenposBis = -1;
             }
 
-            if (warenposBis > 0)
+            if (warenposBis > 0 && warenposBis >= currentBHTZollpositionDTO.MRNWarenpos)
             {
 
 
@@ -658,10 +658,10 @@ namespace LanbeVia.GUI
                 toSaveDTO.MRNMindermenge = uchkMindermenge.Checked;
                 toSaveDTO.AESPos = true;
 
-                // Masses are kept only for a short quantity whose packages are not complete. In
-                // every other case they stay 0. Text that cannot be parsed as a decimal also gives
-                // 0.
-                if (uchkMindermenge.Checked == true && uchkPackstueckeKomplett.Checked == false)
+                // Masses are kept only for a short quantity whose packages and goods position are
+                // not complete. In every other case they stay 0. Text that cannot be parsed as a
+                // decimal also gives 0.
+                if (uchkMindermenge.Checked == true && uchkPackstueckeKomplett.Checked == false && uchkWarenposKomplett.Checked == false)
                 {
                     decimal mindermengenWert;
                     if (Decimal.TryParse(umskRohmasse.Text.Trim(), out mindermengenWert))
