@@ -196,6 +196,8 @@ namespace LanbeVia.GUI
                     // The dialog stays open when validation fails.
                     if (speichereFolgeAuftragPosition())
                     {
+                        this.Changed = true;
+                        m_parent.Changed = true;
                         this.Close();
                     }
                     break;
@@ -314,8 +316,8 @@ namespace LanbeVia.GUI
                         // marked fields instead of losing the input.
                         if (speichereFolgeAuftragPosition())
                         {
-                            // Within this form, the only place that sets Changed and the parent's
-                            // Changed flag.
+                            // Sets Changed and the parent's Changed flag, as the save button
+                            // does.
                             this.Changed = true;
                             m_parent.Changed = true;
                         }
