@@ -408,7 +408,7 @@ namespace LanbeVia.GUI
       /// </summary>
       private void setZKV()
       {
-         string strZkv = currentLanbeViaskopfDTO.MivirexCodeAG;
+         string strZkv = currentLanbeViaskopfDTO != null ? currentLanbeViaskopfDTO.MivirexCodeAG : null;
          // An order without its own client code falls back to the location's code; the location
          // data is loaded only the first time, when the cached value is still empty.
          if(string.IsNullOrEmpty(strZkv))
