@@ -565,7 +565,7 @@ namespace LanbeVia.GUI
 				{
 					DateTime newDate;
 
-					if ( !DateTime.TryParse(this.ultraCalendarCombo1.Value.ToString(), out newDate) )
+					if ( !DateTime.TryParse(Convert.ToString(this.ultraCalendarCombo1.Value), out newDate) )
 					{
 						if ( MandatoryFieldChecker.SetzePflichtfeldFehler(this.ultraCalendarCombo1, this.ultraToolTipManager1 , string.Empty ) == false )
 						{
