@@ -268,7 +268,7 @@ namespace LanbeVia.GUI
 				num = 0;
 				foreach (string item2 in list)
 				{
-					if (item.Equals(item2))
+					if (item != null && item.Equals(item2))
 					{
 						num++;
 					}
