@@ -592,10 +592,9 @@ namespace LanbeVia.GUI
 		{
 			bool check = false;
 
-			// This assignment leaves check false, and the switch below can still set it, so a
-			// StatusKritisch of 5 or more does not block cancelling the position. The result
+			// A StatusKritisch of 5 or more blocks cancelling the position. Otherwise the result
 			// depends only on Statuscode and on the TOU/ZAZ boxes.
-			if (currentLanbeViaskopfDTO.StatusKritisch >= 5) check = false;
+			if (currentLanbeViaskopfDTO.StatusKritisch >= 5) return false;
 
 			switch (currentLanbeViaskopfDTO.Statuscode)
 			{
