@@ -2530,6 +2530,10 @@ namespace LanbeVia.GUI.UserControls
                 string id = row[COL_id] as string;
 
                 lanbeViaskopf = GetAuftragskopfDTO(id);
+                if (lanbeViaskopf == null)
+                {
+                    return null;
+                }
 
                 lanbeViaskopf.Statuscode = row["StatusCode"] as string;
                 // An empty Statuskritisch cell leaves the DTO's default in place instead of
