@@ -1190,9 +1190,9 @@ namespace LanbeVia.drucken
 			CORE_Util.drucken.ReportUtil.createHeaderField(aSumAPositionCell, "   ");
 
 			aSumAPositionCell = aSumAPositionRow.AddCell();
-			// This cell spans 12 columns after a 3-column cell, which is 15 in a 14-column grid.
-			// The same arrangement appears in the packages grid below it.
-			aSumAPositionCell.ColSpan = 12;
+			// This cell spans the remaining 11 columns after a 3-column cell in the 14-column grid.
+			// The packages grid inside it uses its own 12 columns.
+			aSumAPositionCell.ColSpan = 11;
 			IGrid aSumAPackstueckeGrid = aSumAPositionCell.AddGrid();
 			CORE_Util.drucken.ReportUtil.initGrid(aSumAPackstueckeGrid, 12, 0);
 			foreach (BHTZollASumAPackstueckDTO aSumAPackstueck in aSumAPackstuecke(aSumAPosition))
