@@ -296,7 +296,7 @@ namespace LanbeVia.drucken
             }
             row = parent.AddRow();
             cell2 = row.AddCell();
-            cell2.ColSpan = 12;
+            cell2.ColSpan = 10;
             // A spacer of blanks that separates the transport block from the status messages.
             ReportUtil.createHeaderField(cell2, "   ");
             IGrid grid2 = cell2.AddGrid();
