@@ -173,8 +173,9 @@ namespace CORE_ContactDataPanel
                 this.uComboIM.Enabled = false;
                 this.uComboIM.SelectedIndex = 0;
                 // Switching back to e-mail unlocks the checkbox unless the address is already
-                // default.
+                // default; then the check is restored and stays locked.
                 this.m_chkStandard.Enabled = !m_address.IsDefault;
+                if (m_address.IsDefault) this.m_chkStandard.Checked = true;
 
             }
             else
