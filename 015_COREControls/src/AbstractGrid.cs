@@ -324,7 +324,7 @@ namespace CORE_Controls
 			if (m_grid != null && m_grid.ActiveRow != null)
 			{
 				int index = m_grid.ActiveRow.ListIndex;
-				string guidString = m_grid.Rows[index].Cells["id"].Value.ToString();
+				string guidString = m_grid.ActiveRow.Cells["id"].Value.ToString();
 				guid = new Guid(guidString);
 			}
 			return guid;
@@ -350,7 +350,7 @@ namespace CORE_Controls
 			{ 
 				if (m_grid != null && m_grid.ActiveRow != null)
 				{
-					return m_grid.ActiveRow.ListIndex;
+					return m_grid.ActiveRow.Index;
 				}
 				else
 				{

@@ -29,6 +29,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal object ListObject { get; private set; }
         /// <summary>Index of the bound object in the bound list.</summary>
         public int ListIndex { get; private set; }
+        /// <summary>Position of the row in the rows as shown.</summary>
+        public int Index { get { return Grid.RowList().IndexOf(this); } }
         public bool IsDataRow { get { return true; } }
         public CellsCollection Cells { get { return cells; } }
 
