@@ -130,9 +130,10 @@ namespace CORE_Controls
 		
 		public void SetObjects(IList objects)
 		{
-			// Clears the list currently held before swapping, so a list passed in earlier through
-			// SetObjects or KeyObjects is emptied too.
-			m_objects.Clear();
+			// Clears the list currently held before swapping, unless it is the list passed in, so a
+			// different list passed in earlier through SetObjects or KeyObjects is emptied too.
+			if (!ReferenceEquals(m_objects, objects))
+				m_objects.Clear();
 			m_objects = objects;
 			Update();
 		}
