@@ -121,7 +121,8 @@ namespace CORE_Controls
 
 		public void SetObjects(ArrayList objects)
 		{
-			m_objects.Clear();
+			if (!ReferenceEquals(m_objects, objects))
+				m_objects.Clear();
 			// Clears the old list before swapping, so any outside holder of that list sees it
 			// emptied.
 			m_objects = objects;
