@@ -104,7 +104,6 @@ namespace CORE_Controls
         {
             if (item == GetCurrentItem())
             {
-                currentPosition++;
                 datasource.Remove(item);
                 if (currentPosition >= datasource.Count)
                 { 
