@@ -249,8 +249,8 @@ namespace CORE_Countries
 
 
 		/// <summary>
-		/// Ko is not a two-letter uppercase code like its neighbours. It appears in Keys() but in
-		/// neither name table.
+		/// Ko is not a two-letter uppercase code like its neighbours. It appears neither in Keys()
+		/// nor in either name table.
 		/// </summary>
 		public const String Ko="Ko";
 
@@ -442,7 +442,7 @@ namespace CORE_Countries
 
 
 		/// <summary>
-		/// Mi appears in Keys() right after FM but in neither name table.
+		/// Mi appears neither in Keys() nor in either name table.
 		/// </summary>
 		public const String Mi="Mi";
 
@@ -532,8 +532,8 @@ namespace CORE_Countries
 
 
 		/// <summary>
-		/// Sü contains a non-ASCII letter, unlike the other constants. It appears in Keys() but in
-		/// neither name table.
+		/// Sü contains a non-ASCII letter, unlike the other constants. It appears neither in Keys()
+		/// nor in either name table.
 		/// </summary>
 		public const String Sü="Sü";
 
@@ -750,7 +750,7 @@ namespace CORE_Countries
 
 
 		/// <summary>
-		/// Vo appears in Keys() right after LA but in neither name table.
+		/// Vo appears neither in Keys() nor in either name table.
 		/// </summary>
 		public const String Vo="Vo";
 
@@ -1476,16 +1476,16 @@ namespace CORE_Countries
 		/// <returns></returns>
 		public static string[] Keys()
 		{
-			// The array size must equal the number of assignments below, which is 240. One more
+			// The array size must equal the number of assignments below, which is 235. One more
 			// assignment without raising the size throws IndexOutOfRangeException. One fewer
 			// leaves a null in the last slot, and callers iterating the result would get it.
-			string[] ret = new string[240];
+			string[] ret = new string[235];
 			// This running index is the only thing tying each constant to its position. Inserting
 			// a line shifts every later code up by one, so callers that index the result by number
 			// get a different code.
 			int i=0;
 			// The order of these lines is the order of the returned array. Index 0 is AD, and
-			// index 100 is IO, which is the code the class summary's example prints. Each call
+			// index 100 is IS, which is the code the class summary's example prints. Each call
 			// returns a new array, so a caller changing it does not affect later calls.
 			ret[i++] = AD;
 			ret[i++] = AE;
@@ -1525,9 +1525,6 @@ namespace CORE_Countries
 			ret[i++] = CA;
 			ret[i++] = CC;
 			ret[i++] = CD;
-			// Ko is returned here between CD and CF. It has no entry in NamesGerman or
-			// NamesEnglish, so a name lookup for it yields null.
-			ret[i++] = Ko;
 			ret[i++] = CF;
 			ret[i++] = CG;
 			ret[i++] = CH;
@@ -1559,8 +1556,6 @@ namespace CORE_Countries
 			ret[i++] = FJ;
 			ret[i++] = FK;
 			ret[i++] = FM;
-			// Mi is returned here between FM and FO. It has no entry in either name table.
-			ret[i++] = Mi;
 			ret[i++] = FO;
 			ret[i++] = FR;
 			ret[i++] = GA;
@@ -1575,16 +1570,14 @@ namespace CORE_Countries
 			ret[i++] = GQ;
 			ret[i++] = GR;
 			ret[i++] = GS;
-			// Sü is returned here between GS and GT. It has no entry in either name table.
-			ret[i++] = Sü;
 			ret[i++] = GT;
 			ret[i++] = GU;
 			ret[i++] = GW;
 			ret[i++] = GY;
 			ret[i++] = HK;
 			// HM is in this array but has no name in either table, and neither do IO, PN, PS, TF,
-			// TK, TL, UM, WF, XC, XK, XL and XS. Together with the five entries above, 18 of the
-			// 240 codes have no name, so the tables hold 222 entries each.
+			// TK, TL, UM, WF, XC, XK, XL and XS. These 13 of the 235 codes have no name, so the
+			// tables hold 222 entries each.
 			ret[i++] = HM;
 			ret[i++] = HN;
 			ret[i++] = HR;
@@ -1595,10 +1588,6 @@ namespace CORE_Countries
 			ret[i++] = IL;
 			ret[i++] = IN;
 			ret[i++] = IO;
-			// In is returned here between IO and IN's neighbours. It has no entry in either name
-			// table. Hashtable keys compare case-sensitively by default, so In and IN are separate
-			// keys.
-			ret[i++] = In;
 			ret[i++] = IQ;
 			ret[i++] = IR;
 			ret[i++] = IS;
@@ -1618,8 +1607,6 @@ namespace CORE_Countries
 			ret[i++] = KY;
 			ret[i++] = KZ;
 			ret[i++] = LA;
-			// Vo is returned here between LA and LB. It has no entry in either name table.
-			ret[i++] = Vo;
 			ret[i++] = LB;
 			ret[i++] = LC;
 			ret[i++] = LI;
@@ -1741,7 +1728,7 @@ namespace CORE_Countries
 			ret[i++] = ZM;
 			ret[i++] = ZW;
 
-			// The array is never shortened or checked, so its Length is always 240 whatever the
+			// The array is never shortened or checked, so its Length is always 235 whatever the
 			// assignments above produce.
 			return ret;
 		}
@@ -1990,7 +1977,7 @@ namespace CORE_Countries
 			ret.Add(ZA,"Südafrika");
 			ret.Add(ZM,"Sambia");
 			ret.Add(ZW,"Simbabwe");
-			// The table holds 222 entries, 18 fewer than Keys() returns. Code that walks Keys()
+			// The table holds 222 entries, 13 fewer than Keys() returns. Code that walks Keys()
 			// and reads names from here must handle a null value.
 			return ret;
 		}
