@@ -226,13 +226,13 @@ namespace CORE_Persistence.dao
 		{
 			try
 			{
-				// A failed commit is only written to debug output and not rethrown, so the caller
-				// still gets the entity back as if it were stored.
+				// A failed commit is written to debug output and passed on to the caller.
 				if (!(tx == null)) tx.Commit();
 			}
 			catch (Exception ex)
 			{
 				Debug.WriteLine("CommitTransaction(ITransaction tx, ISession s) failed! - {0}", ex.Message);
+				throw;
 			}
 			finally
 			{
