@@ -183,6 +183,14 @@ namespace CORE_Util
 				Infragistics.Win.UltraWinEditors.UltraDateTimeEditor editor = control as Infragistics.Win.UltraWinEditors.UltraDateTimeEditor;
 				PflichtfeldWarnungEntfernen(editor, uTooltipManager);
 			}
+			if (control is Infragistics.Win.UltraWinEditors.UltraNumericEditor)
+			{
+				Infragistics.Win.UltraWinEditors.UltraNumericEditor editor = control as Infragistics.Win.UltraWinEditors.UltraNumericEditor;
+				editor.Appearance.Image = null;
+				UltraToolTipInfo uToolTipInfo = new UltraToolTipInfo();
+				uToolTipInfo.ToolTipText = "";
+				uTooltipManager.SetUltraToolTip(editor, uToolTipInfo);
+			}
 		}
 
 
@@ -902,7 +910,7 @@ namespace CORE_Util
 			UltraToolTipInfo uToolTipInfo = new UltraToolTipInfo();
 			// The newline conversion is done once here for the text editor branch. The typed
 			// overloads called in the other branches convert the raw text themselves.
-			uToolTipInfo.ToolTipText = setzeZeilenumbruchImTooltip(text);
+			uToolTipInfo.ToolTipText = setzeZeilenumbruchImTooltip(text ?? "");
 			// The numeric editor is only handled by this dispatcher and the typed overloads.
 			Infragistics.Win.UltraWinEditors.UltraNumericEditor uNumEditor = ctrl as Infragistics.Win.UltraWinEditors.UltraNumericEditor;
 			if (uTextEditor != null)
@@ -917,43 +925,43 @@ namespace CORE_Util
 			{
 				// The icon is assigned here, and the typed overload is called to build the tooltip
 				// from the same text.
-				uCombo.Appearance.Image = img;
 				SetzePflichtfeldFehler(uCombo, uTooltipManager, text);
+				uCombo.Appearance.Image = img;
 			}
 			if (uOption != null)
 			{
-				uOption.Appearance.Image = img;
 				SetzePflichtfeldFehler(uOption, uTooltipManager, text);
+				uOption.Appearance.Image = img;
 			}
 			if (MaskEdit != null)
 			{
-				MaskEdit.Appearance.Image = img;
 				SetzePflichtfeldFehler(MaskEdit, uTooltipManager, text);
+				MaskEdit.Appearance.Image = img;
 			}
 			if (uCEditor != null)
 			{
-				uCEditor.Appearance.Image = img;
 				SetzePflichtfeldFehler(uCEditor, uTooltipManager, text);
+				uCEditor.Appearance.Image = img;
 			}
 			if (uCal != null)
 			{
-				uCal.Appearance.Image = img;
 				SetzePflichtfeldFehler(uCal, uTooltipManager, text);
+				uCal.Appearance.Image = img;
 			}
 			if (uCheck != null)
 			{
-				uCheck.Appearance.Image = img;
 				SetzePflichtfeldFehler(uCheck, uTooltipManager, text);
+				uCheck.Appearance.Image = img;
 			}
 			if (uDateEditor != null)
 			{
-				uDateEditor.Appearance.Image = img;
 				SetzePflichtfeldFehler(uDateEditor, uTooltipManager, text);
+				uDateEditor.Appearance.Image = img;
 			}
 			if (uNumEditor != null)
 			{
-				uNumEditor.Appearance.Image = img;
 				SetzePflichtfeldFehler(uNumEditor, uTooltipManager, text);
+				uNumEditor.Appearance.Image = img;
 			}
 		}
 		#endregion
