@@ -383,6 +383,7 @@ namespace CORE_Util.drucken
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
             this.configureAndFillReport(printObject, language);
             this.m_report.Publish(stream, Infragistics.Documents.Reports.Report.FileFormat.PDF);
+            stream.Position = 0;
             return stream;
         }
 
