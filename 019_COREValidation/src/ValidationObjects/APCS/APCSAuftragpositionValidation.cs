@@ -130,6 +130,10 @@ namespace CORE_Validation.ValidationObjects.APCS
                     if (!this.CheckContainerNummerGueltig(pos.ContainerNummer, "ContainerNummer"))
                         resultValue = false;
                 }
+                else
+                {
+                    resultValue = false;
+                }
             }
             else if (art.Equals("EXRO"))
             {   
@@ -186,7 +190,7 @@ namespace CORE_Validation.ValidationObjects.APCS
                         cNr = ((APCSAuftragposition)list[i]).ContainerNummer;
                         {
                             // wenn die Container Nr. schon vorhanden ist
-                            if (pos.ContainerNummer.Equals(cNr))
+                            if (pos.ContainerNummer != null && pos.ContainerNummer.Equals(cNr))
                             {
                                 // dann muss es eine Id sein, die ungleich der aktuellen ist
                                 string posId;
