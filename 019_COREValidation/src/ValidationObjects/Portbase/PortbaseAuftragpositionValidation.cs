@@ -148,9 +148,9 @@ namespace CORE_Validation.ValidationObjects.Portbase
                 for (int i = 0; i < listPos.Count; i++)
                 {
                     string strCont = ((PORTBASEAuftragposition)listPos[i]).ContainerNummer;
-                    // Comparison is exact and case-sensitive; a null ContainerNummer on this
-                    // position throws here once any stored positions exist.
-                    if (pos.ContainerNummer.Equals(strCont))
+                    // Comparison is exact and case-sensitive; a position without a ContainerNummer
+                    // is never reported as a duplicate.
+                    if (pos.ContainerNummer != null && pos.ContainerNummer.Equals(strCont))
                     {
                         string strID = ((PORTBASEAuftragposition)listPos[i]).Id.ToString();
                         // The match with the same Id is the position itself being saved again and
