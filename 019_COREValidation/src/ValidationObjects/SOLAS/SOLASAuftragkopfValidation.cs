@@ -180,9 +180,9 @@ namespace CORE_Validation.ValidationObjects.SOLAS
             this.CheckPflichtFeldgefuellt(kopf.VerantwortlichePersonName, "PersonName");
             this.CheckPflichtFeldgefuellt(kopf.VerantwortlichePersonMail, "PersonMail");
 
-            // Throws if ErmittlungsArt is null. Only the value "W" requires the weighing note
+            // A null ErmittlungsArt counts as not "W". Only the value "W" requires the weighing note
             // fields.
-            if (kopf.ErmittlungsArt.Equals("W"))
+            if ("W".Equals(kopf.ErmittlungsArt))
             {
                 this.CheckPflichtFeldgefuellt(kopf.WiegeNote, "WiegeNote");
                 // ToString always returns a string for a value type, so this check fails only if
