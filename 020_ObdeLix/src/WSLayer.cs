@@ -272,7 +272,7 @@ namespace ObdeLix{
 		/// <param name="benutzerSuchDto">Suchkriterien</param>
 		/// <returns>DataSet mit Benutzern</returns>
 		public override DataSet SucheBenutzer_page(DTO.BenutzerSuchDTO benutzerSuchDto, int from, int to) {
-			ALPO.BenutzerSuchDTO superDto = (ALPO.BenutzerSuchDTO)ObdeLix.GetDTOCloneRecursive(benutzerSuchDto,"ObdeLix.dll","ObdeLix.ALPO..");
+			ALPO.BenutzerSuchDTO superDto = (ALPO.BenutzerSuchDTO)ObdeLix.GetDTOCloneRecursive(benutzerSuchDto,"ObdeLix.dll","ObdeLix.ALPO.");
 			return srv.SucheBenutzer_page(superDto, from, to);
 		}
 		
@@ -318,7 +318,7 @@ namespace ObdeLix{
 		/// </summary>
 		/// <param name="paramMandant">Mandantendaten</param>
 		public override void SpeichereMandant(DTO.MandantDTO paramMandant) {
-			srv.SpeichereMandant((ALPO.MandantDTO)ObdeLix.GetDTOCloneRecursive(paramMandant,"ObdeLix.dll","ObdeLix.ALPO.."));
+			srv.SpeichereMandant((ALPO.MandantDTO)ObdeLix.GetDTOCloneRecursive(paramMandant,"ObdeLix.dll","ObdeLix.ALPO."));
 		}
 
 		/// <summary>
