@@ -198,7 +198,9 @@ namespace IXLERIA_DAO {
 			DataTable table = dataset.Tables[AUFTRAGSKOPF_TABELLEN_NAME];
 			if (table.Rows.Count > 0) {
 				DataRow dr = table.Rows[0];
-				result = (int)dr[0];
+				if (dr[0] != DBNull.Value) {
+					result = (int)dr[0];
+				}
 			}
       
 			table.Dispose();
