@@ -497,7 +497,7 @@ namespace IXLERIA_DAO{
         {
             // Passing 0 and 0 clears quantity and net weight. For status NEU the old values are
             // kept first in the *_vor_neu columns.
-            changeAuftragPosMenge(statuskopf, 0, 0);
+            changeAuftragPosMenge(statuskopf, 0, 0, db, transaction);
         }
 
         /// <summary>
@@ -508,6 +508,11 @@ namespace IXLERIA_DAO{
         /// <param name="gewicht"></param>
         public static void changeAuftragPosMenge(IXLERIAStatuskopfDTO statuskopf, int anzahl, int gewicht)
         {
+            changeAuftragPosMenge(statuskopf, anzahl, gewicht, null, null);
+        }
+
+        private static void changeAuftragPosMenge(IXLERIAStatuskopfDTO statuskopf, int anzahl, int gewicht, Database db, DbTransaction transaction)
+        {
 
             String aid = statuskopf.AuftragkopfID;
             int posnr;
@@ -515,7 +520,7 @@ namespace IXLERIA_DAO{
             // numbered 0.
             int.TryParse("" + statuskopf.PositionNr, out posnr);
 
-            DataSet ds = GetSingleAuftragsposition_byKopfID(aid, posnr, null);
+            DataSet ds = GetSingleAuftragsposition_byKopfID(aid, posnr, db, transaction);
             DataTable dt = ds.Tables[AUFTRAGSPOSITION_TABELLEN_NAME];
 
             foreach (DataRow dr in dt.Rows)
@@ -542,8 +547,8 @@ namespace IXLERIA_DAO{
                 dr.EndEdit();
 
             }
-            // Saved without a transaction on the default connection.
-            speichereAuftragsposition(ds, null, null);
+            // Saved on the given connection and transaction, or on the default connection when none is passed.
+            speichereAuftragsposition(ds, db, transaction);
             ds.Dispose();
             dt.Dispose();
         }
@@ -551,6 +556,11 @@ namespace IXLERIA_DAO{
         #region DataSet GetSingleAuftragsposition
 
         public static DataSet GetSingleAuftragsposition_byKopfID(String kopfid, int pos_nr, Database db)
+        {
+            return GetSingleAuftragsposition_byKopfID(kopfid, pos_nr, db, null);
+        }
+
+        private static DataSet GetSingleAuftragsposition_byKopfID(String kopfid, int pos_nr, Database db, DbTransaction transaction)
         {
             DataSet ds = new DataSet();
             if (db == null)
@@ -564,7 +574,14 @@ namespace IXLERIA_DAO{
             db.AddInParameter(dbCommand, "@KOPF_ID", DbType.String, kopfid);
             db.AddInParameter(dbCommand, "@Position_Nr", DbType.Int32, pos_nr);
 
-            db.LoadDataSet(dbCommand, ds, AUFTRAGSPOSITION_TABELLEN_NAME);
+            if (transaction == null)
+            {
+                db.LoadDataSet(dbCommand, ds, AUFTRAGSPOSITION_TABELLEN_NAME);
+            }
+            else
+            {
+                db.LoadDataSet(dbCommand, ds, AUFTRAGSPOSITION_TABELLEN_NAME, transaction);
+            }
 
             dbCommand.Dispose();
 
