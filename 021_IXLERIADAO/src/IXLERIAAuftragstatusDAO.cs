@@ -138,7 +138,7 @@ namespace IXLERIA_DAO
                 conn.Open();
 
                 DbTransaction transaction = conn.BeginTransaction();
-                SpeichereAuftragstatus(paramAuftragstatus, db, null);
+                SpeichereAuftragstatus(paramAuftragstatus, db, transaction);
                 transaction.Commit();
 
 
