@@ -305,7 +305,7 @@ namespace IXLERIA_DAO
 			// date equals a bound is left out.
 			if (!mitAltdaten)
 			{
-				sqlbefehl +=  " WHERE gueltig_ab < @heute and gueltig_bis > @heute";
+				sqlbefehl += (SQL.Equals("") ? " WHERE" : " AND") + " gueltig_ab < @heute and gueltig_bis > @heute";
 			}
 
 			Database database = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
