@@ -234,13 +234,13 @@ namespace IXLERIA_DAO
 
         public static void LoescheIXLERIASchiff(String sis_nr, bool import, Database db, DbTransaction transaction)
         {
-            DataSet ds = GetIXLERIASchiff(sis_nr, import);
+            DataSet ds = GetIXLERIASchiff(sis_nr, import, db, transaction);
             DataTable dt = ds.Tables[SIS_TABELLEN_NAME];
             foreach (DataRow row in dt.Rows)
             {
                 row.Delete();
             }
-            speichereSchiffListe(ds);
+            speichereSchiffListe(ds, db, transaction);
         }
 
         private static string getWhereClause(IXLERIASchiffSuchDTO schiffsuchDTO)
