@@ -228,8 +228,10 @@ namespace IXLERIA_DAO
 
 
             // **************** UpdateCommand *****************
-            DbCommand updateCommand = db.GetSqlStringCommand("UPDATE IXLERIA_Zollstat_Warennummer_Bezeichnung SET stat_warennummer=@stat_warennummer, Sprach_ID=@Sprach_ID, bezeichnung=@bezeichnung,aenderung_am=@aenderung_am,aenderung_von=@aenderung_von WHERE stat_warennummer=@stat_warennummer AND Sprach_ID=@Sprach_ID");
+            DbCommand updateCommand = db.GetSqlStringCommand("UPDATE IXLERIA_Zollstat_Warennummer_Bezeichnung SET stat_warennummer=@stat_warennummer, Sprach_ID=@Sprach_ID, bezeichnung=@bezeichnung,aenderung_am=@aenderung_am,aenderung_von=@aenderung_von WHERE stat_warennummer=@orig_stat_warennummer AND Sprach_ID=@orig_Sprach_ID");
             db.AddInParameter(updateCommand, "@stat_warennummer", DbType.String, "stat_warennummer", DataRowVersion.Current);
+            db.AddInParameter(updateCommand, "@orig_stat_warennummer", DbType.String, "stat_warennummer", DataRowVersion.Original);
+            db.AddInParameter(updateCommand, "@orig_Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Original);
             db.AddInParameter(updateCommand, "@Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@bezeichnung", DbType.String, "bezeichnung", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
