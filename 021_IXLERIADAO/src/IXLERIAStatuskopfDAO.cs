@@ -27,6 +27,18 @@ namespace IXLERIA_DAO
             return dataSet;
         }
 
+        private static DataSet GetStatuskopf(string statuskopfID, Database db, DbTransaction transaction)
+        {
+            DataSet dataSet = new DataSet();
+
+            DbCommand databaseCommand = db.GetSqlStringCommand("SELECT * FROM IXLERIA_Statuskopf WHERE Statuskopf_ID = @Statuskopf_ID");
+            db.AddInParameter(databaseCommand, "@Statuskopf_ID", DbType.String, statuskopfID);
+            db.LoadDataSet(databaseCommand, dataSet, STATUSKOPF_TABELLEN_NAME, transaction);
+            databaseCommand.Dispose();
+
+            return dataSet;
+        }
+
 
         private static DataSet GetStatuskopfByAuftragkopfId(string auftragkopfID, Database db, DbTransaction transaction)
         {
@@ -49,9 +61,14 @@ namespace IXLERIA_DAO
 
         private static DataSet mappingToDataset(IXLERIAStatuskopfDTO paramStatuskopf, Database db)
         {
+            return mappingToDataset(paramStatuskopf, db, null);
+        }
+
+        private static DataSet mappingToDataset(IXLERIAStatuskopfDTO paramStatuskopf, Database db, DbTransaction transaction)
+        {
             string id = paramStatuskopf.StatuskopfID;
             DataRow row;
-            DataSet ds = GetStatuskopf(id, db);
+            DataSet ds = transaction == null ? GetStatuskopf(id, db) : GetStatuskopf(id, db, transaction);
             DataTable dt = ds.Tables[STATUSKOPF_TABELLEN_NAME];
 
             DateTime now = getDBZeit();
@@ -92,7 +109,7 @@ namespace IXLERIA_DAO
         public static void SpeichereStatuskopf(IXLERIAStatuskopfDTO paramStatuskopf, Database db, DbTransaction transaction)
         {
 
-            DataSet ds = mappingToDataset(paramStatuskopf, db);
+            DataSet ds = mappingToDataset(paramStatuskopf, db, transaction);
 
             if (ds == null)
             {
