@@ -278,9 +278,11 @@ namespace IXLERIA_DAO
 
             DbCommand updateCommand = db.GetSqlStringCommand("UPDATE IXLERIA_Verpackungcode_Bezeichnung "+
                 "SET code=@bht_code, Sprach_ID=@Sprach_ID, bezeichnung=@bezeichnung,aenderung_am=@aenderung_am,aenderung_von=@aenderung_von "+
-                "WHERE code=@bht_code AND Sprach_ID=@Sprach_ID");
+                "WHERE code=@orig_bht_code AND Sprach_ID=@orig_Sprach_ID");
 
             // Create die Parameter
+            db.AddInParameter(updateCommand, "@orig_bht_code", DbType.String, "code", DataRowVersion.Original);
+            db.AddInParameter(updateCommand, "@orig_Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Original);
             db.AddInParameter(updateCommand, "@bht_code", DbType.String, "code", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@bezeichnung", DbType.String, "bezeichnung", DataRowVersion.Current);
