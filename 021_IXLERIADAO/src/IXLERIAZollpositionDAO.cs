@@ -139,18 +139,22 @@ public class IXLERIAZollpositionDAO : ObjectDAO
 		// SQL-Abfrage erstellen
 		WhereBuilder whereBuilder = new WhereBuilder();
 
-		// If the head has no order lines, no value is added to the builder.
-		foreach(string ap in aposid)
+		// If the head has no order lines, the condition matches no row.
+		string sqlbefehl = " WHERE 1=0";
+		for(int k = 0; k < aposid.Length; k++)
 		{
-		    whereBuilder.AddANDValue("Position_ID",ap);
+		    sqlbefehl += " OR Position_ID = @Pos" + k;
 		}
-		string sqlbefehl = whereBuilder.Text();
 
 		// Früheren SQL Befehl (nur einzelner Kopf_ID) überschreiben
 		SQL = "SELECT * FROM " + ZOLLPOSITION_TABELLEN_NAME + sqlbefehl;
 
 		// Datenbankabfrage erstellen
 		dbmd = database.GetSqlStringCommand(SQL);
+		for(int k = 0; k < aposid.Length; k++)
+		{
+		    database.AddInParameter(dbmd, "@Pos" + k, System.Data.DbType.String, aposid[k]);
+		}
 
 		// Datenbanaufruf starten
 		database.LoadDataSet(dbmd, datasetZollpos, ZOLLPOSITION_TABELLEN_NAME);
