@@ -81,7 +81,10 @@ namespace DataAccessLayer
             else
             {
                 whereBuilder.AddANDValue("CORE_Abteilung.mandant_ID", mandantID);
-                whereBuilder.AddANDValue("standort_ID", standortID);
+                if (!standortID.Equals("alle_standorte"))
+                {
+                    whereBuilder.AddANDValue("standort_ID", standortID);
+                }
                 whereBuilder.AddANDValue("benutzer_ID", benutzerID);
                 string wherePart = whereBuilder.Text();
                 statement = "SELECT CORE_Abteilung.Standort_ID, CORE_Standort.Name AS Standort, ";
