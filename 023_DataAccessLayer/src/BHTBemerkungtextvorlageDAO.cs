@@ -87,7 +87,7 @@ namespace DataAccessLayer
             selectQuery = selectQuery + "BHT_Bemerkungtextvorlage.gueltig_bis ";
             selectQuery = selectQuery + "FROM BHT_Bemerkungtextvorlage ";
             selectQuery = selectQuery + "WHERE id not in ";
-            selectQuery = selectQuery + "(Select id from BHT_Bemerkungtextvorlage_Bezeichnung where Sprach_Id = @Sprach_ID) ) ";
+            selectQuery = selectQuery + "(Select id_textvorlage from BHT_Bemerkungtextvorlage_Bezeichnung where Sprach_Id = @Sprach_ID) ) ";
             selectQuery = selectQuery + "AS WithRow " + whereString + ") AS WithRowNumbers " + whereStringRow;
 
             Database database = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
