@@ -214,7 +214,7 @@ namespace DataAccessLayer
 
             if (!mitAltdaten)
             {
-                query += " WHERE gueltig_ab < @heute and gueltig_bis > @heute";
+                query += ((String.IsNullOrEmpty(whereClause) || whereClause.Trim().Length == 0) ? " WHERE" : " AND") + " gueltig_ab < @heute and gueltig_bis > @heute";
             }
 
             Database database = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
