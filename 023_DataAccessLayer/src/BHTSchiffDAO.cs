@@ -213,13 +213,13 @@ namespace DataAccessLayer
 
         public static void LoescheBHTSchiff(string sis_nr, bool import, Database db, DbTransaction transaction)
         {
-            DataSet ds = GetBHTSchiff(sis_nr, import);
+            DataSet ds = GetBHTSchiff(sis_nr, import, db, transaction);
             DataTable table = ds.Tables[SIS_TABELLEN_NAME];
             foreach (DataRow row in table.Rows)
             {
                 row.Delete();
             }
-            speichereSchiffListe(ds);
+            speichereSchiffListe(ds, db, transaction);
         }
 
 
