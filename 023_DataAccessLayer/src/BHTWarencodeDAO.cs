@@ -365,12 +365,14 @@ namespace DataAccessLayer
             db.AddInParameter(deleteCommand, "@Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Current);
 
             //Create an update command
-            DbCommand updateCommand = db.GetSqlStringCommand("UPDATE BHT_Warencode_BLG_Bezeichnungen SET warencode=@warencode, Sprach_ID=@Sprach_ID, bezeichnung=@bezeichnung,aenderung_am=@aenderung_am,aenderung_von=@aenderung_von WHERE warencode=@warencode AND Sprach_ID=@Sprach_ID");
+            DbCommand updateCommand = db.GetSqlStringCommand("UPDATE BHT_Warencode_BLG_Bezeichnungen SET warencode=@warencode, Sprach_ID=@Sprach_ID, bezeichnung=@bezeichnung,aenderung_am=@aenderung_am,aenderung_von=@aenderung_von WHERE warencode=@orig_warencode AND Sprach_ID=@orig_Sprach_ID");
             db.AddInParameter(updateCommand, "@warencode", DbType.String, "warencode", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@bezeichnung", DbType.String, "bezeichnung", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
+            db.AddInParameter(updateCommand, "@orig_warencode", DbType.String, "warencode", DataRowVersion.Original);
+            db.AddInParameter(updateCommand, "@orig_Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Original);
 
             int nRowsAffected = db.UpdateDataSet(BezeichnungenDataSet, WARENCODE_BEZEICHNUNGEN_TABELLEN_NAME, insertCommand, updateCommand, deleteCommand,UpdateBehavior.Standard);
             System.Diagnostics.Debug.WriteLine(nRowsAffected + " Zeilen aktualisiert!");
