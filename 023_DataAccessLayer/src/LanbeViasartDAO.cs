@@ -290,13 +290,14 @@ namespace DataAccessLayer
 
             bool bLcl = lcl;
 
-            string sql = "SELECT auftragart_code, ";
+            string sql = "SELECT * FROM (SELECT ROW_NUMBER() OVER (ORDER BY auftragart_code) AS Row, auftragart_code, ";
             sql += "(SELECT bezeichnung FROM BHT_Auftragsart_Bezeichnungen ";
             sql += "WHERE BHT_Auftragsart_Bezeichnungen.auftragart_code=BHT_Auftragsart.auftragart_code ";
             sql += "AND SPRACH_ID=@Sprach_ID) AS bezeichnung, id, warenbestandwirkung, aenderung_am, ";
             sql += "aenderung_von, import, export, zolldaten_erforderlich, bearbeitung, qualifier ";
             sql += "FROM BHT_Auftragsart ";
             sql += "WHERE container_auftrag = @container and lcl_container = @lcl";
+            sql += ") AS WithRowNumbers WHERE Row >= @from AND Row <= @to";
 
             Database database =
                     new GenericDatabase(
@@ -308,6 +309,8 @@ namespace DataAccessLayer
             database.AddInParameter(dbCommand, "@Sprach_ID", DbType.String, Sprach_ID);
             database.AddInParameter(dbCommand, "@container", DbType.Boolean, true);
             database.AddInParameter(dbCommand, "@lcl", DbType.Boolean, bLcl);
+            database.AddInParameter(dbCommand, "@from", DbType.Int32, from);
+            database.AddInParameter(dbCommand, "@to", DbType.Int32, to);
 
             database.LoadDataSet(dbCommand, dataSet, AUFTRAGSART_TABELLEN_NAME);
 
