@@ -18,7 +18,7 @@ namespace DataAccessLayer
             GenericDatabase db = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
             WhereBuilder whr = new WhereBuilder();
             whr.AddANDValue("Archiviert", "False");
-            DbCommand cmd = db.GetSqlStringCommand("SELECT ID, Name FROM CORE_Sprache");
+            DbCommand cmd = db.GetSqlStringCommand("SELECT ID, Name FROM CORE_Sprache" + whr.Text());
             db.LoadDataSet(cmd, sprachenldataset, SpracheDAO.SPRACHEN_TABELLEN_NAME);
             return sprachenldataset;
         }
@@ -33,7 +33,7 @@ namespace DataAccessLayer
         {
             GenericDatabase db = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
             DataSet spracheldataset = GetByKeyValue("Name", spracheName, DbType.String, SpracheDAO.SPRACHEN_TABELLEN_NAME, db, null);
-            if (spracheldataset != null)
+            if (spracheldataset != null && spracheldataset.Tables[SPRACHEN_TABELLEN_NAME].Rows.Count > 0)
             {
                 DataRow sprachenldatarow = spracheldataset.Tables[SPRACHEN_TABELLEN_NAME].Rows[0];
 
