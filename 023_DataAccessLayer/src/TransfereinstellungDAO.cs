@@ -184,6 +184,7 @@ namespace DataAccessLayer
                     tabelle.Rows.Add(datenzeile);
 
                     // Angaben ins Dataset übertragen
+                    traDto.IdTransfereinstellung = teDto.ID;
                     traDto.ToDataRow(datenzeile);
 
                     Database database = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
