@@ -106,7 +106,7 @@ namespace DataAccessLayer
                 string s_value = (string)value;
                 if (!s_value.StartsWith("'"))
                 {
-                    value = "'" + s_value + "'";
+                    value = "'" + s_value.Replace("'", "''") + "'";
                 }
             }
             AddANDValue(field, value, compareOp);
