@@ -93,7 +93,7 @@ namespace DataAccessLayer.util
         /// </summary>
         public string GetInsertString(string table, string where)
         {
-            string statement = String.Format("Insert into {0} {1} WHERE {2}", table, getInsertString(), where);
+            string statement = String.Format("Insert into {0} {1} WHERE {2}", table, getInsertString(true), where);
             return statement;
         }
 
@@ -111,6 +111,14 @@ namespace DataAccessLayer.util
         /// Liefert den Insert Teil VALUES (....)
         /// </summary>
         private string getInsertString()
+        {
+            return getInsertString(false);
+        }
+
+        /// <summary>
+        /// Liefert den Insert Teil VALUES (....) oder SELECT ... für eine where Klausel
+        /// </summary>
+        private string getInsertString(bool select)
         {
             StringBuilder columns = new StringBuilder();
             StringBuilder values = new StringBuilder();
@@ -146,7 +154,9 @@ namespace DataAccessLayer.util
             string colString = String.Format("({0})", columns.ToString(0, columns.Length - 1));
             string valString = String.Format("({0})", values.ToString(0, values.Length - 1));
 
-            string out1 = String.Format("{0}  VALUES {1}", colString, valString);
+            string out1 = select
+                ? String.Format("{0}  SELECT {1}", colString, values.ToString(0, values.Length - 1))
+                : String.Format("{0}  VALUES {1}", colString, valString);
             return out1;
         }
 
