@@ -116,6 +116,8 @@ namespace DTO
 			this.mandantID = mandantID;
 			this.rollenID = rollenID;
 			this.benutzerAbteilungen = benutzerAbteilungen;
+			this.m_messengers = messengers;
+			this.m_phonenumbers = phoneNumbers;
 			this.istGesperrt = istGesperrt;
 			this.aenderungAm = aenderungAm;
 			this.aenderungVon = aenderungVon;
