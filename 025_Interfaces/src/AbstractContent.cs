@@ -190,9 +190,10 @@ namespace Interfaces {
             if (availablePlugins == null)
                 return;
             for (int i = 0; i < availablePlugins.Length; i++) {
-                // The result is cast without a null check, so a failed CreateInstance throws
-                // NullReferenceException on the next line.
+                // A failed CreateInstance returns null, and that plugin is skipped.
                 IPlugin meinPlugin = (IPlugin)CreateInstance(availablePlugins[i]);
+                if (meinPlugin == null)
+                    continue;
                 // InitializePlugin runs before GetPluginName, so a plugin may build its name from
                 // the host.
                 meinPlugin.InitializePlugin(objHost);
