@@ -130,10 +130,11 @@ namespace PORTBASE_GUI {
             // createModulItem liest die Texte der Einträge hieraus
             this.ResourceManager = new ResourceManager("PORTBASE_GUI.PORTBASEGUIResource", Assembly.GetAssembly(typeof (Content)));
 
-            // The handler is added on each call to the shared worker, so a second call adds it
-            // again, and RunWorkerAsync throws while the worker is still busy.
+            // The handler is attached once to the shared worker, and the worker is only started
+            // when it is not already busy.
+            bw.DoWork -= new DoWorkEventHandler(bw_DoWork);
             bw.DoWork += new DoWorkEventHandler(bw_DoWork);
-            bw.RunWorkerAsync();
+            if (!bw.IsBusy) bw.RunWorkerAsync();
         }
 
         public override void RefreshPlugins(String className) {
