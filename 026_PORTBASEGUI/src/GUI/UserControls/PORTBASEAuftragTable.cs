@@ -950,8 +950,7 @@ namespace PORTBASE_GUI.GUI.UserControls
             foreach (UltraGridRow ugRow in UGrid.Selected.Rows)
             {
                 PORTBASEAuftragkopf auftragkopf = getCurrentKopfFromOverviewGrid(ugRow);
-                PortbaseKopfValidation auftragkopfValidierung = new PortbaseKopfValidation(auftragkopf, ValidationEnums.CheckLevel.Aktion, rm());
-                auftragkopfValidierung.Validate();
+                PortbaseKopfValidation auftragkopfValidierung = getValidationAction(auftragkopf, ValidationEnums.CheckLevel.Aktion);
                 allowed = ((int)auftragkopfValidierung.ActionLevel & (int)ValidationEnums.ActionLevel.Loeschen) == (int)ValidationEnums.ActionLevel.Loeschen;
                 if (!allowed)
                 {
