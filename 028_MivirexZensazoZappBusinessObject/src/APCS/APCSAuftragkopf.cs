@@ -198,9 +198,8 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
 		public virtual string BestimmungshafenCode
 		{
 			get { return this.bestimmungshafenCode; }
-			// Stored in upper case; assigning null throws NullReferenceException because ToUpper
-			// is called on it.
-			set { this.bestimmungshafenCode = value.ToUpper(); }
+			// Stored in upper case; a null value is kept as null.
+			set { this.bestimmungshafenCode = value == null ? null : value.ToUpper(); }
 		}
 		/// <summary>
 		/// LadehafenCode
@@ -209,8 +208,8 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
 		public virtual string LadehafenCode
 		{
 			get { return this.ladehafenCode; }
-			// Same upper-casing as BestimmungshafenCode, with the same exception on null.
-			set { this.ladehafenCode = value.ToUpper(); }
+			// Same upper-casing as BestimmungshafenCode, with null kept as null.
+			set { this.ladehafenCode = value == null ? null : value.ToUpper(); }
 		}
 
         /// <summary>
