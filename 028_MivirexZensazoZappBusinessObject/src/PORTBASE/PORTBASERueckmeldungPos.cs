@@ -51,14 +51,19 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
 
     /// <summary>
     /// Only this private text form is mapped. The enum is stored as its member name in 3 characters
-    /// and read back case-insensitively.
+    /// (nichtdefiniert as null) and read back case-insensitively.
     /// </summary>
     [Property(Column = "Statuscode", Length = 3, Type = "AnsiString")]
     private string StatuscodeHibernate
     {
-      get { return this.statuscode.ToString(); }
+      get { return this.statuscode == PortbaseEnums.StatusRueckmeldungPosition.nichtdefiniert ? null : this.statuscode.ToString(); }
       set
       {
+        if (string.IsNullOrEmpty(value))
+        {
+          this.statuscode = PortbaseEnums.StatusRueckmeldungPosition.nichtdefiniert;
+          return;
+        }
         try
         {
           this.statuscode = (PortbaseEnums.StatusRueckmeldungPosition)Enum.Parse(typeof(PortbaseEnums.StatusRueckmeldungPosition), value, true);
