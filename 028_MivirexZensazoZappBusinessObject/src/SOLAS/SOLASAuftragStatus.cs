@@ -18,7 +18,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS
         private Guid idAuftragkopf = Guid.Empty;
         private int? positionNummer;
 		/// <summary>
-		/// Starts as undef, so a status that is never assigned is stored as that enum name.
+		/// Starts as undef, so a status that is never assigned is stored as null.
 		/// </summary>
 		private SOLASEnums.Status statuscode = SOLASEnums.Status.undef;
         /// <summary>
@@ -67,13 +67,18 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS
 		[Property(Column="Statuscode", Length=4, Type="AnsiString")]
 		private string StatuscodeHibernate
 		{
-			get { return statuscode.ToString(); }
+			get { return statuscode == SOLASEnums.Status.undef ? null : statuscode.ToString(); }
 			set
 			{
+				if (string.IsNullOrEmpty(value))
+				{
+					statuscode = SOLASEnums.Status.undef;
+					return;
+				}
 				try
 				{
 					// Parsing ignores case, so a stored value such as "ok" still maps to the
-					// matching enum name. A null, empty or unknown value throws.
+					// matching enum name. A null or empty value maps to undef; an unknown value throws.
 					statuscode = (SOLASEnums.Status)Enum.Parse(typeof(SOLASEnums.Status), value, true);
 				}
 				catch (Exception e)
