@@ -161,8 +161,8 @@ namespace Tests.Zapp
             locator.GetAPCSAuftragkopfProxy().SaveOrUpdate(kopf);
 
             APCSAuftragstatus[] status = locator.GetAPCSAuftragstatusProxy().FindFilteredParentID(kopf.Id).Cast<APCSAuftragstatus>().ToArray();
-            Assert.Equal(new[] { APCSEnums.Status.FREIGEGEBEN, APCSEnums.Status.INARBEIT }, status.Select(s => s.Statuscode).ToArray());
-            Assert.Equal(new int?[] { 12, 2 }, status.Select(s => s.PositionNummer).ToArray());
+            Assert.Equal(new[] { APCSEnums.Status.FREIGEGEBEN, APCSEnums.Status.INARBEIT, APCSEnums.Status.EINGEGEANGEN }, status.Select(s => s.Statuscode).ToArray());
+            Assert.Equal(new int?[] { 12, 2, 1 }, status.Select(s => s.PositionNummer).ToArray());
         }
 
         // A voyage port handed to the ZAPP order form, by id (Übernehmen in the ship search) or by its departure

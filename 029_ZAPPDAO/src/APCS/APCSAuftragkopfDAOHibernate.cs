@@ -77,11 +77,17 @@ namespace ZAPP_DAO.APCS
                 
                 auftragstatus.IdAuftragkopf = auftrag.Id;
                 
-                // For a new order this reuses the status object just saved and raises its
-                // PositionNummer from 1 to 2. For an existing order a fresh status object is
+                // For a new order a fresh status object follows the one just saved, with
+                // PositionNummer raised from 1 to 2. For an existing order a fresh status object is
                 // created, and PositionNummer is not set on it.
                 if (guid == System.Guid.Empty)
+                {
+                    APCSAuftragstatus vorigerStatus = auftragstatus;
+                    auftragstatus = new APCSAuftragstatus();
+                    auftragstatus.IdAuftragkopf = auftrag.Id;
+                    auftragstatus.PositionNummer = vorigerStatus.PositionNummer;
                     auftragstatus.PositionNummer++;
+                }
                 else
                 {
                     auftragstatus = new APCSAuftragstatus();
@@ -261,6 +267,7 @@ namespace ZAPP_DAO.APCS
             critKopf.SetFetchMode("Positionen.ZollPositionen", FetchMode.Join);
             critKopf.Add(Expression.Eq("AuftragNummer", int.Parse(suchobj.FindSuchbegriff("auftragnummer"))));
             critKopf.CreateCriteria("Positionen").CreateCriteria("ZollPositionen").Add(Expression.Eq("MrnNummer", suchobj.FindSuchbegriff("mrnnummer")));
+            critKopf.SetResultTransformer(new NHibernate.Transform.DistinctRootEntityResultTransformer());
             IList apckopfList = critKopf.List();
             foreach (APCSAuftragkopf akopf in apckopfList)
             {
