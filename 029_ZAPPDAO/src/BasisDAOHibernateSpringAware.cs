@@ -70,6 +70,14 @@ namespace ZAPP_DAO
 				.ExcludeZeroes()
 				.ExcludeProperty("Id")
 				.IgnoreCase();
+
+			if ((propertiesToExclude != null) && (propertiesToExclude.Length > 0))
+			{
+				foreach (string property in propertiesToExclude)
+				{
+					example.ExcludeProperty(property);
+				}
+			}
 			
 			IList list = DoGetSession(true).CreateCriteria(typeof(T))
 				.Add( example )
@@ -79,7 +87,7 @@ namespace ZAPP_DAO
 		}
 
 		/// <summary>
-		/// Unlike FindByExample, zero values take part in the match and the extra excluded
+		/// Unlike FindByExample, zero values take part in the match; as there, the extra excluded
 		/// properties are applied.
 		/// </summary>
 		public virtual T FindUniqueByExample(T exampleInstance, params string[] propertiesToExclude)
