@@ -74,7 +74,10 @@ namespace ZAPP_DAO.SOLAS {
 				// gets a fresh status object whose position is left unset.
 				if (alterguid == System.Guid.Empty)
 				{
-					asthi.PositionNummer = (asthi.PositionNummer) + 1;
+					SOLASAuftragStatus initStatus = asthi;
+					asthi = new SOLASAuftragStatus();
+					asthi.IdAuftragkopf = auftraghibernate.Id;
+					asthi.PositionNummer = (initStatus.PositionNummer) + 1;
 				}
 				else
 				{
@@ -207,7 +210,14 @@ namespace ZAPP_DAO.SOLAS {
 			cr_anzahl.SetFetchMode("Positionen", FetchMode.Eager);
 			// The search term auftragnummer must be an integer, or int.Parse throws.
 			cr_anzahl.Add(Expression.Eq("AuftragNummer", int.Parse(suchobj.FindSuchbegriff("auftragnummer"))));
-			IList ergebnisliste = cr_anzahl.List();
+			IList ergebnisliste = new ArrayList();
+			foreach (object treffer in cr_anzahl.List())
+			{
+				if (!ergebnisliste.Contains(treffer))
+				{
+					ergebnisliste.Add(treffer);
+				}
+			}
 			toreturn.Auftragsliste = ergebnisliste;
 			toreturn.AnzahlTreffer = ergebnisliste.Count;
 			return toreturn;
