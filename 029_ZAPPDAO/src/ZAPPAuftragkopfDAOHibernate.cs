@@ -883,7 +883,7 @@ namespace ZAPP_DAO
                             }
 
                             //nun Regelung ob MRN in Mindermenge anwendbar ist.
-                            if (detailMRNEnthalten)
+                            if (detailMRNEnthalten || MrnEnthalten)
                             {
                                 MrnEnthalten = true;
                             }
@@ -894,7 +894,7 @@ namespace ZAPP_DAO
 				
 						}
 						//Pruefung ob MRN gesetzt wurde
-						if(MrnEnthalten)
+						if(MrnEnthalten || result)
 						{
 							result = true;
 						}
