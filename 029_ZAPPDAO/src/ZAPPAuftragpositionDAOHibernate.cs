@@ -297,7 +297,7 @@ namespace ZAPP_DAO
 			ISession session = DoGetSession(true);
 			// Returns bare ids in position order, so callers can walk the lines in order without
 			// loading whole entities.
-			ISQLQuery posQuery = session.CreateSQLQuery("SELECT id FROM " + persistentType.Name + " WHERE IdAuftragkopf='" + id + "' ORDER BY PositionNummer asc");
+			ISQLQuery posQuery = session.CreateSQLQuery("SELECT id FROM ZAPP_Auftragposition WHERE IdAuftragkopf='" + id + "' ORDER BY PositionNummer asc");
 			IList result = posQuery.List();
 			return result;
 		}
