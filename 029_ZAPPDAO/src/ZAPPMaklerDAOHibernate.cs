@@ -34,10 +34,11 @@ namespace ZAPP_DAO
                     }
                 }
             }
-            // Audit fields and Kaikonto are blanked on every returned broker. The session is not
-            // cleared here, so the entities stay attached.
+            // Audit fields and Kaikonto are blanked on every returned broker. Each broker is
+            // evicted from the session first, so the blanked values are not written back.
             foreach (ZAPPMakler ZAPPMakler in ausgabe)
             {
+                    DoGetSession(true).Evict(ZAPPMakler);
                     ZAPPMakler.AenderungAm = null;
                     ZAPPMakler.AenderungVon = String.Empty;
                     ZAPPMakler.AnlageAm = null;
@@ -74,10 +75,11 @@ namespace ZAPP_DAO
 
 
             System.Collections.IList ergebnis = krit.List();
-            // These entities are still attached to the session, so the blanked audit fields can
-            // reach the database on a later flush.
+            // These entities are evicted from the session before the audit fields are blanked,
+            // so the blanked values do not reach the database on a later flush.
             foreach (ZAPPMakler AO in ergebnis)
             {
+                DoGetSession(true).Evict(AO);
 
                 AO.AenderungAm = null;
                 AO.AenderungVon = String.Empty;
