@@ -40,6 +40,7 @@ namespace ZAPP_DAO
 
             foreach (ZAPPReeder reeder in retObj)
             {
+                DoGetSession(true).Evict(reeder);
                 reeder.AenderungAm = null;
                 reeder.AenderungVon = string.Empty;
                 reeder.AnlageAm = null;
@@ -66,6 +67,7 @@ namespace ZAPP_DAO
             IList retObj = crit.List();
             foreach (ZAPPReeder reeder in retObj)
             {
+                DoGetSession(true).Evict(reeder);
                 reeder.AenderungAm = null;
                 reeder.AenderungVon = string.Empty;
                 reeder.AnlageAm = null;
