@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Text.RegularExpressions;
 
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using System.Collections.Generic;
@@ -95,10 +96,10 @@ namespace ZAPP_DAO
                 switch (suchobj.Uebereinstimmung)
                 {
                     case Matchmode.Exakt:
-                        search.Add(Expression.Sql(suchobj.Kriterium + " LIKE ?", suchobj.Suchbegriff, NHibernateUtil.String));
+                        search.Add(Expression.Sql(MaskiereKriterium(suchobj.Kriterium) + " LIKE ?", suchobj.Suchbegriff, NHibernateUtil.String));
                         break;
                     case Matchmode.Enthaelt:
-                        search.Add(Expression.Sql(suchobj.Kriterium + " LIKE ?", "%" + suchobj.Suchbegriff + "%", NHibernateUtil.String));
+                        search.Add(Expression.Sql(MaskiereKriterium(suchobj.Kriterium) + " LIKE ?", "%" + suchobj.Suchbegriff + "%", NHibernateUtil.String));
                         break;
                 }
             }
@@ -115,6 +116,12 @@ namespace ZAPP_DAO
                 }
             }
             return search;
+        }
+
+        private static string MaskiereKriterium(string kriterium)
+        {
+            // Nur Zeichen eines Spaltennamens (Buchstaben, Ziffern, Unterstrich, Punkt) übernehmen
+            return kriterium == null ? kriterium : Regex.Replace(kriterium, @"[^\w\.]", string.Empty);
         }
         #endregion
     }
