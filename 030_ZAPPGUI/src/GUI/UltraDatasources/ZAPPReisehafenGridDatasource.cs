@@ -51,9 +51,9 @@ namespace ZAPP_GUI.GUI.UltraDatasources
             ZAPPReisehafen reisehafen = (ZAPPReisehafen)obj;
             row[COL_id] = reisehafen.Id.ToString();
             row[COL_abfahrtnr] = reisehafen.AbfahrtNr;
-            // DatumETS is nullable. Value throws when it has no date, and the date is shown in the
+            // DatumETS is nullable. The cell stays empty when it has no date, and the date is shown in the
             // current culture's short format.
-            row[COL_datumets] = reisehafen.DatumETS.Value.ToShortDateString();
+            row[COL_datumets] = reisehafen.DatumETS.HasValue ? reisehafen.DatumETS.Value.ToShortDateString() : String.Empty;
             row[COL_bestimmungshafen] = reisehafen.Hafenname;
             // Without a Schiffreise, the ship, agent, shipowner and shed cells stay empty while
             // the port and date are still filled.
