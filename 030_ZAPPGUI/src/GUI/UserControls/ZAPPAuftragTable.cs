@@ -1556,6 +1556,10 @@ namespace ZAPP_GUI.GUI.UserControls
 					currentStatuscode  = row["statuscode"] as string;
 				}
 			}
+			if (auftragskopfDto == null)
+			{
+				return false;
+			}
 			auftragskopfDto.Statuscode = currentStatuscode;
 			
 			return CheckStatus(Aktionen.LOESCHEN, auftragskopfDto);
@@ -2189,6 +2193,10 @@ namespace ZAPP_GUI.GUI.UserControls
                                     // For AES orders the ZAPPStornoAESPosForm dialog must end with
                                     // OK. Otherwise break leaves the switch and no cancel message
                                     // is sent.
+                                    if (currentZappAuftragkopf == null)
+                                    {
+                                        break;
+                                    }
                                     if (currentZappAuftragkopf.AesAuftrag)
                                     {
                                         if (!stornoAESPos(currentZappAuftragkopf.Id.ToString()))
