@@ -131,6 +131,7 @@ namespace ZAPP_GUI.GUI
 			this.umskRohmasse.Name = "umskRohmasse";
 			this.umskRohmasse.NonAutoSizeHeight = 20;
 			this.umskRohmasse.PromptChar = ' ';
+			this.umskRohmasse.ValueChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// ulblRohmasse
 			// 
@@ -149,6 +150,7 @@ namespace ZAPP_GUI.GUI
 			this.uchkMrnPackstueckKomplett.GlyphInfo = Infragistics.Win.UIElementDrawParams.Office2007CheckBoxGlyphInfo;
 			this.uchkMrnPackstueckKomplett.Name = "uchkMrnPackstueckKomplett";
 			this.uchkMrnPackstueckKomplett.CheckStateChanged += new System.EventHandler(this.uchkMrnPackstueckKomplett_CheckStateChanged);
+			this.uchkMrnPackstueckKomplett.CheckStateChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// uchkMrnPackstueckFehlt
 			// 
@@ -159,6 +161,7 @@ namespace ZAPP_GUI.GUI
 			this.uchkMrnPackstueckFehlt.GlyphInfo = Infragistics.Win.UIElementDrawParams.Office2007CheckBoxGlyphInfo;
 			this.uchkMrnPackstueckFehlt.Name = "uchkMrnPackstueckFehlt";
 			this.uchkMrnPackstueckFehlt.CheckStateChanged += new System.EventHandler(this.uchkMrnPackstueckFehlt_CheckStateChanged);
+			this.uchkMrnPackstueckFehlt.CheckStateChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// uchkMrnPositionFehlt
 			// 
@@ -172,6 +175,7 @@ namespace ZAPP_GUI.GUI
 			this.uchkMrnPositionFehlt.GlyphInfo = Infragistics.Win.UIElementDrawParams.Office2007CheckBoxGlyphInfo;
 			this.uchkMrnPositionFehlt.Name = "uchkMrnPositionFehlt";
 			this.uchkMrnPositionFehlt.CheckStateChanged += new System.EventHandler(this.uchkMrnPositionFehlt_CheckStateChanged);
+			this.uchkMrnPositionFehlt.CheckStateChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// utxtPackstueckID
 			// 
