@@ -671,7 +671,10 @@ namespace ZAPP_GUI.GUI
 
                 // Sorting uses the Name column even though the value and display member is Code,
                 // so the list must carry a Name property.
-                ucmbMakler.DisplayLayout.Bands[0].Columns["Name"].SortIndicator = SortIndicator.Ascending;
+                if (maklerlist.Count > 0)
+                {
+                    ucmbMakler.DisplayLayout.Bands[0].Columns["Name"].SortIndicator = SortIndicator.Ascending;
+                }
 
             }
 
@@ -714,7 +717,7 @@ namespace ZAPP_GUI.GUI
                 ucmbReeder.DataSource = reeder;
                 ucmbReeder.ValueMember = "Code";
                 ucmbReeder.DisplayMember = "Code";
-                // Only the shipowner combo guards the column lookup against an empty list. With an
+                // The shipowner and broker combos guard the column lookup against an empty list. With an
                 // empty list there is no band to look up.
                 if (reeder.Count > 0)
                 {
