@@ -383,8 +383,8 @@ namespace ZAPP_GUI.GUI
                 hatAenderungen = false;
             }
 
-            // This is called even when currentZAPPAuftragskopf is null. setZKV reads
-            // AusstellerCode directly.
+            // This is called even when currentZAPPAuftragskopf is null. setZKV then uses the
+            // site's code.
             setZKV();
         }
 
@@ -395,7 +395,7 @@ namespace ZAPP_GUI.GUI
         {
             // The order's own issuer code is preferred. Only when it is empty does the form fall
             // back to the site's code, which is loaded on first use.
-            string kundenCode = currentZAPPAuftragskopf.AusstellerCode;
+            string kundenCode = currentZAPPAuftragskopf != null ? currentZAPPAuftragskopf.AusstellerCode : null;
             if (string.IsNullOrEmpty(kundenCode))
             {
                 if (string.IsNullOrEmpty(dakosy_code))
