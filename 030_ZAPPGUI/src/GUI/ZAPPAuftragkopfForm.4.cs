@@ -297,24 +297,27 @@ namespace ZAPP_GUI.GUI
             {
                 currentZAPPAuftragskopf.Containerauftrag = true;
                 currentZAPPAuftragskopf.Sammelcontainer = false;
+                currentZAPPAuftragskopf.Sammelkonventionell = false;
             }
             else if (uoptsetAuftragvariante1.CheckedItem.DataValue.Equals("Sammelcontainer"))
             {
                 currentZAPPAuftragskopf.Containerauftrag = true;
                 currentZAPPAuftragskopf.Sammelcontainer = true;
+                currentZAPPAuftragskopf.Sammelkonventionell = false;
             }
 
             else if (uoptsetAuftragvariante1.CheckedItem.DataValue.Equals("Konventionell"))
             {
                 currentZAPPAuftragskopf.Containerauftrag = false;
                 currentZAPPAuftragskopf.Sammelcontainer = false;
+                currentZAPPAuftragskopf.Sammelkonventionell = false;
             }
 
             else if (uoptsetAuftragvariante1.CheckedItem.DataValue.Equals("KonvSammler"))
             {
-                // Only Containerauftrag and Sammelkonventionell are set here; Sammelcontainer is
-                // left as it was.
+                // Conventional collective order: no container and no collective container.
                 currentZAPPAuftragskopf.Containerauftrag = false;
+                currentZAPPAuftragskopf.Sammelcontainer = false;
                 currentZAPPAuftragskopf.Sammelkonventionell = true;
             }
 
