@@ -48,7 +48,7 @@ namespace ZAPP_GUI.GUI
 				if (string.IsNullOrEmpty(compareMRN)){
 					compareMRN = aMRN;
 				}
-				if (!compareMRN.Equals(aMRN)){
+				if (!string.Equals(compareMRN, aMRN)){
 					return false;
 				}
 			}
