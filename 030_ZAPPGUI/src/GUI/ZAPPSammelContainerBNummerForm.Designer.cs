@@ -383,6 +383,11 @@ namespace ZAPP_GUI.GUI
                                                                                         CORE_Base.CoreData.GetInstance().GetAenderungVonText(), 
                                                                                         wsUrl);
                                         #endregion Gefahrgutpositionen kopieren
+                                        if (!successCopy)
+                                        {
+                                            this.Cursor = Cursors.Default;
+                                            return false;
+                                        }
                                         data.ZAPPSingleton.GetInstance().IstGefahrgutErlaubt = true;
                                     }
                                     this.Cursor = Cursors.Default;
