@@ -157,10 +157,11 @@ namespace ZAPP_GUI.GUI
 					hatAenderungen = false;
 					return true;
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
 					// Any service error reports failure. When closing with Yes, the close is then
 					// cancelled.
+					MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return false;
 				}
 			}
