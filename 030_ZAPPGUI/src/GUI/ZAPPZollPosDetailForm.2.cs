@@ -233,6 +233,7 @@ namespace ZAPP_GUI.GUI
                     // The copy comes straight from the server, so it has no unsaved changes yet.
                     hatAenderungen = false;
                     fuelleElemente();
+                    FuelleZollwareGrid();
                     this.Cursor = Cursors.Default;
                 }
             }
