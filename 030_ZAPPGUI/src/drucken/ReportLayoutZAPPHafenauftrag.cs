@@ -1026,10 +1026,9 @@ namespace ZAPP_GUI.drucken
 
 			switch (role) {
 				case Flammpkt:
-					// Flammpunkt is read with .Length without a null test, so this depends on the
-					// value being non-null. An empty value prints nothing; otherwise " °C" is
+					// A null or empty value prints nothing; otherwise " °C" is
 					// appended, so "23" prints as "23 °C".
-					if(gPosition.Flammpunkt.Length > 0) {
+					if(!string.IsNullOrEmpty(gPosition.Flammpunkt)) {
 						temp = gPosition.Flammpunkt + " °C";
 					}
 					break;
