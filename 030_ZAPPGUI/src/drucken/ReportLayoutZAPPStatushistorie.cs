@@ -203,9 +203,8 @@ namespace ZAPP_GUI.drucken
 			cell2 = row.AddCell();
 			cell2.ColSpan = 5;
 			ReportUtil.createKeyValueField(cell2, base.tr(Schuppen), GetBezeichnung(Schuppen), ReportUtil.style0(40, 60));
-			// This throws if the order has no departure date, because SchiffAbfahrt is read
-			// through Value.
-			ReportUtil.createKeyValueField(cell2, base.tr(Ets), this.Auftragskopf.SchiffAbfahrt.Value.ToShortDateString(), ReportUtil.style0(40, 60));
+			// If the order has no departure date, the departure date prints blank.
+			ReportUtil.createKeyValueField(cell2, base.tr(Ets), this.Auftragskopf.SchiffAbfahrt.HasValue ? this.Auftragskopf.SchiffAbfahrt.Value.ToShortDateString() : string.Empty, ReportUtil.style0(40, 60));
 
             if (this.istContainerAuftrag) {
 				row = grid.AddRow();
