@@ -34,7 +34,7 @@ namespace ZAPP_Services.APCS
         /// <summary>
         /// saves and updates the statusvalues of an alpo4 business-object
         /// </summary>
-        [TransactionAttribute(Spring.Transaction.TransactionPropagation.Supports, ReadOnly = false)]
+        [TransactionAttribute(Spring.Transaction.TransactionPropagation.Required, ReadOnly = false)]
         public void SaveStatuswerte(APCSRueckmeldung rueckmeldung, APCSAuftragstatus auftragstatus, APCSNachricht nachricht)
         {
             // Saved through the base DAO first so its Id exists before the reply is linked to it.
