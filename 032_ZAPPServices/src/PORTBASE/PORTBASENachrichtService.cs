@@ -55,7 +55,7 @@ namespace ZAPP_Services.PORTBASE
         /// <summary>
         /// saves the statusvalues of a message
         /// </summary>
-        [TransactionAttribute(Spring.Transaction.TransactionPropagation.Supports, ReadOnly = false)]
+        [TransactionAttribute(Spring.Transaction.TransactionPropagation.Required, ReadOnly = false)]
         public void SaveStatuswerte(PORTBASENachricht nachricht, PORTBASERueckmeldung rueckmeldung, IList<PORTBASERueckmeldungPos> rueckmeldepositionen, PORTBASEAuftragstatus auftragstatus)
         {
             // The status is saved first because the reply needs its Id; the reply in turn must be
