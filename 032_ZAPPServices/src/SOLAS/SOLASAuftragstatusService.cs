@@ -26,7 +26,7 @@ namespace ZAPP_Services.SOLAS
         #endregion
         #region SOLASAuftragStatus Member
 
-        [Spring.Transaction.Interceptor.TransactionAttribute(Spring.Transaction.TransactionPropagation.Supports, ReadOnly = false)]
+        [Spring.Transaction.Interceptor.TransactionAttribute(Spring.Transaction.TransactionPropagation.Required, ReadOnly = false)]
         public void SaveStatuswerte(SOLASAuftragStatus auftragstatus, SOLASNachricht nachricht, SOLASRueckmeldung rueckmeldung)
         {
             auftragstatus = dao.SaveOrUpdate(auftragstatus);
