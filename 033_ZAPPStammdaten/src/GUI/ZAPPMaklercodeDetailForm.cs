@@ -372,6 +372,7 @@ namespace ZAPP_Stammdaten.GUI
                 ZAPPMakler archiv = sProxy.FindById(currentZAPPMakler.Id);
                 archiv.Archiviert = true;
                 sProxy.SaveOrUpdate(archiv);
+                hatAenderungen = false;
             }
         }
 
@@ -497,6 +498,7 @@ namespace ZAPP_Stammdaten.GUI
             this.ucalcmbGueltigBis.DateButtons.Add(dateButton1);
             this.ucalcmbGueltigBis.Name = "ucalcmbGueltigBis";
             this.ucalcmbGueltigBis.NonAutoSizeHeight = 21;
+            this.ucalcmbGueltigBis.ValueChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // ulblGueltigbis
             // 
@@ -512,6 +514,7 @@ namespace ZAPP_Stammdaten.GUI
             this.ucalcmbGueltigAb.DateButtons.Add(dateButton2);
             this.ucalcmbGueltigAb.Name = "ucalcmbGueltigAb";
             this.ucalcmbGueltigAb.NonAutoSizeHeight = 21;
+            this.ucalcmbGueltigAb.ValueChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // lblGueltigab
             // 
