@@ -246,7 +246,7 @@ namespace ZAPP_Stammdaten.GUI
                         this.Close();
                     break;
                 case "LOESCHEN":
-                    deleteObject(); this.Close();
+                    deleteObject();
                     break;
             }
         }
@@ -409,6 +409,8 @@ namespace ZAPP_Stammdaten.GUI
                     ZAPPReeder gefundenesDTO = proxy.FindById(currentZAPPReeder.Id);
                     gefundenesDTO.Archiviert = true;
                     proxy.SaveOrUpdate(gefundenesDTO);
+                    hatAenderungen = false;
+                    this.Close();
                     return;
             }
         }
