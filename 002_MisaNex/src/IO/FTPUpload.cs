@@ -262,15 +262,19 @@ namespace MisaNex.IO
                 catch (Exception ex)
                 {
 					// Only the last failure moves the file; an older copy in the resend folder is
-					// deleted first, because File.Move will not overwrite.
+					// overwritten by a copy, because File.Move will not overwrite.
 					if (i >= numberOfConnectTrysperSecond)
 					{
 						String newfilename = Path.Combine(resendFolder, Path.GetFileName(filename));
 						if (System.IO.File.Exists(newfilename))
 						{
-							System.IO.File.Delete(newfilename);
+							System.IO.File.Copy(filename, newfilename, true);
+							System.IO.File.Delete(filename);
 						}
-						System.IO.File.Move(filename, newfilename);
+						else
+						{
+							System.IO.File.Move(filename, newfilename);
+						}
 						String errString = "Verbindung zum FTP Server konnte nicht erstellt werden. Die Datei '" + filename + "' wurde nicht übertragen";
 						errString += "\n\n" + GlobalFunctions.CreateErrMsg(ex);
 						errString += "\n\nVerschiebe Datei nach " + resendFolder;
