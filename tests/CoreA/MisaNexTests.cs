@@ -182,5 +182,17 @@ namespace Tests.CoreA
             Assert.Equal("MisaNexTest", fehler.Source);
             Assert.Equal(EventLogEntryType.Information, eintraege.Single(e => e.Message == " Upload fertig").EntryType);
         }
+
+        // Issue 59: a source registered to another log moves to a log that does not exist yet.
+        [Fact]
+        public void ASourceOfAnotherLogMovesToANewLog()
+        {
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + NeuerOrdner("eventlog"));
+            EventLog.CreateEventSource("MisaNexUmzug", "MisaNexAlt");
+
+            new LoggingEvent("MisaNexUmzug", "MisaNexNeu", new EventLog());
+
+            Assert.Equal("MisaNexNeu", EventLog.LogNameFromSourceName("MisaNexUmzug", "."));
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Security.Principal;
 using System.Threading;
@@ -7,6 +8,7 @@ using System.Windows.Forms;
 using BusinessLayer;
 using CORE_ContactDataPanel;
 using DTO;
+using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using PresentationLayer.GUI;
 using Tests.Data;
@@ -63,6 +65,32 @@ namespace Tests.HostAdmin
                     PhoneNumberBenutzerZuordnungDTO zuordnung = Assert.Single(BenutzerVerwaltungFassade.GetBenutzerPhoneNumberZuordnung(benutzerA));
                     Assert.Equal("123456", Assert.Single(BenutzerVerwaltungFassade.GetPhoneNumberDTO("id", zuordnung.Id_PhoneNumber)).PersonalCode);
                 }
+            });
+        }
+
+        // Issue 59: choosing another department for an existing assignment replaces its row instead of adding one.
+        [Fact]
+        public void AbteilungswechselErsetztDieZuweisung()
+        {
+            string abteilung = Guid.NewGuid().ToString();
+            AlsRoot<BenutzerAbteilungzuweisungsDialog>(delegate
+            {
+                BenutzerVerwaltungFassade.SpeichereAbteilung(new AbteilungDTO(abteilung, "Abteilung " + abteilung.Substring(0, 8),
+                    Datenbank.MandantID, Datenbank.StandortID, DateTime.Now, "Test"));
+                DataTable zuweisungen = BenutzerVerwaltungFassade.GetBenutzerAbteilungzuweisung("b1f3c2d4-6666-4a6b-8c7d-000000000002").Tables[0];
+                DataRow zeile = Assert.Single(zuweisungen.Rows.Cast<DataRow>());
+                using (BenutzerAbteilungzuweisungsDialog dialog = new BenutzerAbteilungzuweisungsDialog())
+                {
+                    dialog.CurrentAbteilungBenutzerEintrag = new Abteilung_BenutzerDTO(null, zeile["Standort_ID"] as string,
+                        zeile["Abteilung_ID"] as string, zeile["Profil_ID"] as string);
+                    dialog.SelectedMandantID = Datenbank.MandantID;
+                    dialog.AbteilungBenutzerZuweisungDT = zuweisungen;
+                    dialog.Show();
+                    UltraComboEditor abteilungen = (UltraComboEditor)dialog.Controls.Find("ucmbAbteilung", true)[0];
+                    abteilungen.SelectedItem = abteilungen.Items.Cast<ValueListItem>().Single(i => abteilung.Equals(i.DataValue));
+                    Tests.Host.HostVerbindungenTests.Werkzeug(dialog, "SPEICHER").PerformClick();
+                }
+                Assert.Equal(abteilung, Assert.Single(zuweisungen.Rows.Cast<DataRow>())["Abteilung_ID"]);
             });
         }
 
