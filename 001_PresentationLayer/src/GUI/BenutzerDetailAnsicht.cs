@@ -211,8 +211,8 @@ namespace PresentationLayer.GUI
                     {
                         ucmbRolle.SelectedItem = ucmbRolle.Items[i];
                     }
+                    i++;
                 }
-                i++;
             }
         }
 
@@ -245,8 +245,8 @@ namespace PresentationLayer.GUI
                         {
                             m_ucmbStandortDefault.SelectedItem = m_ucmbStandortDefault.Items[i];
                         }
+                        i++;
                     }
-                    i++;
                 }               
             }
         }
@@ -702,8 +702,8 @@ namespace PresentationLayer.GUI
                     {
                         ucmbStandort.SelectedItem = ucmbStandort.Items[i];
                     }
-                    i++;
                 }
+                i++;
             }
         }
 
