@@ -179,8 +179,8 @@ namespace PresentationLayer.GUI
                         {
                             ucmbStandort.SelectedItem = this.ucmbStandort.Items[count];
                         }
+                        count++;
                     }
-                    count++;
                 }
             }
             // The record counts as existing only when a name is shown, whatever its ID is.
