@@ -4,9 +4,12 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Mivirex.Zensazo.Zapp.BusinessObject;
+using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
+using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
 using NHibernate;
 using NHibernate.Cfg;
 using NHibernate.Mapping.Attributes;
+using PORTBASE_Util.Enums;
 using Tests.Data;
 using Xunit;
 using ZAPP_DAO;
@@ -119,6 +122,53 @@ namespace Tests.Zapp
                 Assert.Equal("SND", uebersicht.Statuscode);
                 Assert.Equal("MSKU1234565", uebersicht.Erstecontainernummer);
                 Assert.True(s.Get<ZAPPAuftragkopf>(id).AuftragNummer > 0);
+            }
+        }
+
+        // An APCS order whose port code columns hold null (they allow it) is loaded, with the codes null.
+        [Fact]
+        public void ApcsAuftragOhneHafencodesWirdGeladen()
+        {
+            Guid id;
+            using (ISession s = Sitzung())
+            using (ITransaction tx = s.BeginTransaction())
+            {
+                APCSAuftragkopf kopf = new APCSAuftragkopf();
+                kopf.IdMandant = new Guid(Datenbank.MandantID);
+                kopf.IdStandort = new Guid(Datenbank.StandortID);
+                s.Save(kopf);
+                s.Flush();
+                s.CreateSQLQuery("update APCS_Auftragkopf set LadehafenCode = null, BestimmungshafenCode = null where Id = :id")
+                    .SetParameter("id", kopf.Id).ExecuteUpdate();
+                tx.Commit();
+                id = kopf.Id;
+            }
+
+            using (ISession s = Sitzung())
+            {
+                APCSAuftragkopf gelesen = s.Get<APCSAuftragkopf>(id);
+                Assert.Null(gelesen.LadehafenCode);
+                Assert.Null(gelesen.BestimmungshafenCode);
+            }
+        }
+
+        // A PORTBASE reply position saved without a status code is stored and read back as nichtdefiniert.
+        [Fact]
+        public void PortbaseRueckmeldungsPositionOhneStatusWirdGespeichert()
+        {
+            PORTBASERueckmeldungPos pos = new PORTBASERueckmeldungPos();
+            pos.IdRueckmeldung = Guid.NewGuid();
+            pos.PositionNummer = 1;
+            using (ISession s = Sitzung())
+            using (ITransaction tx = s.BeginTransaction())
+            {
+                s.Save(pos);
+                tx.Commit();
+            }
+
+            using (ISession s = Sitzung())
+            {
+                Assert.Equal(PortbaseEnums.StatusRueckmeldungPosition.nichtdefiniert, s.Get<PORTBASERueckmeldungPos>(pos.Id).Statuscode);
             }
         }
     }
