@@ -60,11 +60,11 @@ namespace IXLERIA_DAO
       /// <param name="paramStatuszeile">Die zu speichernde IXLERIAStatuszeileDTO</param>
       /// <param name="db">Die Datenbank-Verbindung</param>
       /// <returns>Ein DataSet</returns>
-      private static DataSet mappingToDataset(IXLERIAStatuszeileDTO paramStatuszeile, Database db)
+      private static DataSet mappingToDataset(IXLERIAStatuszeileDTO paramStatuszeile, Database db, DbTransaction transaction)
       {
           String statuszeileID = paramStatuszeile.StatuszeileID;
           DataRow statuszeile;
-          DataSet SheetDataSet = GetStatuszeile(statuszeileID, db);
+          DataSet SheetDataSet = GetByKeyValue("statuszeile_ID", statuszeileID, DbType.String, STATUSZEILE_TABELLEN_NAME, db, transaction);
 
           DataTable statuszeileTable = SheetDataSet.Tables[STATUSZEILE_TABELLEN_NAME];
 
@@ -108,7 +108,7 @@ namespace IXLERIA_DAO
             = new GenericDatabase(ALPOProperties.getConnection_URL(),
                             DbProviderFactories.GetFactory("System.Data.SqlClient"));
 
-          DataSet SheetDataSet = mappingToDataset(paramStatuszeile, db);
+          DataSet SheetDataSet = mappingToDataset(paramStatuszeile, db, null);
           if (SheetDataSet == null)
           {
               return;
@@ -126,7 +126,7 @@ namespace IXLERIA_DAO
       /// <param name="transaction">Die Transaction</param>
       public static void SpeichereStatuszeile(IXLERIAStatuszeileDTO paramStatuszeile, Database db, DbTransaction transaction)
       {
-          DataSet SheetDataSet = mappingToDataset(paramStatuszeile, db);
+          DataSet SheetDataSet = mappingToDataset(paramStatuszeile, db, transaction);
           if (SheetDataSet == null)
           {
               return;
@@ -148,7 +148,7 @@ namespace IXLERIA_DAO
             = new GenericDatabase(connectionString,
                             DbProviderFactories.GetFactory("System.Data.SqlClient"));
 
-          DataSet SheetDataSet = mappingToDataset(paramStatuszeile, db);
+          DataSet SheetDataSet = mappingToDataset(paramStatuszeile, db, null);
           if (SheetDataSet == null)
           {
               return;
