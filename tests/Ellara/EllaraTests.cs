@@ -260,5 +260,66 @@ namespace Tests.Ellara
             DataTable treffer = BHTHafencodeDAO.SucheBHTHafenCode_page(new SuchObjektDTO("%brem%", "bezeichnung"), 1, 10, sprache).Tables[0];
             Assert.Equal("Bremerhaven", Assert.Single(treffer.Rows.Cast<DataRow>())["bezeichnung"]);
         }
+
+        // The ship search's port lookup finds a valid port by the start of its name in the given language.
+        [Fact]
+        public void HafenFuerSchiffssucheNachBezeichnung()
+        {
+            string sprache = Guid.NewGuid().ToString();
+            string code = "X" + sprache.Substring(0, 4).ToUpper();
+            BHTHafencodeDAO.speichereHafenCode(new BHTHafenCodeDTO(Guid.NewGuid().ToString(), code, DateTime.Now, "test",
+                DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)));
+            DataSet bezeichnungen = BHTHafencodeDAO.GetHafenCodeBezeichnungen(code);
+            DataRow zeile = bezeichnungen.Tables[0].NewRow();
+            zeile["hafencode"] = code;
+            zeile["Sprach_ID"] = sprache;
+            zeile["bezeichnung"] = "Hamburg";
+            bezeichnungen.Tables[0].Rows.Add(zeile);
+            BHTHafencodeDAO.SpeichereHafenCodeBezeichnungen(bezeichnungen);
+
+            DataTable treffer = BHTHafencodeDAO.GetHafencodeforSchiffSuche("Hamb", sprache).Tables[0];
+            Assert.Equal(code, Assert.Single(treffer.Rows.Cast<DataRow>())["Hafencode"]);
+        }
+
+        // Deleting the first of three A positions of a summary declaration numbers the other two 1 and 2.
+        [Fact]
+        public void ASumAPositionLoeschenNummeriertDieFolgendenNeu()
+        {
+            string kopfId = Guid.NewGuid().ToString();
+            string ersteId = null;
+            for (int nummer = 1; nummer <= 3; nummer++)
+            {
+                BHTZollASumAPositionDTO position = new BHTZollASumAPositionDTO();
+                position.ZollASumAPositionId = Guid.NewGuid().ToString();
+                position.ZollASumAKopfId = kopfId;
+                position.SumAPosNummer = nummer;
+                BHTZollASumAPosDAO.SpeichereZollASumAPosition(position);
+                ersteId = ersteId ?? position.ZollASumAPositionId;
+            }
+
+            BHTZollASumAPosDAO.LoescheASumAPositionKomplett(ersteId);
+
+            DataTable positionen = BHTZollASumAPosDAO.GetZollASumAPositionBySumAKopfID(kopfId).Tables[0];
+            Assert.Equal(new[] { 1, 2 }, positionen.Rows.Cast<DataRow>().Select(r => (int)r["SumAPosNummer"]));
+        }
+
+        // Copying an order position copies every summary declaration head of it, not only the first.
+        [Fact]
+        public void AlleASumAKoepfeEinerPositionWerdenKopiert()
+        {
+            string altePositionId = Guid.NewGuid().ToString();
+            string neuePositionId = Guid.NewGuid().ToString();
+            for (int i = 0; i < 2; i++)
+            {
+                BHTZollASumAKopfDTO kopf = new BHTZollASumAKopfDTO();
+                kopf.ZollASumAKopfId = Guid.NewGuid().ToString();
+                kopf.PositionId = altePositionId;
+                BHTZollASumAKopfDAO.SpeichereZollASumAKopf(kopf);
+            }
+
+            BHTZollASumAKopfDAO.CopyZollASumAKoepfeByAuftragPosID(altePositionId, neuePositionId);
+
+            Assert.Equal(2, BHTZollASumAKopfDAO.GetZollASumAKopfByPosID(neuePositionId).Tables[0].Rows.Count);
+        }
     }
 }
