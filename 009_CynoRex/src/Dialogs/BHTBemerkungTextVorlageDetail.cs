@@ -452,11 +452,14 @@ namespace CynoRex.Dialogs
                 iDial.INITSprache = String.Empty;
                 iDial.INITBezeichnung = String.Empty;
             }
-            // The sub-dialog works directly on the shared designation table. Only a change in its
-            // row count sets m_changed here.
+            // The sub-dialog works directly on the shared designation table. A change in its row
+            // count or any row change made while it is open sets m_changed here.
             int bevorCount = dsBezeichnungen.Tables[0].Rows.Count;
             iDial.DTBezeichnungen = dsBezeichnungen.Tables[0];
+            DataRowChangeEventHandler zeileGeaendert = delegate { m_changed = true; };
+            dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
             iDial.ShowDialog();
+            dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
 
             int nachherCount = dsBezeichnungen.Tables[0].Rows.Count;
             m_changed = bevorCount != nachherCount || m_changed;
