@@ -860,7 +860,10 @@ namespace CynoRex.Dialogs
 						e.Cancel = true;
 						break;
 				}
-				this.m_changed = false;
+				if (!e.Cancel)
+				{
+					this.m_changed = false;
+				}
 			}
 
 		}
@@ -891,10 +894,13 @@ namespace CynoRex.Dialogs
 			}
 			frmStatusBezeichnungen.DTBezeichnungen = this.dsBezeichnungen.Tables[0];
 
-			// The description dialog edits this same table in place. Only a change in its row
-			// count sets m_changed.
+			// The description dialog edits this same table in place. A change in its row count
+			// or any row change made while it is open sets m_changed.
 			int counterBeforeDialog = this.dsBezeichnungen.Tables[0].Rows.Count;
+			DataRowChangeEventHandler zeileGeaendert = delegate { this.m_changed = true; };
+			this.dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
 			frmStatusBezeichnungen.ShowDialog();
+			this.dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
 			int counterAfterDialog = this.dsBezeichnungen.Tables[0].Rows.Count;
 
 			this.m_changed = counterBeforeDialog != counterAfterDialog || m_changed;			
