@@ -655,13 +655,16 @@ namespace CynoRex.Dialogs
             // DataTable für Bezeichnungen
             stammdatenDialog.DTBezeichnungen = dsBezeichnungen.Tables[0];
 
+            DataRowChangeEventHandler zeileGeaendert = delegate { this.m_changed = true; };
+            dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
             stammdatenDialog.ShowDialog();
+            dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
 
             // Signalisieren, dass sich Daten geändert haben.
             int AnzahlBezeichnung2 = dsBezeichnungen.Tables[0].Rows.Count;
             // The sub-dialog receives the same DataTable object, so rows it adds show up in the
-            // count. Rows.Count also includes rows marked Deleted. Edited text, or a row merely
-            // marked Deleted, leaves the flag as it was.
+            // count. Rows.Count also includes rows marked Deleted. Edited text sets the flag
+            // through the row event while the sub-dialog is open.
             this.m_changed = (AnzahlBezeichnung != AnzahlBezeichnung2) || this.m_changed;
 
             // Sprachtext in Grid aktuallisieren, falls Sprache neu angelegt worden ist
@@ -704,6 +707,7 @@ namespace CynoRex.Dialogs
                     case "SPEICHER":
                         if (speichereUSPCode())
                         {
+                            this.newdata = false;
                             this.fuelleElemente();
                         }
                         break;
