@@ -503,7 +503,10 @@ namespace CynoRex.Dialogs
                 }
 
                 #endregion
-                m_changed = false;
+                if (!e.Cancel)
+                {
+                    m_changed = false;
+                }
             }
         }//BHTVerkehrstraegerDetail_FormClosing
 
@@ -538,11 +541,14 @@ namespace CynoRex.Dialogs
                 VerkehrstraegerCodeBezDialog.INITBezeichnung = "";
             }
             // The dialog works on this same DataTable, so its changes land directly in
-            // dsBezeichnungen. Only a change in row count is noticed here. An edit that keeps the
-            // count the same does not set m_changed.
+            // dsBezeichnungen. A change in row count or any row change made
+            // while the dialog is open sets m_changed.
             VerkehrstraegerCodeBezDialog.DTBezeichnungen = dsBezeichnungen.Tables[0];
             int vorher = dsBezeichnungen.Tables[0].Rows.Count;
+            DataRowChangeEventHandler zeileGeaendert = delegate { m_changed = true; };
+            dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
             VerkehrstraegerCodeBezDialog.ShowDialog();
+            dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
             int nachher = dsBezeichnungen.Tables[0].Rows.Count;
             m_changed = (vorher != nachher) || m_changed;
         }
