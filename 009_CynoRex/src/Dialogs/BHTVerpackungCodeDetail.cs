@@ -416,12 +416,15 @@ namespace CynoRex.Dialogs
                 bezeichnungenDialog.INITSprache = String.Empty;
                 bezeichnungenDialog.INITBezeichnung = String.Empty;
             }
-            // Only a change in row count marks the form dirty here. Editing the text of an
-            // existing row leaves the count and m_changed unchanged.
+            // A change in row count or any row change made while the dialog is open marks the
+            // form dirty here.
             int oldRows = dsBezeichnungen.Tables[0].Rows.Count;
             // The dialog receives the table itself, so its edits go straight into dsBezeichnungen.
             bezeichnungenDialog.DTBezeichnungen = dsBezeichnungen.Tables[0];
+            DataRowChangeEventHandler zeileGeaendert = delegate { m_changed = true; };
+            dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
             bezeichnungenDialog.ShowDialog();
+            dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
             int newRows = dsBezeichnungen.Tables[0].Rows.Count;
             m_changed = oldRows != newRows || m_changed;
             refreshSprachtextImGrid();
@@ -445,6 +448,7 @@ namespace CynoRex.Dialogs
                 case "SPEICHER":
                     if (speichereVerpackungCode())
                     {
+                        newdata = false;
                         // Refilling reloads the descriptions from the backend, so the grid shows
                         // what was stored.
                         fuelleElemente();
