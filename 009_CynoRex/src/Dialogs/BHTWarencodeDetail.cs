@@ -924,7 +924,10 @@ namespace CynoRex.Dialogs
                         e.Cancel = true;
                         break;
                 }
-                m_changed = false;
+                if (!e.Cancel)
+                {
+                    m_changed = false;
+                }
             }
         }
 
@@ -984,10 +987,13 @@ namespace CynoRex.Dialogs
                 wareBezForm.INITSprache = "";
                 wareBezForm.INITBezeichnung = "";
             }
-            // Only a change in row count marks the data as changed.
+            // A change in row count or any row change in the dialog marks the data as changed.
             int anzahl_alt = dsBezeichnungen.Tables[0].Rows.Count;
             wareBezForm.DTBezeichnungen = dsBezeichnungen.Tables[0];
+            DataRowChangeEventHandler zeileGeaendert = delegate { m_changed = true; };
+            dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
             wareBezForm.ShowDialog();
+            dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
             int anzahl_neu = dsBezeichnungen.Tables[0].Rows.Count;
             // OR keeps a change flagged earlier in the session.
             m_changed = (anzahl_alt != anzahl_neu) || m_changed;
