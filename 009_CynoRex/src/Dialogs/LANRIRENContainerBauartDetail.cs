@@ -552,6 +552,7 @@ namespace CynoRex.Dialogs
                 #endregion
 
                 LANRIRENVerwaltungFassade.SpeichereBHTContainerBartartCodes(currentBauartDetailDTO);
+                newdata = false;
 
                 // Refreshing the snapshot after a save means a later close does not ask again for
                 // changes that are already stored.
