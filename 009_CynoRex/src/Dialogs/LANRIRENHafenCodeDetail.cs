@@ -735,6 +735,7 @@ namespace CynoRex.Dialogs
 					// as stored, including those carried over by a rename.
 					if(speichereHafenCode()) 
 					{
+						newdata = false;
 						fuelleElemente();
 					};
 					break;
@@ -901,11 +902,14 @@ namespace CynoRex.Dialogs
 				bezeichnungenDialog.INITSprache = "";
 				bezeichnungenDialog.INITBezeichnung = "";
 			}
-			// The names dialog edits this table directly. A change is only noticed when the row
-			// count differs, so editing a name's text in place leaves m_changed as it was.
+			// The names dialog edits this table directly. A change in row count or any row
+			// change made while the dialog is open sets m_changed.
 			int noRows_vorher = dsBezeichnungen.Tables[0].Rows.Count;
 			bezeichnungenDialog.DTBezeichnungen = dsBezeichnungen.Tables[0];
+			DataRowChangeEventHandler zeileGeaendert = delegate { m_changed = true; };
+			dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
 			bezeichnungenDialog.ShowDialog();
+			dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
 			int noRows_nachher = dsBezeichnungen.Tables[0].Rows.Count;
 			m_changed = (noRows_vorher != noRows_nachher) || m_changed;
 			refreshSprachtextImGrid();
