@@ -999,7 +999,10 @@ namespace CynoRex.Dialogs
             int anzahl1 = dsBezeichnungen.Tables[0].Rows.Count;
 
             dialog.DTBezeichnungen = dsBezeichnungen.Tables[0];
+            DataRowChangeEventHandler zeileGeaendert = delegate { m_changed = true; };
+            dsBezeichnungen.Tables[0].RowChanged += zeileGeaendert;
             dialog.ShowDialog();
+            dsBezeichnungen.Tables[0].RowChanged -= zeileGeaendert;
 
             int anzahl2 = dsBezeichnungen.Tables[0].Rows.Count;
 
