@@ -904,6 +904,7 @@ namespace CynoRex.Dialogs
                 case "SPEICHER":
                     if (speichereAuftragsart())
                     {
+                        newdata = false;
                         // The controls are refilled from the DTO rebuilt during the save.
                         fuelleElemente();
                     }
