@@ -441,7 +441,10 @@ namespace CynoRex.Dialogs
                         e.Cancel = true;
                         break;
                 }
-                m_changed = false;
+                if (!e.Cancel)
+                {
+                    m_changed = false;
+                }
             }
         }
 
