@@ -128,6 +128,76 @@ namespace Tests.Plugins
             Aufruf(tabelle, "deleteRowSpecific", 0);
         }
 
+        // Status codes: a code saved after Neu is no longer new, so Loeschen, answered with Ja, deletes it.
+        [Fact]
+        public void NeuerStatuscodeGespeichertUndGeloescht()
+        {
+            string code = "Z" + Guid.NewGuid().ToString("N").Substring(0, 3).ToUpper();
+            LANRIRENStatusCodeControl__Neu tabelle = new LANRIRENStatusCodeControl__Neu();
+            tabelle.AngemeldeterBenutzerDTO = new BenutzerDTO();
+            System.Security.Principal.IPrincipal vorher = System.Threading.Thread.CurrentPrincipal;
+            System.Threading.Thread.CurrentPrincipal = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity("root"), new[] { "Root" });
+            Tests.ZappGui.ZappGuiTests.Bilder();
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form meldung in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
+                    if (meldung is CORE_Util.CORE_MessageBoxYN) meldung.DialogResult = DialogResult.Yes;
+                    else if (!(meldung is BHTStatusCodeDetail)) meldung.Close();
+            };
+            timer.Start();
+            try
+            {
+                // as the status code list opens Neu
+                using (BHTStatusCodeDetail dialog = new BHTStatusCodeDetail())
+                {
+                    dialog.CurrentBHTStatusDetailDTO = new BHTStatusDTO();
+                    dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
+                    dialog.Newdata = true;
+                    dialog.Show();
+                    Feld(dialog, "utxtBHTStatusCode", code);
+                    Tests.Host.HostVerbindungenTests.Werkzeug(dialog, "SPEICHER").PerformClick();
+                    Assert.Equal(1, (int)Aufruf(tabelle, "countSpecific", code, "bht_status_code"));
+                    Tests.Host.HostVerbindungenTests.Werkzeug(dialog, "LOESCHEN").PerformClick();
+                }
+            }
+            finally
+            {
+                timer.Stop();
+                System.Threading.Thread.CurrentPrincipal = vorher;
+            }
+            Assert.Equal(0, (int)Aufruf(tabelle, "countSpecific", code, "bht_status_code"));
+        }
+
+        // Remark templates: removing a designation row from the grid marks that row deleted in the designation table.
+        [Fact]
+        public void BemerkungstextBezeichnungEntfernt()
+        {
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<BHTBemerkungTextVorlageDetail>(delegate
+            {
+                using (BHTBemerkungTextVorlageDetail dialog = new BHTBemerkungTextVorlageDetail())
+                {
+                    dialog.CurrentBemerkungtextvorlageDetailDTO = new BHTBemerkungtextvorlageDTO();
+                    dialog.CurrentBemerkungtextvorlageDetailDTO.Id = Guid.NewGuid();
+                    dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
+                    dialog.Show();
+                    DataTable bezeichnungen = ((DataSet)dialog.GetType().GetField("dsBezeichnungen", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Tables[0];
+                    DataRow zeile = bezeichnungen.NewRow();
+                    zeile["id_textvorlage"] = dialog.CurrentBemerkungtextvorlageDetailDTO.Id.ToString();
+                    zeile["Sprach_ID"] = "DE";
+                    zeile["Bezeichnung"] = "Hinweis";
+                    bezeichnungen.Rows.Add(zeile);
+                    bezeichnungen.AcceptChanges();
+                    Aufruf(dialog, "refreshSprachtextImGrid");
+
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)dialog.GetType().GetField("uGridBezeichnungen", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                    Aufruf(dialog, "loescheBezeichnung", grid.Rows[0]);
+                    Assert.Equal(DataRowState.Deleted, zeile.RowState);
+                }
+            });
+        }
+
         private static DateTimePicker Datum(object ziel, string feld)
         {
             return (DateTimePicker)ziel.GetType().GetField(feld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ziel);
