@@ -196,11 +196,12 @@ namespace CynoRex.UserControls
             DTODataSet = BHTVerwaltungFassade.SucheIsoCode_page(objDTO, from, to);
             if (DTODataSet != null)
             {
-                // The grid is rebound only when data came back. On null the previous rows stay
-                // visible, and false is returned.
+                // The grid is rebound only when data came back. On null the grid is cleared,
+                // and false is returned.
                 UGrid.DataSource = DTODataSet.Tables[ISOCODE_TABELLEN_NAME];
                 return true;
             }
+            UGrid.DataSource = null;
             return false;
         }
 
