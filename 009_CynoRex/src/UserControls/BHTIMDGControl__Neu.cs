@@ -276,6 +276,7 @@ namespace CynoRex.UserControls
                 UGrid.DataSource = DTODataSet.Tables[IMDG_TABELLEN_NAME];
                 return true;
             }
+            UGrid.DataSource = null;
             return false;
         }
 
