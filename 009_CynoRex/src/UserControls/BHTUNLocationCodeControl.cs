@@ -225,7 +225,7 @@ namespace CynoRex.UserControls
             // load; StartPlugin does this before calling getData.
             DTODataSet = LANRIRENVerwaltungFassade.SucheBHTUnLocationCode_page(objektDTO, from, to, AngemeldeterBenutzerDTO.SprachID);
 
-            // On a null result false is returned and the grid keeps its previous DataSource.
+            // On a null result false is returned and the grid is cleared.
             if (DTODataSet != null)
             {
                 // The name must match a table in the returned DataSet. Tables[...] returns null
@@ -234,7 +234,10 @@ namespace CynoRex.UserControls
                 return true;
             }
             else
+            {
+                this.UGrid.DataSource = null;
                 return false;
+            }
         }
 
         /// <summary>
