@@ -230,7 +230,7 @@ namespace CynoRex.UserControls
             //Befülle das DataSet anhand der Suchkriterien
             base.DTODataSet = LANRIRENVerwaltungFassade.SucheBHTBemerkungtextvorlage_page(suchObjektDTO, from, to, base.AngemeldeterBenutzerDTO.SprachID);
 
-            // With no DataSet the grid keeps its previous DataSource and false is returned.
+            // With no DataSet the grid is cleared and false is returned.
             if (base.DTODataSet != null)
             {
                 //Initialisiere die DataSource an den Tabellennamen binden.
@@ -238,6 +238,7 @@ namespace CynoRex.UserControls
                 return true;
             }
 
+            base.UGrid.DataSource = null;
             return false;
         }
 
