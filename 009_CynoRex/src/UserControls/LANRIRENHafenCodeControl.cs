@@ -180,7 +180,7 @@ namespace CynoRex.UserControls
             // from and to bound the page that is fetched; the count for paging comes from
             // countSpecific with the same search object.
             DTODataSet = LANRIRENVerwaltungFassade.SucheBHTHafenCode_page(so, from, to, this.AngemeldeterBenutzerDTO.SprachID);
-            // On null the grid keeps its previous data source and false is returned.
+            // On null the grid is cleared and false is returned.
             if (DTODataSet != null)
             {
                 // The grid is bound to the named table only, so rows are looked up by that same
@@ -188,6 +188,7 @@ namespace CynoRex.UserControls
                 this.UGrid.DataSource = DTODataSet.Tables[HAFENCODE_TABELLEN_NAME];
                 return true;
             }
+            this.UGrid.DataSource = null;
             return false;
         }
 
