@@ -154,8 +154,8 @@ namespace CynoRex.UserControls
             
             LANRIRENLandSuchDTO objSuchObjektDTO = new LANRIRENLandSuchDTO(suchbegriff, kriterium);
             
-            // A null result means no table was bound; the grid keeps whatever data source it had
-            // before and false is returned to the base class.
+            // A null result means no table was bound; the grid is cleared
+            // and false is returned to the base class.
             DTODataSet = LANRIRENVerwaltungFassade.SucheLaenderCode_page(objSuchObjektDTO, from, to,
                 AngemeldeterBenutzerDTO.SprachID);
            
@@ -167,6 +167,7 @@ namespace CynoRex.UserControls
                 return true;
             }
 
+            UGrid.DataSource = null;
             return false;
             
         }
