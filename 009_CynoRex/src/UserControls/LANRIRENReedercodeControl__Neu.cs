@@ -154,7 +154,10 @@ namespace CynoRex.UserControls
                 return true;
             }
             else
+            {
+                UGrid.DataSource = null;
                 return false;
+            }
         }
 
         protected override int countSpecific(string suchbegriff, string kriterium)
