@@ -183,7 +183,7 @@ namespace CynoRex.UserControls
 
             // Unlike the status code screen, this search takes no language id.
             DTODataSet = LANRIRENVerwaltungFassade.SucheBHTSchiff_page(so, from, to);
-            // A null DataSet leaves the previous grid source in place and reports failure to the
+            // A null DataSet clears the grid and reports failure to the
             // base class.
             if (DTODataSet != null)
             {
@@ -192,6 +192,7 @@ namespace CynoRex.UserControls
             }
             else
             {
+                UGrid.DataSource = null;
                 return false;
             }
         }
