@@ -147,7 +147,7 @@ namespace CynoRex.UserControls
             // The language id of the logged-in user is passed, so AngemeldeterBenutzerDTO must be
             // set (StartPlugin does this) before the first search.
             DTODataSet = LANRIRENVerwaltungFassade.SucheBHTStatusCode_page(so, from, to, AngemeldeterBenutzerDTO.SprachID);
-            // A null DataSet leaves the previous grid source in place and reports failure to the
+            // A null DataSet clears the grid and reports failure to the
             // base class.
             if (DTODataSet != null)
             {
@@ -156,6 +156,7 @@ namespace CynoRex.UserControls
             }
             else
             {
+                UGrid.DataSource = null;
                 return false;
             }
         }
