@@ -195,7 +195,10 @@ namespace CynoRex.UserControls
 				return true;
 			}
 			else
+			{
+				this.UGrid.DataSource = null;
 				return false;
+			}
 		}
 
 		protected override int countSpecific(string suchbegriff, string kriterium)
