@@ -150,13 +150,14 @@ namespace CynoRex.UserControls
             DTODataSet =
                 LANRIRENVerwaltungFassade.SucheVerkehrtraegerCode_page(suchObjekt, from, to,
                     AngemeldeterBenutzerDTO.SprachID);
-            // When the facade returns null the grid keeps its previous data source and false is
+            // When the facade returns null the grid is cleared and false is
             // reported to the base class.
             if (DTODataSet != null)
             {
                 UGrid.DataSource = DTODataSet.Tables[VERKEHRSTRAEGER_TABELLEN_NAME];
                 return true;
             }
+            UGrid.DataSource = null;
             return false;
         }
 
