@@ -219,7 +219,7 @@ namespace CynoRex.UserControls
             // getData.
             DTODataSet = LANRIRENVerwaltungFassade.SucheVerpackungCode_page(objektDTO, from, to, AngemeldeterBenutzerDTO.SprachID);
 
-            // On null, false is returned and the grid keeps its previous DataSource.
+            // On null, false is returned and the grid is cleared.
             if (DTODataSet != null)
             {
                 // Tables[...] returns null if the DataSet has no table of this name, which leaves
@@ -228,7 +228,10 @@ namespace CynoRex.UserControls
                 return true;
             }
             else
+            {
+                this.UGrid.DataSource = null;
                 return false;
+            }
         }
 
         /// <summary>
