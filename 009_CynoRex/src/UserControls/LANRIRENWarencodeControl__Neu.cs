@@ -164,7 +164,7 @@ namespace CynoRex.UserControls
             LANRIRENWarencodeSuchDTO lanriRenWarencodeSuchDTO = new LANRIRENWarencodeSuchDTO(suchbegriff, kriterium);            
             
             // Fetches one page of results, bounded by from and to, in the logged-in user's
-            // language. When the facade returns null, the grid keeps its previous data source and
+            // language. When the facade returns null, the grid is cleared and
             // false is reported.
             DTODataSet = LANRIRENVerwaltungFassade.SucheBHTWarenCode_page(lanriRenWarencodeSuchDTO, from, to, AngemeldeterBenutzerDTO.SprachID);
             if (DTODataSet != null)
@@ -173,7 +173,10 @@ namespace CynoRex.UserControls
                 return true;
             }
             else
+            {
+                UGrid.DataSource = null;
                 return false;
+            }
         }
 
         protected override int countSpecific(string suchbegriff, string kriterium)
