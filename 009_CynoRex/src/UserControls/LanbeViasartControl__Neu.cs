@@ -232,6 +232,7 @@ namespace CynoRex.UserControls
                 return true;
             }
 
+            UGrid.DataSource = null;
             return false;
         }
 
