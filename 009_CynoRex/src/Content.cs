@@ -386,10 +386,13 @@ namespace CynoRex
                 //Wenn Plugins gefunden wurden dann laden
                 for (int i = 0; i < AvPlugins.Length; ++i)
                 {
-                    // If CreateInstance returns null, the next line throws a
-                    // NullReferenceException. A duplicate plugin name makes Hashtable.Add throw
-                    // ArgumentException.
+                    // A plugin that CreateInstance returns as null is skipped. A duplicate plugin
+                    // name makes Hashtable.Add throw ArgumentException.
                     IPlugin objPlugin = (IPlugin)Content.CreateInstance(AvPlugins[i]);
+                    if (objPlugin == null)
+                    {
+                        continue;
+                    }
                     objPlugin.InitializePlugin(objHost);
                     plugins.Add(objPlugin.GetPluginName(), objPlugin);
 
