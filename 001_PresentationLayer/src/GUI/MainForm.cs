@@ -2146,6 +2146,10 @@ namespace PresentationLayer.GUI
             for (int i = 0; i < contentClasses.Length; i++)
             {
                 IContentClass conTMp = (IContentClass)CreateInstance(contentClasses[i]);
+                if (conTMp == null)
+                {
+                    continue;
+                }
 
                 //objHost holds this
                 string pluginID = contentClasses[i].AssemblyPath;
