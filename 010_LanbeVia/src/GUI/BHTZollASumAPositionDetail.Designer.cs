@@ -2006,6 +2006,7 @@ namespace LanbeVia.GUI
                 currentBHTZollASumAPositionDTO = new VELRALIN.BHTZollASumAPositionDTO();
                 this.newdata = true;
                 fuelleElemente();
+                dbBHTzollasumapositionDTO = (VELRALIN.BHTZollASumAPositionDTO)CORE_Util.ObjectUtil.GetDTOKopie(currentBHTZollASumAPositionDTO);
             }
         }
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -2186,6 +2187,7 @@ namespace LanbeVia.GUI
                         {
                             currentBHTZollASumAPositionDTO = new VELRALIN.BHTZollASumAPositionDTO();
                             fuelleElemente();
+                            dbBHTzollasumapositionDTO = (VELRALIN.BHTZollASumAPositionDTO)CORE_Util.ObjectUtil.GetDTOKopie(currentBHTZollASumAPositionDTO);
                             return1 = false;
                         }
                         else
