@@ -180,6 +180,7 @@ namespace LanbeVia.GUI
                currentBHTGefpositionDTO = new VELRALIN.BHTGefahrgutpositionDTO();
                this.newdata = true;
                this.fuelleElemente();
+               this.dbBHTgefpositionDTO = (VELRALIN.BHTGefahrgutpositionDTO)CORE_Util.ObjectUtil.GetDTOKopie(this.currentBHTGefpositionDTO);
            }
         }
 
