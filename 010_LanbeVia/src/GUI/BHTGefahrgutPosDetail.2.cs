@@ -370,6 +370,7 @@ namespace LanbeVia.GUI {
 						{
 							this.currentBHTGefpositionDTO = new BHTGefahrgutpositionDTO();
 							this.fuelleElemente();
+							this.dbBHTgefpositionDTO = (BHTGefahrgutpositionDTO)ObjectUtil.GetDTOKopie(this.currentBHTGefpositionDTO);
 							weiter = false;
 						}
 						break;
