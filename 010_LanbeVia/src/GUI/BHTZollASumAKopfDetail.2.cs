@@ -477,6 +477,7 @@ namespace LanbeVia.GUI
 				this.newdata = true;
 				//Anzeige aktualisieren
 				this.fuelleElemente();
+				this.dbBHTzollasumakopfDTO = (BHTZollASumAKopfDTO)(ObjectUtil.GetDTOKopie(this.currentBHTZollASumAKopfDTO));
 			}
 		}//end NeuenASumAKopfAnlegen()
 
