@@ -479,6 +479,7 @@ namespace LanbeVia.GUI
                         {
                             currentBHTZollASumAKopfDTO = new BHTZollASumAKopfDTO();
                             fuelleElemente();
+                            dbBHTzollasumakopfDTO = (BHTZollASumAKopfDTO)ObjectUtil.GetDTOKopie(currentBHTZollASumAKopfDTO);
                             kopierenErlaubt = false;
                         }
                         else
