@@ -145,6 +145,7 @@ namespace LanbeVia.GUI
                         { 
                             this.currentBHTZollpositionDTO = new BHTZollpositionDTO();
                             fuelleElemente();                                    
+                            dbBHTzollpositionDTO = (BHTZollpositionDTO)CORE_Util.ObjectUtil.GetDTOKopie(currentBHTZollpositionDTO);
                             b = false; 
                         } 
                         else 
