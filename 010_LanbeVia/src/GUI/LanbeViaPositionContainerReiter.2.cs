@@ -677,6 +677,7 @@ namespace LanbeVia.GUI
 						{
 							currentLanbeViaspositionDTO = new LanbeViaspositionDTO();
 							fuelleElemente();
+							dbLanbeViasposDTO = (LanbeViaspositionDTO) ObjectUtil.GetDTOKopie(currentLanbeViaspositionDTO);
 							bSpeichern = false;
 						} 						
 						else 
