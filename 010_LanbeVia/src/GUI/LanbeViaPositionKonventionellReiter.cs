@@ -679,6 +679,7 @@ namespace LanbeVia.GUI
                         {
                             currentLanbeViaspositionDTO = new LanbeViaspositionDTO();
                             fuelleElemente();
+                            dbLanbeViasposDTO = (LanbeViaspositionDTO)ObjectUtil.GetDTOKopie(currentLanbeViaspositionDTO);
                             copyFlag = false;
                         }
                         else
