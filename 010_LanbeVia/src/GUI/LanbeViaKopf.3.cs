@@ -577,7 +577,7 @@ namespace LanbeVia.GUI
 				{
 					DateTime newDate;
 
-					if ( !DateTime.TryParse(this.ultraCalendarCombo2.Value.ToString(), out newDate) )
+					if ( !DateTime.TryParse(Convert.ToString(this.ultraCalendarCombo2.Value), out newDate) )
 					{
 						if ( MandatoryFieldChecker.SetzePflichtfeldFehler(this.ultraCalendarCombo2, this.ultraToolTipManager1 , string.Empty ) == false )
 						{
