@@ -56,6 +56,60 @@ namespace Tests.Auftraege
             });
         }
 
+        // Carrying head 001's position over to head 002 copies its summary declaration under new keys: the original
+        // declaration position and its package stay where they were.
+        [Fact]
+        public void UebernommenePositionLaesstDieSummarischeAnmeldungDesErstenKopfesStehen()
+        {
+            BenutzerDTO benutzer = null;
+            LanbeViaskopfDTO folgekopf = new LanbeViaskopfDTO();
+            BHTZollASumAKopfDTO sumAKopf = new BHTZollASumAKopfDTO();
+            BHTZollASumAPositionDTO sumAPosition = new BHTZollASumAPositionDTO();
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<LanbeViaPositionKonventionellReiter>(delegate
+            {
+                benutzer = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                LanbeViaskopfDTO kopf = new LanbeViaskopfDTO();
+                kopf.Id = Guid.NewGuid().ToString(); kopf.KopfNr = "001"; kopf.Auftragsart = "100";
+                kopf.MandantID = Datenbank.MandantID; kopf.StandortID = Datenbank.StandortID;
+                kopf.Auftragsvariante = "KONV"; kopf.Warenrichtung = "E";
+                BHTVerwaltungFassade.SpeichereAuftragskopf(kopf);
+                warenposition(kopf, benutzer, 10, 1000, "Maschinenteile");
+
+                sumAKopf.ZollASumAKopfId = Guid.NewGuid().ToString(); sumAKopf.ASumAVariante = "BHT";
+                sumAKopf.PositionId = (string)BHTVerwaltungFassade.GetAuftragsposition_byKopfID(kopf.Id).Tables[0].Rows[0]["Auftragpos_ID"];
+                BHTVerwaltungFassade.SpeichereZollASumAKopf(sumAKopf);
+                sumAPosition.ZollASumAPositionId = Guid.NewGuid().ToString(); sumAPosition.ZollASumAKopfId = sumAKopf.ZollASumAKopfId;
+                BHTVerwaltungFassade.SpeichereZollASumAPosition(sumAPosition);
+                BHTZollASumAPackstueckDTO packstueck = new BHTZollASumAPackstueckDTO();
+                packstueck.ZollASumAPackstueckId = Guid.NewGuid().ToString(); packstueck.ZollASumAPositionId = sumAPosition.ZollASumAPositionId;
+                packstueck.SumAPackstueckAnzahl = 10;
+                BHTVerwaltungFassade.SpeichereZollASumAPackstueck(packstueck);
+
+                folgekopf.Id = Guid.NewGuid().ToString(); folgekopf.KopfNr = "002"; folgekopf.Auftragsart = "101";
+                folgekopf.Ref_ID = kopf.Ref_ID; folgekopf.AuftragNr = kopf.AuftragNr;
+                folgekopf.MandantID = Datenbank.MandantID; folgekopf.StandortID = Datenbank.StandortID;
+                folgekopf.Auftragsvariante = "KONV"; folgekopf.Warenrichtung = "E";
+                BHTVerwaltungFassade.SpeichereAuftragskopf(folgekopf);
+            });
+
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<BHTFolgeauftragPositionen>(delegate
+            {
+                using (BHTFolgeauftragPositionen auswahl = new BHTFolgeauftragPositionen())
+                {
+                    auswahl.AngemeldeterBenutzerDTO = benutzer;
+                    auswahl.CurrentLanbeViaskopfDTO = folgekopf;
+                    auswahl.IstAendernErlaubt = true;
+                    auswahl.Show();
+                    Tests.Host.HostVerbindungenTests.Werkzeug(auswahl, "ABSETZENALLES").PerformClick();
+                    Tests.Host.HostVerbindungenTests.Werkzeug(auswahl, "UEBERNEHMEN").PerformClick();
+                }
+            });
+
+            Assert.Single(BHTVerwaltungFassade.GetAuftragsposition_byKopfID(folgekopf.Id).Tables[0].Rows);
+            Assert.Single(BHTVerwaltungFassade.GetZollASumAPositionBySumAKopfId(sumAKopf.ZollASumAKopfId).Tables[0].Rows);
+            Assert.Single(BHTVerwaltungFassade.GetZollASumAPackstueckBySumAPosId(sumAPosition.ZollASumAPositionId).Tables[0].Rows);
+        }
+
         // A goods position as the order form's goods button enters it: the position form, filled and saved and closed.
         private static void warenposition(LanbeViaskopfDTO kopf, BenutzerDTO benutzer, int anzahl, int gewicht, string inhalt)
         {
