@@ -149,5 +149,33 @@ namespace Tests.Data
             Assert.Equal(3, BHTReederCodeDAO.CountBHTReedercode(suche));
             Assert.Equal(new[] { "TRB", "TRC" }, Spalte(BHTReederCodeDAO.SucheReedercode_page(suche, 2, 3), "bht_reeder_code").ToArray());
         }
+
+        // A search by term without old data filters on the term and on the validity dates in one WHERE clause.
+        [Fact]
+        public void ImdgSucheMitBegriffOhneAltdaten()
+        {
+            BHTImdgDAO.speichereIMDGCode(new BHTimdgDTO(Guid.NewGuid().ToString(), "9901", "3", "Gueltig", false, "", "", "", "", "", "", "", "", "", "", DateTime.Now, "test", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1)));
+            BHTImdgDAO.speichereIMDGCode(new BHTimdgDTO(Guid.NewGuid().ToString(), "9901", "4", "Abgelaufen", false, "", "", "", "", "", "", "", "", "", "", DateTime.Now, "test", DateTime.Now.AddDays(-9), DateTime.Now.AddDays(-1)));
+
+            Assert.Equal(new[] { "3" }, Spalte(BHTImdgDAO.SucheIMDGCode(new SuchObjektDTO("9901", "UN_nummer"), false), "IMDG_code").ToArray());
+        }
+
+        // A description whose language is changed is updated in place, found by its language as loaded.
+        [Fact]
+        public void WarencodeBezeichnungBekommtNeueSprache()
+        {
+            DataSet bezeichnungen = BHTWarenCodeDAO.GetWarencodeBezeichnungen("WC1");
+            DataRow zeile = bezeichnungen.Tables[0].NewRow();
+            zeile["warencode"] = "WC1"; zeile["Sprach_ID"] = "1"; zeile["bezeichnung"] = "Kaffee";
+            zeile["aenderung_am"] = DateTime.Now; zeile["aenderung_von"] = "test";
+            bezeichnungen.Tables[0].Rows.Add(zeile);
+            BHTWarenCodeDAO.SpeichereWarencodeBezeichnungen(bezeichnungen);
+
+            bezeichnungen = BHTWarenCodeDAO.GetWarencodeBezeichnungen("WC1");
+            bezeichnungen.Tables[0].Rows[0]["Sprach_ID"] = "2";
+            BHTWarenCodeDAO.SpeichereWarencodeBezeichnungen(bezeichnungen);
+
+            Assert.Equal(new[] { "2" }, Spalte(BHTWarenCodeDAO.GetWarencodeBezeichnungen("WC1"), "Sprach_ID").ToArray());
+        }
     }
 }
