@@ -950,8 +950,7 @@ namespace APCS_GUI.GUI.UserControls
             foreach (UltraGridRow ugRow in UGrid.Selected.Rows)
             {
                 APCSAuftragkopf auftragkopf = getCurrentKopfFromOverviewGrid(ugRow);
-                APCSKopfValidation auftragkopfValidierung = new APCSKopfValidation(auftragkopf, ValidationEnums.CheckLevel.Aktion, rm());
-                auftragkopfValidierung.Validate();
+                APCSKopfValidation auftragkopfValidierung = getValidationAction(auftragkopf, ValidationEnums.CheckLevel.Aktion);
                 allowed = ((int)auftragkopfValidierung.ActionLevel & (int)ValidationEnums.ActionLevel.Loeschen) == (int)ValidationEnums.ActionLevel.Loeschen;
                 if (!allowed)
                 {
