@@ -755,9 +755,7 @@ namespace SOLAS_GUI.GUI.UserControls
             {
                 SOLASAuftragkopf kopfSOLAS = getCurrentSOLASKopfFromOverviewGrid(row);
 
-                var validation = new SOLASAuftragkopfValidation
-                        (kopfSOLAS, CORE_Validation.ValidationObjects.Base.ValidationEnums.CheckLevel.NICHTLEERPRUEFUNG,rm());
-                validation.Validate();
+                var validation = getValidationAction(kopfSOLAS, CORE_Validation.ValidationObjects.Base.ValidationEnums.CheckLevel.NICHTLEERPRUEFUNG);
                 delete = (validation.ActionLevel & CORE_Validation.ValidationObjects.Base.ValidationEnums.ActionLevel.LDF) ==
                        CORE_Validation.ValidationObjects.Base.ValidationEnums.ActionLevel.LDF;
                 if (!delete)
