@@ -8,7 +8,9 @@ using APCS_Util.Enums;
 using Mivirex.Zensazo.Zapp.BusinessObject;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE;
+using Mivirex.Zensazo.Zapp.BusinessObject.SOLAS;
 using PORTBASE_Util.Enums;
+using SOLAS_Util.Enums;
 using Tests.Data;
 using Xunit;
 using ZAPP_Proxy;
@@ -163,6 +165,51 @@ namespace Tests.Zapp
             APCSAuftragstatus[] status = locator.GetAPCSAuftragstatusProxy().FindFilteredParentID(kopf.Id).Cast<APCSAuftragstatus>().ToArray();
             Assert.Equal(new[] { APCSEnums.Status.FREIGEGEBEN, APCSEnums.Status.INARBEIT, APCSEnums.Status.EINGEGEANGEN }, status.Select(s => s.Statuscode).ToArray());
             Assert.Equal(new int?[] { 12, 2, 1 }, status.Select(s => s.PositionNummer).ToArray());
+        }
+
+        // A new SOLAS order saved as waiting keeps its init status as entry 1 and gets the waiting status as entry 2.
+        [Fact]
+        public void SolasAuftragBehaeltInitStatus()
+        {
+            ProxyLocator locator = Locator();
+            SOLASAuftragkopf kopf = new SOLASAuftragkopf();
+            kopf.IdMandant = new Guid(Datenbank.MandantID);
+            kopf.IdStandort = new Guid(Datenbank.StandortID);
+            kopf.Statuscode = SOLASEnums.Status.WARTEND.ToString();
+            kopf.AenderungVon = "test";
+            kopf = locator.GetSOLASAuftragkopfProxy().SaveOrUpdate(kopf);
+
+            IList zeilen = locator.GetSOLASAuftragkopfProxy().GetListFromSQL(
+                "select Statuscode from SOLAS_Auftragstatus where IdAuftragkopf = '" + kopf.Id + "' order by PositionNummer desc");
+            Assert.Equal(new object[] { "WARTEND", "init" }, zeilen.Cast<IDictionary>().Select(z => z.Values.Cast<object>().Single()).ToArray());
+        }
+
+        // An AES order whose first position has an AES position with the MRN complete flag passes the check, though
+        // the AES position of its last position has no flag.
+        [Fact]
+        public void MindermengenPruefungZaehltFruehereMrnPosition()
+        {
+            ProxyLocator locator = Locator();
+            ZAPPAuftragkopf kopf = new ZAPPAuftragkopf();
+            kopf.IdMandant = Datenbank.MandantID;
+            kopf.IdStandort = Datenbank.StandortID;
+            kopf.AenderungVon = "test";
+            kopf = locator.getAuftragkopfProxy().SaveOrUpdate(kopf);
+            foreach (bool mrnKomplett in new[] { true, false })
+            {
+                ZAPPAuftragposition pos = new ZAPPAuftragposition();
+                pos.IdAuftragkopf = kopf.Id;
+                pos.AenderungVon = "test";
+                pos = locator.GetAuftragpositionProxy().SaveOrUpdate(pos);
+                ZAPPAESPosition aes = new ZAPPAESPosition();
+                aes.IdAuftragsposition = pos.Id;
+                aes.MrnNummer = "26DE123456789012A1";
+                aes.MrnKomplett = mrnKomplett;
+                aes.AenderungVon = "test";
+                locator.GetAESPositionProxy().SaveOrUpdate(aes);
+            }
+
+            Assert.True(locator.getAuftragkopfProxy().CheckMindermengen(kopf.Id));
         }
 
         // A voyage port handed to the ZAPP order form, by id (Übernehmen in the ship search) or by its departure
