@@ -208,7 +208,6 @@ namespace ZAPP_Stammdaten.GUI
                     break;
                 case "LOESCHEN":
                     deleteObject();
-                    Close();
                     break;
             }
         }                      
@@ -373,6 +372,7 @@ namespace ZAPP_Stammdaten.GUI
                 archiv.Archiviert = true;
                 sProxy.SaveOrUpdate(archiv);
                 hatAenderungen = false;
+                Close();
             }
         }
 
