@@ -202,7 +202,6 @@ namespace ZAPP_Stammdaten.GUI
                     break;
                 case "LOESCHEN":
                     deleteObject();
-                    Close();
                     break;
             }
         }                      
@@ -345,6 +344,8 @@ namespace ZAPP_Stammdaten.GUI
                 ZAPPFehler archiv = sProxy.FindById(currentZAPPFehler.Id);
                 archiv.Archiviert = true;
                 sProxy.SaveOrUpdate(archiv);
+                hatAenderungen = false;
+                Close();
             }
         }
 
