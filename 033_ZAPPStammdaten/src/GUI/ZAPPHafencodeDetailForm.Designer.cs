@@ -146,6 +146,7 @@ namespace ZAPP_Stammdaten.GUI
 			this.ucalcmbGueltigBis.DateButtons.Add(dateButton1);
 			this.ucalcmbGueltigBis.Name = "ucalcmbGueltigBis";
 			this.ucalcmbGueltigBis.NonAutoSizeHeight = 21;
+			this.ucalcmbGueltigBis.ValueChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// ulblGueltigbis
 			// 
@@ -161,6 +162,7 @@ namespace ZAPP_Stammdaten.GUI
 			this.ucalcmbGueltigAb.DateButtons.Add(dateButton2);
 			this.ucalcmbGueltigAb.Name = "ucalcmbGueltigAb";
 			this.ucalcmbGueltigAb.NonAutoSizeHeight = 21;
+			this.ucalcmbGueltigAb.ValueChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// lblGueltigab
 			// 
@@ -480,7 +482,6 @@ namespace ZAPP_Stammdaten.GUI
 					break;
 				case "LOESCHEN":
 					deleteObject();
-					this.Close();
 					break;				
 				default:
 					break;
@@ -662,6 +663,8 @@ namespace ZAPP_Stammdaten.GUI
 				hafen.Archiviert = true;
 
 				hafencodeProxy.SaveOrUpdate(hafen);
+				hatAenderungen = false;
+				this.Close();
 			}
 		}
 		#endregion
