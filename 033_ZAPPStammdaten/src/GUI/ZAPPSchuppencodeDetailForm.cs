@@ -210,7 +210,6 @@ namespace ZAPP_Stammdaten.GUI
                     break;
                 case "LOESCHEN":
                     deleteObject();
-                    Close();
                     break;
             }
         }                      
@@ -399,6 +398,8 @@ namespace ZAPP_Stammdaten.GUI
                 ZAPPSchuppen archiv = sProxy.FindById(currentZAPPSchuppen.Id);
                 archiv.Archiviert = true;
                 sProxy.SaveOrUpdate(archiv);
+                hatAenderungen = false;
+                Close();
             }
         }
 
@@ -524,6 +525,7 @@ namespace ZAPP_Stammdaten.GUI
             this.ucalcmbGueltigBis.DateButtons.Add(dateButton1);
             this.ucalcmbGueltigBis.Name = "ucalcmbGueltigBis";
             this.ucalcmbGueltigBis.NonAutoSizeHeight = 21;
+            this.ucalcmbGueltigBis.ValueChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // ulblGueltigbis
             // 
@@ -539,6 +541,7 @@ namespace ZAPP_Stammdaten.GUI
             this.ucalcmbGueltigAb.DateButtons.Add(dateButton2);
             this.ucalcmbGueltigAb.Name = "ucalcmbGueltigAb";
             this.ucalcmbGueltigAb.NonAutoSizeHeight = 21;
+            this.ucalcmbGueltigAb.ValueChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // lblGueltigab
             // 
