@@ -212,7 +212,6 @@ namespace ZAPP_Stammdaten.GUI
                     break;
                 case "LOESCHEN":
                     deleteObject();
-                    Close();
                     break;
             }
         }                      
@@ -401,6 +400,8 @@ namespace ZAPP_Stammdaten.GUI
                 ZAPPVerpackung archiv = sProxy.FindById(currentZAPPVerpackung.Id);
                 archiv.Archiviert = true;
                 sProxy.SaveOrUpdate(archiv);
+                hatAenderungen = false;
+                Close();
             }
         }
 
@@ -528,6 +529,7 @@ namespace ZAPP_Stammdaten.GUI
             this.ucalcmbGueltigBis.DateButtons.Add(dateButton1);
             this.ucalcmbGueltigBis.Name = "ucalcmbGueltigBis";
             this.ucalcmbGueltigBis.NonAutoSizeHeight = 21;
+            this.ucalcmbGueltigBis.ValueChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // ulblGueltigbis
             // 
@@ -543,6 +545,7 @@ namespace ZAPP_Stammdaten.GUI
             this.ucalcmbGueltigAb.DateButtons.Add(dateButton2);
             this.ucalcmbGueltigAb.Name = "ucalcmbGueltigAb";
             this.ucalcmbGueltigAb.NonAutoSizeHeight = 21;
+            this.ucalcmbGueltigAb.ValueChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // lblGueltigab
             // 
