@@ -442,7 +442,7 @@ namespace ZAPP_Stammdaten.GUI
 
         private void u_ValueChanged(object sender, System.EventArgs e)
         {
-            // Only the code and name editors are wired to this handler; it also fires when the
+            // The code, name and date editors are wired to this handler; it also fires when the
             // controls are filled from code, which fuelleElemente offsets by resetting the flag.
             hatAenderungen = true;
         }
@@ -543,6 +543,7 @@ namespace ZAPP_Stammdaten.GUI
 			this.ucalcmbGueltigBis.DateButtons.Add(dateButton1);
 			this.ucalcmbGueltigBis.Name = "ucalcmbGueltigBis";
 			this.ucalcmbGueltigBis.NonAutoSizeHeight = 21;
+			this.ucalcmbGueltigBis.ValueChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// ulblGueltigbis
 			// 
@@ -558,6 +559,7 @@ namespace ZAPP_Stammdaten.GUI
 			this.ucalcmbGueltigAb.DateButtons.Add(dateButton2);
 			this.ucalcmbGueltigAb.Name = "ucalcmbGueltigAb";
 			this.ucalcmbGueltigAb.NonAutoSizeHeight = 21;
+			this.ucalcmbGueltigAb.ValueChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// lblGueltigab
 			// 
