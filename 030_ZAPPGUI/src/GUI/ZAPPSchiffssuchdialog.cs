@@ -199,7 +199,10 @@ namespace ZAPP_GUI.GUI
 
                 // Throws if the bound items have no Name column. Code is used both as the value
                 // and as the display text.
-                this.ucmbMakler.DisplayLayout.Bands[0].Columns["Name"].SortIndicator = SortIndicator.Ascending;
+                if (liste.Count > 0)
+                {
+                    this.ucmbMakler.DisplayLayout.Bands[0].Columns["Name"].SortIndicator = SortIndicator.Ascending;
+                }
             }
 
             // Runs even when the list is null, leaving the combo unbound.
