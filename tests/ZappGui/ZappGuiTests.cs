@@ -184,6 +184,30 @@ namespace Tests.ZappGui
             Assert.Equal("CN", gelesen.HerkunftslandCode);
         }
 
+        // The ship search lists a voyage port whose ETS date is not yet set, with an empty date cell.
+        [Fact]
+        public void ReisehafenOhneEtsWirdGelistet()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                ZAPPReisehafenGrid grid = new ZAPPReisehafenGrid(form, new System.Resources.ResourceManager("ZAPP_GUI.ZAPPGUIResource", typeof(Content).Assembly));
+                grid.SetObjects(new ArrayList { new ZAPPReisehafen { AbfahrtNr = "4711", Hafenname = "Hamburg" } });
+                Assert.Equal(1, grid.RowsCount());
+                Assert.Equal(string.Empty, grid.FirstRow().Cells["datumets"].Value);
+            }
+        }
+
+        // An order whose AES position has no MRN yet uses no differing MRNs, so the check before sending passes.
+        [Fact]
+        public void AesPositionOhneMrnGiltAlsEinheitlich()
+        {
+            ZAPPAuftragkopf kopf = ZappDatenbank.NeuerAuftrag();
+            ProxyLocator locator = ProxyLocator.GetInstance();
+            ZAPPAuftragposition pos = locator.GetAuftragpositionProxy().SaveOrUpdate(new ZAPPAuftragposition { IdAuftragkopf = kopf.Id, AenderungVon = "test" });
+            locator.GetAESPositionProxy().SaveOrUpdate(new ZAPPAESPosition { IdAuftragsposition = pos.Id, MrnNummer = null, AenderungVon = "test" });
+            Assert.True(ZAPPAuftragkopfForm.istMRNUnique(kopf.Id));
+        }
+
         // The form icon and the warning signs come from the data folder; blank images stand in for the files.
         internal static void Bilder()
         {
