@@ -362,6 +362,7 @@ namespace ZAPP_GUI.GUI
             this.uchkAnwendungNotfallkonzept.GlyphInfo = Infragistics.Win.UIElementDrawParams.Office2007CheckBoxGlyphInfo;
             resources.ApplyResources(this.uchkAnwendungNotfallkonzept, "uchkAnwendungNotfallkonzept");
             this.uchkAnwendungNotfallkonzept.Name = "uchkAnwendungNotfallkonzept";
+            this.uchkAnwendungNotfallkonzept.CheckedChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // utxtEinheitspapierNr
             // 
@@ -510,6 +511,7 @@ namespace ZAPP_GUI.GUI
             this.uchkVeteriaer.GlyphInfo = Infragistics.Win.UIElementDrawParams.Office2007CheckBoxGlyphInfo;
             resources.ApplyResources(this.uchkVeteriaer, "uchkVeteriaer");
             this.uchkVeteriaer.Name = "uchkVeteriaer";
+            this.uchkVeteriaer.CheckedChanged += new System.EventHandler(this.u_ValueChanged);
             // 
             // ulblVermerk
             // 
