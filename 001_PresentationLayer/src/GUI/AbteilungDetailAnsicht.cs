@@ -372,6 +372,8 @@ namespace PresentationLayer.GUI
                 }
                 // Löschen des Objektes
                 BenutzerVerwaltungFassade.LoescheAbteilung(this.currentAbteilungDetailsDTO.ID);
+                this.generateCurrentDTO();
+                this.dbAbteilungDetailsDTO = (AbteilungDTO)ObjectUtil.GetDTOKopie(this.currentAbteilungDetailsDTO);
             }
         }
 
