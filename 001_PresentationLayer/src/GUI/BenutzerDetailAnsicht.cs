@@ -1416,6 +1416,7 @@ namespace PresentationLayer.GUI
 					case DialogResult.Yes:
 					default:
 						BenutzerVerwaltungFassade.LoescheBenutzer(currentBenutzerDetailsDTO.ID);
+						m_forceEqualObjects = true;
 						break;
 					case DialogResult.No:
 						break;
