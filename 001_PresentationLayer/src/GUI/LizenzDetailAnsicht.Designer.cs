@@ -1436,6 +1436,8 @@ namespace PresentationLayer.GUI
 
                 }
                 BusinessLayer.BenutzerVerwaltungFassade.LoescheLizenz(this.currentLizenzDetailsDTO.ID);
+                generateCurrentDTO();
+                this.dbLizenzDetailsDTO = (DTO.LizenzDTO)CORE_Util.ObjectUtil.GetDTOKopie(this.currentLizenzDetailsDTO);
             }
         }
 
