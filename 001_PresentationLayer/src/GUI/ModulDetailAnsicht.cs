@@ -340,6 +340,8 @@ namespace PresentationLayer.GUI
         if(antwort != System.Windows.Forms.DialogResult.No && antwort != System.Windows.Forms.DialogResult.Cancel)
         {
           BenutzerVerwaltungFassade.LoescheModul(currentModulDetailsDTO.ID);                        
+          this.generateCurrentDTO();
+          this.dbModulDetailsDTO = (ModulDTO)ObjectUtil.GetDTOKopie(this.currentModulDetailsDTO);
         }
       }
     }
