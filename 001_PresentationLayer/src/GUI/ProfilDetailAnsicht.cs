@@ -373,6 +373,8 @@ namespace PresentationLayer.GUI
                 }
 
                 BenutzerVerwaltungFassade.LoescheProfil(currentProfilDetailsDTO.ID);
+                generateCurrentDTO();
+                dbProfilDetailsDTO = (ProfilDTO)ObjectUtil.GetDTOKopie(currentProfilDetailsDTO);
             }
 		}
 
