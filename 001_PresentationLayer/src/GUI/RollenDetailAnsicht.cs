@@ -483,6 +483,8 @@ namespace PresentationLayer.GUI
 					}
 
 					BusinessLayer.BenutzerVerwaltungFassade.LoescheRolle(this.currentRollenDetailsDTO.ID);
+					this.generateCurrentDTO();
+					this.dbRollenDetailsDTO = (RollenDTO) ObjectUtil.GetDTOKopie(this.currentRollenDetailsDTO);
 				}
 			}
 		}
