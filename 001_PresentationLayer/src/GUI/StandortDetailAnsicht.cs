@@ -1319,6 +1319,8 @@ namespace PresentationLayer.GUI {
             }
 
             BenutzerVerwaltungFassade.LoescheStandort(currentStandortDetailsDTO.ID);
+            generateCurrentDTO();
+            dbStandortDetailsDTO = (StandortDTO) ObjectUtil.GetDTOKopie(currentStandortDetailsDTO);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
