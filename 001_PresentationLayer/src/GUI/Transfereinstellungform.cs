@@ -381,6 +381,8 @@ namespace PresentationLayer.GUI
             {
                 case DialogResult.Yes:
                     BenutzerVerwaltungFassade.LoescheTransfereinstellung(this.transfereinstellungDTO.ID);
+                    generateCurrentDTO(false);
+                    currentTransfereinstellungDTO = (TransfereinstellungDTO)ObjectUtil.GetDTOKopie(this.transfereinstellungDTO);
                     break;
                 case DialogResult.No:
                     break;
