@@ -1341,9 +1341,9 @@ namespace LanbeVia.drucken
 			switch (role)
 			{
 				case Flammpkt:
-					// Flammpunkt and MasseinheitFlammpunkt must not be null. An empty flash point
-					// prints nothing, and any unit other than "C" is printed as F.
-					if (gPosition.Flammpunkt.Length > 0)
+					// A null or empty flash point prints nothing. With a flash point, MasseinheitFlammpunkt
+					// must not be null, and any unit other than "C" is printed as F.
+					if (!string.IsNullOrEmpty(gPosition.Flammpunkt))
 					{
 						rval = gPosition.Flammpunkt;
 						if (gPosition.MasseinheitFlammpunkt.Equals("C"))
