@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Apcs
 {
-    // Issue 47: Speichern in the MRN dialog (Warenpositionen → a position → MRN Hinzufügen) with a document type that
+    // Speichern in the MRN dialog (Warenpositionen → a position → MRN Hinzufügen) with a document type that
     // APCS-Stammdaten does not hold marks the type combo with the validation's message.
     [Collection("Fenster")]
     public class ApcsMrnDialogTests

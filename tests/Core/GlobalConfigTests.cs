@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests.Core
 {
-    // J13 (favourites): the data folder's config/global_config.xml is read at start and rewritten on change.
+    // Favourites: the data folder's config/global_config.xml is read at start and rewritten on change.
     [Collection("DataPath")]
     public class GlobalConfigTests
     {

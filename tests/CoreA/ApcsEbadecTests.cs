@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.CoreA
 {
-    // J22 (APCS orders): an order is sent as EBADEC message file; a RORO order lists its vehicles with
+    // APCS orders: an order is sent as EBADEC message file; a RORO order lists its vehicles with
     // their customs documents.
     public class ApcsEbadecTests
     {

@@ -9,7 +9,7 @@ namespace Tests.CoreA
     [CollectionDefinition("DataPath", DisableParallelization = true)]
     public class DataPathCollection { }
 
-    // J2 (connection profiles): config/connection_settings.xml is read at start; choosing another default
+    // Connection profiles: config/connection_settings.xml is read at start; choosing another default
     // profile writes the file again.
     [Collection("DataPath")]
     public class ConnectionSettingsTests

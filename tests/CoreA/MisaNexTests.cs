@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests.CoreA
 {
-    // J25 (MisaNex): FTP upload, XML events, logging.
+    // MisaNex: FTP upload, XML events, logging.
     public class MisaNexTests
     {
         private static string NeuerOrdner(string name)
@@ -183,7 +183,7 @@ namespace Tests.CoreA
             Assert.Equal(EventLogEntryType.Information, eintraege.Single(e => e.Message == " Upload fertig").EntryType);
         }
 
-        // Issue 59: a source registered to another log moves to a log that does not exist yet.
+        // A source registered to another log moves to a log that does not exist yet.
         [Fact]
         public void ASourceOfAnotherLogMovesToANewLog()
         {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.CoreA
 {
-    // J17 (LANRIREN/BHT orders): a status header is written to a row of LANRIREN_Statuskopf by column name
+    // LANRIREN/BHT orders: a status header is written to a row of LANRIREN_Statuskopf by column name
     // and read back from it.
     public class VelralinDtoTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests.CoreB
 {
-    // J3 (users, phones/messengers): the contact panel of the user form and its phone dialog.
+    // Users, phones/messengers: the contact panel of the user form and its phone dialog.
     // Mono's WinForms must not run windows on two test threads at once: every test that opens one is in this collection.
     [Collection("Fenster")]
     public class ContactDataPanelTests
@@ -52,7 +52,7 @@ namespace Tests.CoreB
             Assert.Equal("0049 (40) 123456", nummer.PhoneNr);
         }
 
-        // Issue 50: a country chosen in the open list with Down + Enter is the one stored with the number.
+        // A country chosen in the open list with Down + Enter is the one stored with the number.
         [Fact]
         public void PhoneDialogKeepsTheCountryChosenWithTheKeyboard()
         {

@@ -25,7 +25,7 @@ namespace Tests.Data
             return dataset.Tables[0].Rows.Cast<DataRow>().Select(r => r[spalte] as string).ToList();
         }
 
-        // J1: the login reads the user by login name (seeded user, password as stored); an unknown login finds nobody.
+        // The login reads the user by login name (seeded user, password as stored); an unknown login finds nobody.
         [Fact]
         public void BenutzerWirdAnDerAnmeldungGefunden()
         {
@@ -38,7 +38,7 @@ namespace Tests.Data
             Assert.Null(BenutzerDAO.GetBenutzerByLogin("niemand"));
         }
 
-        // J9: the role list leaves out archived (deleted) roles: Archiviert = 'False' on a boolean column.
+        // The role list leaves out archived (deleted) roles: Archiviert = 'False' on a boolean column.
         [Fact]
         public void RollenlisteOhneArchivierteRollen()
         {
@@ -54,7 +54,7 @@ namespace Tests.Data
             Assert.DoesNotContain("Ehemalige", namen);
         }
 
-        // J9: a new role is inserted, changed and read back.
+        // A new role is inserted, changed and read back.
         [Fact]
         public void RolleWirdGespeichertUndGeaendert()
         {
@@ -76,7 +76,7 @@ namespace Tests.Data
             Assert.Equal("zwei", EigenschaftDAO.GetEigenschaftWert(Datenbank.MandantID, "TESTWERT"));
         }
 
-        // J24: a database update runs its statements (written as SQL Server scripts them, [dbo].[name]) and sets
+        // A database update runs its statements (written as SQL Server scripts them, [dbo].[name]) and sets
         // DBVERSION in one transaction; a failing statement rolls back the whole update.
         [Fact]
         public void DatenbankUpdateLaeuftGanzOderGarNicht()
@@ -99,7 +99,7 @@ namespace Tests.Data
             Assert.DoesNotContain("Verworfen", rollen);
         }
 
-        // J11: a user gets only the modules whose licence has not expired (Ablaufdatum >= getdate()).
+        // A user gets only the modules whose licence has not expired (Ablaufdatum >= getdate()).
         [Fact]
         public void NurModuleMitGueltigerLizenzWerdenFreigegeben()
         {
@@ -128,7 +128,7 @@ namespace Tests.Data
             Assert.Equal(new[] { "ZAPP" }, module.ToArray());
         }
 
-        // J7: a site is found by its customer number among the sites not archived (Archiviert = 0 on a boolean).
+        // A site is found by its customer number among the sites not archived (Archiviert = 0 on a boolean).
         [Fact]
         public void StandortWirdUeberKundennummerGefunden()
         {
@@ -138,7 +138,7 @@ namespace Tests.Data
             Assert.Equal(string.Empty, StandortDAO.getStandortIDByZKV(verbindung, "99999"));
         }
 
-        // J16: code lists are paged with ROW_NUMBER() OVER (...) AS Row and counted with COUNT(*) read as int.
+        // Code lists are paged with ROW_NUMBER() OVER (...) AS Row and counted with COUNT(*) read as int.
         [Fact]
         public void ReedercodesWerdenSeitenweiseGelesenUndGezaehlt()
         {

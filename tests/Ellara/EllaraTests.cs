@@ -76,7 +76,7 @@ namespace Tests.Ellara
             LanbeViastatusDAO.SpeichereAuftragstatus(status);
         }
 
-        // J17: a new order gets its number from a new order reference; its positions are numbered 1, 2 and read back.
+        // A new order gets its number from a new order reference; its positions are numbered 1, 2 and read back.
         [Fact]
         public void AuftragMitPositionenWirdGespeichertUndGelesen()
         {
@@ -93,7 +93,7 @@ namespace Tests.Ellara
             Assert.Equal("HLXU7654321", positionen.Rows[1]["Container_Nr"]);
         }
 
-        // J17: the order overview finds the order by its number, with its leading status; the count agrees.
+        // The order overview finds the order by its number, with its leading status; the count agrees.
         [Fact]
         public void AuftragsuebersichtFindetAuftragMitStatus()
         {
@@ -111,7 +111,7 @@ namespace Tests.Ellara
             Assert.Equal(1, LanbeViaskopfDAO.CountAuftragskopf(suche, Datenbank.MandantID, "alle_standorte"));
         }
 
-        // J17: the current status is the critical one before the newer; saving a status again replaces it.
+        // The current status is the critical one before the newer; saving a status again replaces it.
         [Fact]
         public void AktuellerStatusIstDerKritische()
         {
@@ -124,7 +124,7 @@ namespace Tests.Ellara
             Assert.Single(LanbeViastatusDAO.GetAuftragskopfbyKopfID(kopf.Id, "NEW", ALPOProperties.getConnection_URL()).Tables[0].Rows);
         }
 
-        // J17: settling a critical status makes it uncritical and writes two INF lines into its status report history.
+        // Settling a critical status makes it uncritical and writes two INF lines into its status report history.
         [Fact]
         public void StatusErledigenSchreibtStatushistorie()
         {
@@ -149,7 +149,7 @@ namespace Tests.Ellara
             Assert.Contains("tester", zeilen.Rows.Cast<DataRow>().Select(r => (string)r["Status_Meldungszeile"]));
         }
 
-        // J17: dangerous goods positions of an order position are numbered 1, 2 in the order they are saved.
+        // Dangerous goods positions of an order position are numbered 1, 2 in the order they are saved.
         [Fact]
         public void GefahrgutpositionenWerdenNummeriert()
         {
@@ -169,7 +169,7 @@ namespace Tests.Ellara
             Assert.Equal("1090", gefahrgueter.Rows[1]["UN_Nr"]);
         }
 
-        // J17: copying an order makes a new order (new number) with copies of its positions and their dangerous goods.
+        // Copying an order makes a new order (new number) with copies of its positions and their dangerous goods.
         [Fact]
         public void AuftragWirdKopiert()
         {
@@ -197,7 +197,7 @@ namespace Tests.Ellara
             Assert.Single(LanbeViaspositionDAO.GetAuftragsposition_byKopfID(vorlageId).Tables[0].Rows);
         }
 
-        // J17: deleting an order removes the head with its positions, statuses and status reports in one transaction.
+        // Deleting an order removes the head with its positions, statuses and status reports in one transaction.
         [Fact]
         public void AuftragWirdKomplettGeloescht()
         {
@@ -216,7 +216,7 @@ namespace Tests.Ellara
             Assert.Empty(BHTStatuskopfDAO.GetStatuskopf(meldung.StatuskopfID).Tables[0].Rows);
         }
 
-        // J26: an IXLERIA order gets its number from its reference; what a follow-up position takes from a position is
+        // An IXLERIA order gets its number from its reference; what a follow-up position takes from a position is
         // no longer left of it.
         [Fact]
         public void IxleriaAuftragMitRestmenge()

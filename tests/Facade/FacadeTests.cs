@@ -20,7 +20,7 @@ namespace Tests.Facade
             BusinessLayerProxy.BusinessLayerProxy.SET(false, "root", "root", "1.40");
         }
 
-        // J5: a department is saved and found by name on its site, as AbteilungDetailAnsicht searches for it.
+        // A department is saved and found by name on its site, as AbteilungDetailAnsicht searches for it.
         [Fact]
         public void AbteilungWirdGespeichertUndGefunden()
         {
@@ -33,7 +33,7 @@ namespace Tests.Facade
             Assert.Equal(id, Assert.Single(treffer.Rows.Cast<DataRow>())["ID"]);
         }
 
-        // J7: a site is saved and found by name within its tenant, as StandortDetailAnsicht searches for it.
+        // A site is saved and found by name within its tenant, as StandortDetailAnsicht searches for it.
         [Fact]
         public void StandortWirdGespeichertUndGefunden()
         {
@@ -54,7 +54,7 @@ namespace Tests.Facade
             Assert.Equal(standort.ID, BenutzerVerwaltungFassade.GetStandort(standort.ID).Tables["CORE_Standort"].Rows[0]["ID"]);
         }
 
-        // J11: a licence with two modules is saved with its key, as LizenzDetailAnsicht saves it, and read back.
+        // A licence with two modules is saved with its key, as LizenzDetailAnsicht saves it, and read back.
         [Fact]
         public void LizenzMitModulenWirdGespeichertUndGelesen()
         {
@@ -78,7 +78,7 @@ namespace Tests.Facade
             Assert.Equal(3, module.Rows.Cast<DataRow>().Where(r => (string)r["Name"] == "ZAPP").Select(r => Convert.ToInt32(r["Menge"])).Single());
         }
 
-        // J16: a shed code is saved, searched by its code and read from the full list; the search without
+        // A shed code is saved, searched by its code and read from the full list; the search without
         // old data leaves out a shed whose validity has ended.
         [Fact]
         public void SchuppencodeWirdGespeichertGesuchtUndGelesen()

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Tests.Host
 {
-    // The host (001): licence key and licence file (J13), the login rules (J1), against the test database.
+    // The host (001): licence key and licence file, the login rules, against the test database.
     [Collection("Datenbank")]
     public class HostDatenbankTests
     {
@@ -108,8 +108,8 @@ namespace Tests.Host
         }
     }
 
-    // Connection profiles (J2): an edit in the profile dialog, saved from its toolbar, is written to connection_settings.xml;
-    // the login over a profile (J1), a site's settings (J7) and the login form's language (J10). Points the data folder
+    // Connection profiles: an edit in the profile dialog, saved from its toolbar, is written to connection_settings.xml;
+    // the login over a profile, a site's settings and the login form's language. Points the data folder
     // elsewhere, so it runs alone with the other such tests.
     [Collection("DataPath")]
     public class HostVerbindungenTests
@@ -147,7 +147,7 @@ namespace Tests.Host
             Assert.Equal("Server=db;Database=neu;User ID=u;", ALPOProperties.getConnection_URL());
         }
 
-        // J1: after a login refused for a locked user, a profile whose database is missing gives the connection message
+        // After a login refused for a locked user, a profile whose database is missing gives the connection message
         // and the login form stays open for another try (the earlier user's tenant is not read over that connection).
         [Fact]
         public void AnmeldungNachGesperrtemBenutzerMitFehlenderDatenbank()
@@ -245,7 +245,7 @@ namespace Tests.Host
             Assert.Equal("", einstellungen.Controls.Find("utxtFTPServer", true)[0].Text);
         }
 
-        // Issue 50: Löschen right after the first save of a new site asks (answered Yes) and archives the site.
+        // Löschen right after the first save of a new site asks (answered Yes) and archives the site.
         [Fact]
         public void LoeschenNachDemErstenSpeichernArchiviertDenStandort()
         {
@@ -279,7 +279,7 @@ namespace Tests.Host
             Assert.True((bool)BenutzerVerwaltungFassade.GetStandort(id).Tables[0].Rows[0]["archiviert"]);
         }
 
-        // J10: picking Englisch in the login form's language combo turns its labels English, Deutsch back German.
+        // Picking Englisch in the login form's language combo turns its labels English, Deutsch back German.
         [Fact]
         public void AnmeldungInDerGewaehltenSprache()
         {
@@ -355,7 +355,7 @@ namespace Tests.Host
         }
     }
 
-    // The error dialog of GlobalExceptionHandler (J15) shows the exception, and on "Erweitert" its details.
+    // The error dialog of GlobalExceptionHandler shows the exception, and on "Erweitert" its details.
     [Collection("Fenster")]
     public class HostFehlerdialogTests
     {
@@ -383,7 +383,7 @@ namespace Tests.Host
         }
     }
 
-    // Languages (J10): with the UI culture "en" the host's string table and a plug-in's module text come back in English.
+    // Languages: with the UI culture "en" the host's string table and a plug-in's module text come back in English.
     public class HostSpracheTests
     {
         [Fact]

@@ -16,8 +16,8 @@ using Xunit;
 
 namespace Tests.HostAdmin
 {
-    // J3 (users): Neu in the user form after a save empties the form for the next user; refilling the tenant combo
-    // runs its handler on the new selection only. Issue 38: saving the user made after Neu leaves the phone numbers
+    // Users: Neu in the user form after a save empties the form for the next user; refilling the tenant combo
+    // runs its handler on the new selection only. Saving the user made after Neu leaves the phone numbers
     // of the user shown before in place.
     [Collection("Fenster")]
     public class BenutzerDetailTests
@@ -68,7 +68,7 @@ namespace Tests.HostAdmin
             });
         }
 
-        // Issue 59: choosing another department for an existing assignment replaces its row instead of adding one.
+        // Choosing another department for an existing assignment replaces its row instead of adding one.
         [Fact]
         public void AbteilungswechselErsetztDieZuweisung()
         {

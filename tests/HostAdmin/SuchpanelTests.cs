@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.HostAdmin
 {
-    // J4 (departments) and every list on ObjectTable: the search panel. The department list hides the generic combo and
+    // Departments and every list on ObjectTable: the search panel. The department list hides the generic combo and
     // the check boxes; the code moves Suchen/reset left by their widths, which must leave the buttons after the combos.
     [Collection("Fenster")]
     public class SuchpanelTests

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.HostLizenz
 {
-    // Issue 38: Neu in the licence form empties it for the next licence.
+    // Neu in the licence form empties it for the next licence.
     [Collection("Fenster")]
     public class LizenzDetailTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.HostLizenz
 {
-    // J11: a licence written as a .mivirex file (as LizenzDetailAnsicht exports it) keeps its key when read back and
+    // A licence written as a .mivirex file (as LizenzDetailAnsicht exports it) keeps its key when read back and
     // checked as MainForm.loadLicenceFile checks it; a file altered afterwards no longer matches its key.
     [Collection("Datenbank")]
     public class LizenzdateiTests

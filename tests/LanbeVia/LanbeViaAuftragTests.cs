@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Auftraege
 {
-    // J17: an order head with a container position saved through BHTVerwaltungFassade is read back as the order
+    // An order head with a container position saved through BHTVerwaltungFassade is read back as the order
     // overview does it, with its order number and position number assigned.
     [Collection("Datenbank")]
     public class LanbeViaAuftragTests

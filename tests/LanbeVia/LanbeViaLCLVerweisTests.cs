@@ -49,7 +49,7 @@ namespace Tests.Auftraege
             Assert.Equal(0, BHTVerwaltungFassade.GetAuftragsPosAnzahlOhneLCLVerweis(lcl.Id));
         }
 
-        // Issue 47: all LCL references of a pack position share one grid of the printed order; it gets the columns of
+        // All LCL references of a pack position share one grid of the printed order; it gets the columns of
         // one reference, so two references print at full width, their words whole.
         [Fact]
         public void ZweiVerweiseEinerPositionDruckenInVollerBreite()

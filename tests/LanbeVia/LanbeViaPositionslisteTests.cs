@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Auftraege
 {
-    // J17: the order form lists an FCL order's container positions from BHT_Auftragpos_Container, with the position's
+    // The order form lists an FCL order's container positions from BHT_Auftragpos_Container, with the position's
     // first MRN and its status counters.
     [Collection("Datenbank")]
     public class LanbeViaPositionslisteTests

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests.Auftraege
 {
-    // J17 (plug-in LanbeVia): the rules the order screens apply before an action, through the plug-in's own tables.
+    // Plug-in LanbeVia: the rules the order screens apply before an action, through the plug-in's own tables.
     public class LanbeViaTests
     {
         // Cancel: a confirmed container order (AUB) may be cancelled, a mobile one (MOB) only once it has a

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests.Auftraege
 {
-    // Issue 44: a saved AES customs item, opened from the position's customs grid and closed unchanged, asks nothing
+    // A saved AES customs item, opened from the position's customs grid and closed unchanged, asks nothing
     // (the stored empty Empfaenger is null, the form gives ""); changed, it asks whether to save.
     [Collection("Fenster")]
     public class LanbeViaZollpositionTests

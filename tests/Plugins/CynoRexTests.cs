@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests.Plugins
 {
-    // J16: the CynoRex code lists, through the plug-in's own detail dialog and table control (local mode,
+    // The CynoRex code lists, through the plug-in's own detail dialog and table control (local mode,
     // facade 011 over the DataSet path, test database from db/). The mandatory-field marker loads its icon from
     // the data folder, so the tests point it at one that has the icon, and run alone.
     [Collection("DataPath")]
@@ -98,7 +98,7 @@ namespace Tests.Plugins
             Aufruf(tabelle, "deleteRowSpecific", 0);
         }
 
-        // Issue 43: a ship saved after Neu is no longer new, so its second save stores the changed ETS (not refused
+        // A ship saved after Neu is no longer new, so its second save stores the changed ETS (not refused
         // as a duplicate SIS number).
         [Fact]
         public void NeuesSchiffZweimalGespeichert()

@@ -9,7 +9,7 @@ using ZAPP_Stammdaten.GUI;
 
 namespace Tests.Plugins
 {
-    // J19: the ZAPP master data, through the plug-in's own detail form (local mode: ProxyLocator, Spring files
+    // The ZAPP master data, through the plug-in's own detail form (local mode: ProxyLocator, Spring files
     // next to the tests, NHibernate on the test database from db/).
     [Collection("DataPath")]
     public class ZappStammdatenTests

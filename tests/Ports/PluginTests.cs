@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests.Ports
 {
-    // J20-J22: the host finds each plug-in by its Content class, shows its entries with their texts and
+    // The host finds each plug-in by its Content class, shows its entries with their texts and
     // offers it to users who hold the module.
     public class PluginTests : IDisposable
     {

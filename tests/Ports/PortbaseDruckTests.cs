@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Ports
 {
-    // Issue 43: the print preview of an order not yet saved (no creation time) lays out its report, as the order
+    // The print preview of an order not yet saved (no creation time) lays out its report, as the order
     // form registers it, without the creation-time line.
     [Collection("Datenbank")]
     public class PortbaseDruckTests

@@ -40,7 +40,7 @@ namespace Tests.Ports
             Assert.Equal(1, proxy.FindById(zweite.Id).PositionNummer);
         }
 
-        // Issue 56: Warenpositionen → Hinzufügen on a new order that shows unchanged (its head filled before it
+        // Warenpositionen → Hinzufügen on a new order that shows unchanged (its head filled before it
         // opened) saves the head first, so the position window opens for a stored order, not for an empty Id.
         [Fact]
         public void HinzufuegenSpeichertDenNeuenAuftragZuerst()
@@ -78,7 +78,7 @@ namespace Tests.Ports
         }
     }
 
-    // Issue 44: Speichern in the position dialog, opened as Warenpositionen → Hinzufügen opens it, with nothing filled
+    // Speichern in the position dialog, opened as Warenpositionen → Hinzufügen opens it, with nothing filled
     // stores no position (container and booking number are mandatory).
     [Collection("Fenster")]
     public class PortbasePositionDialogTests

@@ -12,7 +12,7 @@ using ZAPP_Proxy.PORTBASE;
 
 namespace Tests.Ports
 {
-    // J20: the order the DAO saves with status NEW may be sent; the send of the order list (status Offen) is
+    // The order the DAO saves with status NEW may be sent; the send of the order list (status Offen) is
     // stored as the order's new status, after which the order may be cancelled but no longer deleted.
     [Collection("Datenbank")]
     public class PortbaseSendTests

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Ports
 {
-    // Issue 47: Speichern in the SOLAS order form, opened as Neu opens it, with nothing filled stores no order (the
+    // Speichern in the SOLAS order form, opened as Neu opens it, with nothing filled stores no order (the
     // mandatory-field check of its validation refuses it).
     [Collection("Fenster")]
     public class SolasAuftragTests

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests.Ports
 {
-    // J20-J22: the checks 019 runs before an order is saved or sent, one test per rule family, each with
+    // The checks 019 runs before an order is saved or sent, one test per rule family, each with
     // the message texts of the plug-in that runs it.
     public class ValidationTests
     {

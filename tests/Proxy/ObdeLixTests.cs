@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.Proxy
 {
-    // IXLERIA data access (J26): ObdeLix set to the database sends the calls through ADOLayer to the IXLERIA DAOs.
+    // IXLERIA data access: ObdeLix set to the database sends the calls through ADOLayer to the IXLERIA DAOs.
     [Collection("Datenbank")]
     public class ObdeLixTests
     {

@@ -16,7 +16,7 @@ using ZAPP_Services;
 
 namespace Tests.Proxy
 {
-    // Web-service mode (J23): BusinessLayerProxy.SET(true, ...) sends the facade calls through WSLayerExt and the
+    // Web-service mode: BusinessLayerProxy.SET(true, ...) sends the facade calls through WSLayerExt and the
     // SOAP client ALPOWebService, and the ZAPP services come from Spring's WebServiceProxyFactory. Both go to the
     // web-service stand-in (stubs/WebServices, bin/WebServices.exe) on loopback, which works on the test database
     // through a connection profile in its own data folder.

@@ -20,7 +20,7 @@ using ZAPP_GUI.GUI.UserControls;
 
 namespace Tests.ZappGui
 {
-    // The ZAPP order plug-in (030, J18): found and started by the host, the status rules of its order list,
+    // The ZAPP order plug-in (030): found and started by the host, the status rules of its order list,
     // and its position windows. Windows and database together, so these run alone, like the CynoRex tests.
     [Collection("DataPath")]
     public class ZappGuiTests
