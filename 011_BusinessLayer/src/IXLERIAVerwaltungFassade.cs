@@ -888,8 +888,7 @@ namespace BusinessLayer
             // label of whichever row the proxy returns first is used. An empty result gives ""
             // rather than null. Table 0 must exist in the returned DataSet even when there are no
             // rows, or indexing it throws.
-            string bezeichnung = ds.Tables[0].Rows.Count > 0 ? bezeichnung = ds.Tables[0].Rows[0]["bezeichnung"].ToString() : "";
-            return bezeichnung;
+            return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["bezeichnung"].ToString() : "";
         }
 
         public static string GetHafenBezeichnung(string code, string sprachId)
