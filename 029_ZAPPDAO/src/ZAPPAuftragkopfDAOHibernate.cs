@@ -148,7 +148,7 @@ namespace ZAPP_DAO
             //*********************************
             //Abruf der Anzahl der Treffer
             //*********************************
-            int anzahltreffer = (int)((ICriteria)criteria.SetProjection(Projections.RowCount())).UniqueResult();//gibt Anzahl der Datensaetze zurueck: Wird fuer paging benoetigt
+            int anzahltreffer = (int)criteria.SetProjection(Projections.RowCount()).UniqueResult();//gibt Anzahl der Datensaetze zurueck: Wird fuer paging benoetigt
             
             //*********************************
 			//Abruf der Suchergebnisse

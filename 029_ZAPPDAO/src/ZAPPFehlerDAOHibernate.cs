@@ -118,7 +118,7 @@ namespace ZAPP_DAO
 			}
 
 			awblistobj.AnzahlTreffer = count;		
-			awblistobj.Auftragsliste = (IList)fehlerliste;
+			awblistobj.Auftragsliste = fehlerliste;
 
 			return awblistobj;
 		}

@@ -67,9 +67,9 @@ namespace ZAPP_DAO
 
 
             //Filter zur Paginierung
-            krit.SetFirstResult((int)suchobj.Startindex);
+            krit.SetFirstResult(suchobj.Startindex);
             // The casts to int fail for page values outside the int range.
-            krit.SetMaxResults((int)suchobj.Anzahl_ergebnismenge);
+            krit.SetMaxResults(suchobj.Anzahl_ergebnismenge);
             krit.AddOrder(NHibernate.Criterion.Order.Asc("Code"));
 
 

@@ -71,9 +71,9 @@ namespace ZAPP_DAO
 
 
             //Filter zur Paginierung
-            krit.SetFirstResult((int)suchobj.Startindex);
+            krit.SetFirstResult(suchobj.Startindex);
             // Page values are cast to int and fail outside that range.
-            krit.SetMaxResults((int)suchobj.Anzahl_ergebnismenge);
+            krit.SetMaxResults(suchobj.Anzahl_ergebnismenge);
             krit.AddOrder(NHibernate.Criterion.Order.Asc("Code"));
 
 

@@ -291,7 +291,7 @@ namespace ZAPP_DAO.APCS
             // subquery form.
             orderBedingungEinbauen(ref criteria_auflisten, suchobj);
 
-            IList auftragsliste = (IList)criteria_auflisten.List();
+            IList auftragsliste = criteria_auflisten.List();
 
 
             // unnoetige Properties der Auftraege nullen..

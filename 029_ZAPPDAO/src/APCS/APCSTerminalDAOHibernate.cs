@@ -96,10 +96,10 @@ namespace ZAPP_DAO.APCS
            
 
             //Filter zur Paginierung
-            krit.SetFirstResult((int)suchobj.Startindex);
+            krit.SetFirstResult(suchobj.Startindex);
             // Startindex and Anzahl_ergebnismenge are cast to int, so values outside the int range
             // fail here.
-            krit.SetMaxResults((int)suchobj.Anzahl_ergebnismenge);
+            krit.SetMaxResults(suchobj.Anzahl_ergebnismenge);
             krit.AddOrder(Order.Asc("Code"));
 
             
