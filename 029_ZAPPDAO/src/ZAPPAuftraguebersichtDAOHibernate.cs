@@ -261,10 +261,10 @@ namespace ZAPP_DAO
             // unnoetige Properties der Auftraege nullen..
             foreach (ZAPPAuftraguebersicht auA in auftragsliste)
             {
-                ((PersistentesBasisObjekt)auA).AenderungAm = null;
-                ((PersistentesBasisObjekt)auA).AenderungVon = string.Empty;
-                ((PersistentesBasisObjekt)auA).AnlageAm = null;
-                ((PersistentesBasisObjekt)auA).AnlageVon = string.Empty;
+                auA.AenderungAm = null;
+                auA.AenderungVon = string.Empty;
+                auA.AnlageAm = null;
+                auA.AnlageVon = string.Empty;
                 // Ids are blanked to empty strings, as these properties are strings in this type.
                 auA.IdBenutzer = string.Empty;
                 auA.IdMandant = string.Empty;

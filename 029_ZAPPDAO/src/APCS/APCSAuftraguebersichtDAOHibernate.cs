@@ -297,10 +297,10 @@ namespace ZAPP_DAO.APCS
             // unnoetige Properties der Auftraege nullen..
             foreach (APCSAuftraguebersicht auA in auftragsliste)
             {
-                ((PersistentesBasisObjekt)auA).AenderungAm = null;
-                ((PersistentesBasisObjekt)auA).AenderungVon = string.Empty;
-                ((PersistentesBasisObjekt)auA).AnlageAm = null;
-                ((PersistentesBasisObjekt)auA).AnlageVon = string.Empty;
+                auA.AenderungAm = null;
+                auA.AenderungVon = string.Empty;
+                auA.AnlageAm = null;
+                auA.AnlageVon = string.Empty;
                 // Owner and location ids are cleared so the list sent to the client carries only
                 // display fields.
                 auA.IdBenutzer = Guid.Empty;
