@@ -61,8 +61,8 @@ namespace ZAPP_GUI.GUI.UserControls
                 IZAPPGefahrgutpositionProxy proxy = ProxyLocator.GetInstance().GetGefahrgutpositionProxy();
                 // Loads a fresh copy from the service instead of using the grid row's values, so
                 // the dialog edits the stored state.
-                ZAPPGefahrgutposition czgg = proxy.FindById(gPosID);
-                posDetailForm.CurrentZAPPGefahrgutposition = czgg;
+                ZAPPGefahrgutposition gefahrgutposition = proxy.FindById(gPosID);
+                posDetailForm.CurrentZAPPGefahrgutposition = gefahrgutposition;
 
                 // Only a goods-item detail form supplies the goods item and container flag; any
                 // other parent leaves both unset on the dialog.
@@ -93,9 +93,9 @@ namespace ZAPP_GUI.GUI.UserControls
             ZAPPGefahrgutPosDetailForm posDetailForm = new ZAPPGefahrgutPosDetailForm();
 
             // A new entry starts unsaved and carries only the goods-item ID it belongs to.
-            ZAPPGefahrgutposition czgg = new ZAPPGefahrgutposition();
-            czgg.IdAuftragposition = auftragspositionID;
-            posDetailForm.CurrentZAPPGefahrgutposition = czgg;
+            ZAPPGefahrgutposition gefahrgutposition = new ZAPPGefahrgutposition();
+            gefahrgutposition.IdAuftragposition = auftragspositionID;
+            posDetailForm.CurrentZAPPGefahrgutposition = gefahrgutposition;
 
             if (this.M_parentControl != null && this.M_parentControl is ZAPPWarenpositionDetailForm)
             {
