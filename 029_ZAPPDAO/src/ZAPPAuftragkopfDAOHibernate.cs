@@ -175,8 +175,8 @@ namespace ZAPP_DAO
                 // is not serialized.
                 if (akopf.Auftragstatus != null && akopf.Auftragstatus.Count != 0)
                 {
-                    IList auftragstatuusliste = new ArrayList(akopf.Auftragstatus.ToList());
-                    ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatuusliste[0];
+                    IList auftragstatusliste = new ArrayList(akopf.Auftragstatus.ToList());
+                    ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatusliste[0];
                     akopf.Statuscode = ast.Statuscode;
                     akopf.Auftragstatus = null;
                 }
@@ -440,8 +440,8 @@ namespace ZAPP_DAO
             {
                 if (akopf.Auftragstatus != null && akopf.Auftragstatus.Count != 0)
                 {
-                    IList auftragstatuusliste = new ArrayList(akopf.Auftragstatus.ToList());
-                    ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatuusliste[0];
+                    IList auftragstatusliste = new ArrayList(akopf.Auftragstatus.ToList());
+                    ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatusliste[0];
                     akopf.Statuscode = ast.Statuscode;
                     akopf.Auftragstatus = null;
                 }
@@ -482,8 +482,8 @@ namespace ZAPP_DAO
 				// Statuscode takes the first status the set yields, and the set is then cleared.
 				if (result.Auftragstatus != null && result.Auftragstatus.Count != 0)
 				{
-					IList auftragstatuusliste = new ArrayList(result.Auftragstatus.ToList());
-					ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatuusliste[0];
+					IList auftragstatusliste = new ArrayList(result.Auftragstatus.ToList());
+					ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatusliste[0];
 					result.Statuscode = ast.Statuscode;
 					result.Auftragstatus = null;
 				}
@@ -509,8 +509,8 @@ namespace ZAPP_DAO
             {
                 if (result.Auftragstatus != null && result.Auftragstatus.Count != 0)
                 {
-                    IList auftragstatuusliste = new ArrayList(result.Auftragstatus.ToList());
-                    ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatuusliste[0];
+                    IList auftragstatusliste = new ArrayList(result.Auftragstatus.ToList());
+                    ZAPPAuftragstatus ast = (ZAPPAuftragstatus)auftragstatusliste[0];
                     result.Statuscode = ast.Statuscode;
                     result.Auftragstatus = null;
                 }
