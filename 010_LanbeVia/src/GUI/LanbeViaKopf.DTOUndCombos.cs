@@ -196,7 +196,7 @@ namespace LanbeVia.GUI
             dto.Folgeauftragsart = CORE_Controls.ControlsUtils.GetStringFromUpdatedCombo(
                 ucmbFolgeauftragsart, "auftragart_code", true);
 
-            /* Ticket 20973: Folgeauftragsart solle nicht veraendert werden. */
+            /* Folgeauftragsart solle nicht veraendert werden. */
             if (dto.Folgeauftragsart.Equals("") && !ucmbFolgeauftragsart.Visible)
             {
                 dto.Folgeauftragsart = currentLanbeViaskopfDTO.Folgeauftragsart;

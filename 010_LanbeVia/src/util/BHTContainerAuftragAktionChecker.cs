@@ -232,7 +232,7 @@ namespace LanbeVia.util
 			// checks below.
 			bool istKopf = auftragskopfDTO.KopfNr.Equals(KOPFNR);	
 
-			// #898: Wenn Auftrag noch in Bearbeitung, dann auch keinen Folgeauftrag. 
+			// Wenn Auftrag noch in Bearbeitung, dann auch keinen Folgeauftrag. 
 			// Ausnahme EK bzw. gesplittete Aufträge. Da soll bleibt der Folgeauftrag.
 			switch (auftragskopfDTO.Statuscode)
 			{
