@@ -706,7 +706,7 @@ namespace LanbeVia.GUI
 		private void LanbeViaPositionContainerDetail_Load(object sender, System.EventArgs e)
 		{
 			fuelleElemente();
-			this.initNaviagtor();
+			this.initNavigator();
             this.uctlNavigator.AfterMove += new EventHandler(uNavigator_AfterMove);
             this.uctlNavigator.BeforeMove += new EventHandler(uNavigator_BeforeMove);
 

@@ -266,7 +266,7 @@ namespace LanbeVia.GUI
 
 		#region Navigator
 
-		private void initNaviagtor()
+		private void initNavigator()
 		{
 			ArrayList alNavigator = new ArrayList();
 			DataSet ds = BHTVerwaltungFassade.GetAuftragsposition_byKopfID(auftragkopfID);

@@ -717,7 +717,7 @@ namespace LanbeVia.GUI
             // Fields are filled before the navigator events are attached, so the initial load does
             // not trigger move handling.
             fuelleElemente();
-            initNaviagtor();
+            initNavigator();
             this.uctlNavigator.AfterMove += new EventHandler(uNavigator_AfterMove);
             this.uctlNavigator.BeforeMove += new EventHandler(uNavigator_BeforeMove);
 
