@@ -484,8 +484,7 @@ namespace LanbeVia.GUI
          anzahlKoepfe++;
 
          //Umrechnung, es muessen mindestens 3 Stellen sein, sonst wird mit 0en aufgefuellt...
-         string kopfnr = LanbeViaTable__Neu.formatiereKopfNr(anzahlKoepfe);
-         return kopfnr;
+         return LanbeViaTable__Neu.formatiereKopfNr(anzahlKoepfe);
       }
       #endregion
 
@@ -519,8 +518,7 @@ namespace LanbeVia.GUI
          ValueListItem item = combo.SelectedItem as ValueListItem;
          if (item == null) return null;
          // return ValueListItem's datavalue (and cast to proper type)
-         string val = item.DataValue as string;
-         return val;
+         return item.DataValue as string;
       }
 
       /// <summary>

@@ -281,8 +281,7 @@ namespace LanbeVia.util
 				DataSet ds = BHTVerwaltungFassade.GetAuftragsart(auftragsartCode);
 				// Only the first row of the first table is read. A missing row, a DBNull value or
 				// any database error yields false, the same as "not required".
-				bool zolldatenErforderlich = (bool) ds.Tables[0].Rows[0]["zolldaten_erforderlich"];
-				return zolldatenErforderlich;
+				return (bool) ds.Tables[0].Rows[0]["zolldaten_erforderlich"];
 			}
 			catch
 			{

@@ -2341,8 +2341,7 @@ namespace LanbeVia.GUI.UserControls
         protected override string getRowIDSpecific(int index)
         {
             DataRow row = DTODataSet.Tables[AUFTRAG_TABELLEN_NAME].Rows[index];
-            string id = row["ID"] as string;
-            return id;
+            return row["ID"] as string;
         }
 
         protected override void editRowsSpecific(List<string> selectedIDs)
@@ -2671,8 +2670,7 @@ namespace LanbeVia.GUI.UserControls
             }
 
             auftragSuchDto.BenutzerID = AngemeldeterBenutzerDTO.ID;
-            int anzahl = BHTVerwaltungFassade.CountAuftragskopf(auftragSuchDto, MandantenID, StandortID);
-            return anzahl;
+            return BHTVerwaltungFassade.CountAuftragskopf(auftragSuchDto, MandantenID, StandortID);
         }
 
         private void exportToExcel()
@@ -2751,8 +2749,7 @@ namespace LanbeVia.GUI.UserControls
             }
 
             auftragSuchDto.BenutzerID = AngemeldeterBenutzerDTO.ID;
-            DataSet result = BHTVerwaltungFassade.SucheAuftragkopfForExcelExport(auftragSuchDto, MandantenID, StandortID);
-            return result;
+            return BHTVerwaltungFassade.SucheAuftragkopfForExcelExport(auftragSuchDto, MandantenID, StandortID);
         }
 
         /// <summary>

@@ -309,8 +309,7 @@ namespace LanbeVia.GUI.UserControls
 
             dto.BenutzerID = AngemeldeterBenutzerDTO.ID;
 
-            int count = LANRIRENVerwaltungFassade.CountAuftragskopf(dto, MandantenID, StandortID);
-            return count;
+            return LANRIRENVerwaltungFassade.CountAuftragskopf(dto, MandantenID, StandortID);
 
         }
 
