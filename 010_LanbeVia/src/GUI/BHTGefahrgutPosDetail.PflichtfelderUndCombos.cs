@@ -563,8 +563,8 @@ namespace LanbeVia.GUI
             if (!string.IsNullOrEmpty(ucmbIMDG.Text) &&
                !string.IsNullOrEmpty(ucmbUNnummer.Text))
             {
-                var euImdgCode = (string)ucmbIMDG.Text;
-                var euUnNummer = (string)ucmbUNnummer.Text;
+                var euImdgCode = ucmbIMDG.Text;
+                var euUnNummer = ucmbUNnummer.Text;
                 returnDS = BHTVerwaltungFassade.GetBHTImdgbyImdgUN(euImdgCode, euUnNummer);
             }
 

@@ -433,7 +433,7 @@ namespace LanbeVia.GUI
 				} 
 				else
 				{
-					dbContainerBauartCodes = (DataSet)cman.GetDataSet(CONTAINERBAUART_TABELLEN_NAME);
+					dbContainerBauartCodes = cman.GetDataSet(CONTAINERBAUART_TABELLEN_NAME);
 				}
 			}
 			else
@@ -445,7 +445,7 @@ namespace LanbeVia.GUI
 				}
 				else
 				{
-					dbContainerBauartCodes = (DataSet)cman.GetDataSet("BHT_Container_Bauart_MIT_ALTDATEN");
+					dbContainerBauartCodes = cman.GetDataSet("BHT_Container_Bauart_MIT_ALTDATEN");
 				}
 			}
 
@@ -474,7 +474,7 @@ namespace LanbeVia.GUI
 				} 
 				else
 				{
-					dbContainerISO = (DataSet)cman.GetDataSet(CONTAINERISO_TABELLEN_NAME);
+					dbContainerISO = cman.GetDataSet(CONTAINERISO_TABELLEN_NAME);
 				}
 			}
 			else
@@ -486,7 +486,7 @@ namespace LanbeVia.GUI
 				}
 				else
 				{
-					dbContainerISO = (DataSet)cman.GetDataSet("BHT_Container_ISO_MIT_ALTDATEN");
+					dbContainerISO = cman.GetDataSet("BHT_Container_ISO_MIT_ALTDATEN");
 				}
 			}
 			
