@@ -1345,7 +1345,7 @@ namespace LanbeVia.GUI
             this.Controls.Add(this._LANRIRENZollASumAKopfDetail_Toolbars_Dock_Area_Bottom);
             this.Controls.Add(this._LANRIRENZollASumAKopfDetail_Toolbars_Dock_Area_Top);
             this.Name = "LANRIRENZollASumAKopfDetail";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LANRIRENZollASumAKopfDetail_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BHTZollASumAKopfDetail_FormClosing);
             this.Load += new System.EventHandler(this.BHTZollASumAKopfDetail_Load);
             this.uplnKopfFelder.ClientArea.ResumeLayout(false);
             this.uplnKopfFelder.ResumeLayout(false);

@@ -150,7 +150,7 @@ namespace LanbeVia.GUI
             return bt;
         }
 
-        private void LANRIRENZollASumAKopfDetail_FormClosing(object sender, FormClosingEventArgs e)
+        private void BHTZollASumAKopfDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The DTO is rebuilt from the controls first, so the comparison below sees the user's
             // edits.

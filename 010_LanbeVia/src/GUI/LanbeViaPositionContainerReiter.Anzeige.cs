@@ -703,7 +703,7 @@ namespace LanbeVia.GUI
 			}
 		}
 		
-		private void LanbeViaPositionContainerDetail_Load(object sender, System.EventArgs e)
+		private void LanbeViaPositionContainerReiter_Load(object sender, System.EventArgs e)
 		{
 			fuelleElemente();
 			this.initNavigator();

@@ -1917,8 +1917,8 @@ namespace LanbeVia.GUI
             this.Controls.Add(this._LanbeViaPositionContainerDetail_Toolbars_Dock_Area_Bottom);
             this.Controls.Add(this._LanbeViaPositionContainerDetail_Toolbars_Dock_Area_Top);
             this.Name = "LanbeViaPositionContainerReiter";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LanbeViaPositionContainerDetail_FormClosing);
-            this.Load += new System.EventHandler(this.LanbeViaPositionContainerDetail_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LanbeViaPositionContainerReiter_FormClosing);
+            this.Load += new System.EventHandler(this.LanbeViaPositionContainerReiter_Load);
             this.upnlZollGefDaten.ClientArea.ResumeLayout(false);
             this.upnlZollGefDaten.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ugrpZollpos)).EndInit();

@@ -160,7 +160,7 @@ namespace LanbeVia.GUI
 		private void NeueAuftragPosAnlegen()
 		{
 			FormClosingEventArgs args = new FormClosingEventArgs(CloseReason.None, false);
-			LanbeViaPositionContainerDetail_FormClosing(this, args);
+			LanbeViaPositionContainerReiter_FormClosing(this, args);
 			if (args.Cancel)
 			{
 				return;
@@ -307,7 +307,7 @@ namespace LanbeVia.GUI
 		{
 			NavigatorEventArgs args = (NavigatorEventArgs)e;
 			FormClosingEventArgs argsForm = new FormClosingEventArgs(CloseReason.None, false);
-			LanbeViaPositionContainerDetail_FormClosing(o, argsForm);
+			LanbeViaPositionContainerReiter_FormClosing(o, argsForm);
 			if (argsForm.Cancel)
 			{
 				args.Cancel = true;
@@ -318,7 +318,7 @@ namespace LanbeVia.GUI
 
 		#region Ereignisse
 
-		private void LanbeViaPositionContainerDetail_FormClosing(object sender, FormClosingEventArgs e)
+		private void LanbeViaPositionContainerReiter_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			generateCurrentDTO();
 			dbLanbeViasposDTO.AenderungAm = currentLanbeViaspositionDTO.AenderungAm;

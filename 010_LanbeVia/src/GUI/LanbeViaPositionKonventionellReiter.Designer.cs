@@ -1743,8 +1743,8 @@ namespace LanbeVia.GUI
             this.Controls.Add(this._LanbeViaPositionContainerDetail_Toolbars_Dock_Area_Bottom);
             this.Controls.Add(this._LanbeViaPositionContainerDetail_Toolbars_Dock_Area_Top);
             this.Name = "LanbeViaPositionKonventionellReiter";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LanbeViaPositionContainerDetail_FormClosing);
-            this.Load += new System.EventHandler(this.LanbeViaPositionContainerDetail_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LanbeViaPositionKonventionellReiter_FormClosing);
+            this.Load += new System.EventHandler(this.LanbeViaPositionKonventionellReiter_Load);
             this.upnlASumAButtons.ClientArea.ResumeLayout(false);
             this.upnlASumAButtons.ResumeLayout(false);
             this.upnlGefahrgutButtons.ClientArea.ResumeLayout(false);

@@ -134,7 +134,7 @@ namespace LanbeVia.GUI
 		private void NeueAuftragPosAnlegen()
 		{
 			FormClosingEventArgs args = new FormClosingEventArgs(CloseReason.None, false);
-			LanbeViaPositionContainerDetail_FormClosing(this, args);
+			LanbeViaPositionKonventionellReiter_FormClosing(this, args);
 			if (args.Cancel)
 			{
 				return;
@@ -274,7 +274,7 @@ namespace LanbeVia.GUI
 		{
 			NavigatorEventArgs args = (NavigatorEventArgs)e;
 			FormClosingEventArgs argsForm = new FormClosingEventArgs(CloseReason.None, false);
-			LanbeViaPositionContainerDetail_FormClosing(o, argsForm);
+			LanbeViaPositionKonventionellReiter_FormClosing(o, argsForm);
 			if (argsForm.Cancel)
 			{
 				args.Cancel = true;
@@ -285,7 +285,7 @@ namespace LanbeVia.GUI
 
 		#region Ereignisse
 
-		private void LanbeViaPositionContainerDetail_FormClosing(object sender, FormClosingEventArgs e)
+		private void LanbeViaPositionKonventionellReiter_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			generateCurrentDTO();
 			dbLanbeViasposDTO.AenderungAm = currentLanbeViaspositionDTO.AenderungAm;

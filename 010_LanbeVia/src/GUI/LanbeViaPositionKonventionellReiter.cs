@@ -712,7 +712,7 @@ namespace LanbeVia.GUI
             }
         }
 
-        private void LanbeViaPositionContainerDetail_Load(object sender, System.EventArgs e)
+        private void LanbeViaPositionKonventionellReiter_Load(object sender, System.EventArgs e)
         {
             // Fields are filled before the navigator events are attached, so the initial load does
             // not trigger move handling.
