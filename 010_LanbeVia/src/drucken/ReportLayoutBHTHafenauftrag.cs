@@ -12,7 +12,7 @@ using DTO;
 namespace LanbeVia.drucken
 {
 	/// <summary>
-	/// Summary description for ReportLayoutLANRIRENHafenauftrag.
+	/// Summary description for ReportLayoutBHTHafenauftrag.
 	/// </summary>
 	public class ReportLayoutBHTHafenauftrag : CORE_Util.drucken.ReportLayout
 	{
