@@ -657,11 +657,11 @@ ultraGridColumn13});
 			auftragsPositionDTO.Anzahl = Int32.Parse(aRow.Cells["Position_Anzahl"].Text);
 			auftragsPositionDTO.Inhaltsbeschreibung = tmpDS.Tables[0].Rows[0]["Inhaltsbeschreibung"].ToString();
 			auftragsPositionDTO.Markierung = tmpDS.Tables[0].Rows[0]["Markierung"].ToString();
-			decimal dummy;
+			decimal raummass;
 			// An empty or non-decimal Raummass becomes 0.
-			if(!decimal.TryParse(tmpDS.Tables[0].Rows[0]["Raummass"].ToString(), out dummy ))
-				dummy = 0;
-			auftragsPositionDTO.Raummass = dummy;
+			if(!decimal.TryParse(tmpDS.Tables[0].Rows[0]["Raummass"].ToString(), out raummass ))
+				raummass = 0;
+			auftragsPositionDTO.Raummass = raummass;
 
 			auftragsPositionDTO.USPCode = tmpDS.Tables[0].Rows[0]["USP_Code"].ToString();
 			auftragsPositionDTO.VerpackungsCode = tmpDS.Tables[0].Rows[0]["Verpackungsart_Code"].ToString();
