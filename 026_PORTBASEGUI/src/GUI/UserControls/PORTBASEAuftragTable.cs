@@ -552,10 +552,10 @@ namespace PORTBASE_GUI.GUI.UserControls
             }
             // Choosing "alle" turns off the creation-date filter, so the date bounds below are not
             // set.
-            bool m_mitAnlageAm = !istGenericUCmbSelectedItemKey("alle");
-            dbSuch.MitAnlageAmAuswerten = m_mitAnlageAm;
+            bool mitAnlageAm = !istGenericUCmbSelectedItemKey("alle");
+            dbSuch.MitAnlageAmAuswerten = mitAnlageAm;
 
-            if (m_mitAnlageAm)
+            if (mitAnlageAm)
             {
                 if (UcmbGeneric != null && UcmbGeneric.SelectedItem != null)
                 {
@@ -568,11 +568,11 @@ namespace PORTBASE_GUI.GUI.UserControls
                     }
                     else
                     {
-                        DateTime testAktuellesDatum      = DateTime.Now;
+                        DateTime aktuellesDatum          = DateTime.Now;
                         string   tAnlageamZeitbereichKey = UcmbGeneric.SelectedItem.DataValue.ToString();
 
-                        dbSuch.AnlageAm_Von = DateTimeUtil.BerechneDatumVon(testAktuellesDatum, tAnlageamZeitbereichKey);
-                        dbSuch.AnlageAm_Bis = DateTimeUtil.BerechneDatumBis(testAktuellesDatum, tAnlageamZeitbereichKey);
+                        dbSuch.AnlageAm_Von = DateTimeUtil.BerechneDatumVon(aktuellesDatum, tAnlageamZeitbereichKey);
+                        dbSuch.AnlageAm_Bis = DateTimeUtil.BerechneDatumBis(aktuellesDatum, tAnlageamZeitbereichKey);
                     }
                 }
             }
@@ -640,10 +640,10 @@ namespace PORTBASE_GUI.GUI.UserControls
             {
                 dbSuch.Uebereinstimmung = Matchmode.genau;
             }
-            bool m_mitAnlageAm = !istGenericUCmbSelectedItemKey("alle");
-            dbSuch.MitAnlageAmAuswerten = m_mitAnlageAm;
+            bool mitAnlageAm = !istGenericUCmbSelectedItemKey("alle");
+            dbSuch.MitAnlageAmAuswerten = mitAnlageAm;
 
-            if (m_mitAnlageAm)
+            if (mitAnlageAm)
             {
                 if (UcmbGeneric != null && UcmbGeneric.SelectedItem != null)
                 {
@@ -654,11 +654,11 @@ namespace PORTBASE_GUI.GUI.UserControls
                     }
                     else
                     {
-                        DateTime testAktuellesDatum      = DateTime.Now;
+                        DateTime aktuellesDatum          = DateTime.Now;
                         string   tAnlageamZeitbereichKey = UcmbGeneric.SelectedItem.DataValue.ToString();
 
-                        dbSuch.AnlageAm_Von = DateTimeUtil.BerechneDatumVon(testAktuellesDatum, tAnlageamZeitbereichKey);
-                        dbSuch.AnlageAm_Bis = DateTimeUtil.BerechneDatumBis(testAktuellesDatum, tAnlageamZeitbereichKey);
+                        dbSuch.AnlageAm_Von = DateTimeUtil.BerechneDatumVon(aktuellesDatum, tAnlageamZeitbereichKey);
+                        dbSuch.AnlageAm_Bis = DateTimeUtil.BerechneDatumBis(aktuellesDatum, tAnlageamZeitbereichKey);
                     }
                 }
             }
@@ -1001,8 +1001,8 @@ namespace PORTBASE_GUI.GUI.UserControls
         {
             // The file name uses whole seconds since 1970 UTC. For example, 1700000000 gives
             // PORTBASEAuftrag1700000000.xls; two exports in the same second get the same name.
-            int msec = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string filename = FileUtil.GetTempFilePath() + "\\PORTBASEAuftrag" + msec + ".xls";
+            int sekunden = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string filename = FileUtil.GetTempFilePath() + "\\PORTBASEAuftrag" + sekunden + ".xls";
             UgridExcelExporter.Export(UGrid, filename);
             CommonUtil.OpenFile(filename);
         }
@@ -1012,15 +1012,15 @@ namespace PORTBASE_GUI.GUI.UserControls
         /// </summary>
         private void exportAllDataToExcel()
         {
-            int msec = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string filename = FileUtil.GetTempFilePath() + "\\PORTBASEAuftrag" + msec + ".xls";
+            int sekunden = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string filename = FileUtil.GetTempFilePath() + "\\PORTBASEAuftrag" + sekunden + ".xls";
 
             //Komplette Wertemenge inkl. aller Spalten laden
-            string m_sBegriff = CommonUtil.BestimmeSuchbegriff(m_letzterSuchbegriff, ucmbEntsprechung.SelectedItem);
-            string m_sKriterium = ucmbKriterium.SelectedItem != null ? ucmbKriterium.SelectedItem.DataValue as string : "";
+            string suchbegriff = CommonUtil.BestimmeSuchbegriff(m_letzterSuchbegriff, ucmbEntsprechung.SelectedItem);
+            string kriterium = ucmbKriterium.SelectedItem != null ? ucmbKriterium.SelectedItem.DataValue as string : "";
             // Fills the grid with the full result so the exporter writes every hit, not just the
             // visible page.
-            getDataForExcelExport(m_sBegriff, m_sKriterium);
+            getDataForExcelExport(suchbegriff, kriterium);
 
             UgridExcelExporter.Export(UGrid, filename);
             CommonUtil.OpenFile(filename);
@@ -1150,7 +1150,7 @@ namespace PORTBASE_GUI.GUI.UserControls
         {
             // A non-empty idParent means the order comes from a list of IDs, as in multi-send.
             // That ID is used instead of the active row, and warning prompts are skipped.
-            bool calledFromTransportauftragFrame = !string.IsNullOrEmpty(idParent);
+            bool mehrfachmodus = !string.IsNullOrEmpty(idParent);
 
             // An active row with a list index of 0 or more is required even when an ID is passed
             // in.
@@ -1158,7 +1158,7 @@ namespace PORTBASE_GUI.GUI.UserControls
             {
                 Guid id = Guid.Empty;
 
-                if (calledFromTransportauftragFrame)
+                if (mehrfachmodus)
                 {
                     id = new Guid(idParent);
                 }
@@ -1184,7 +1184,7 @@ namespace PORTBASE_GUI.GUI.UserControls
                         return false;
                     }
 
-                    bool senden = checkPflichtfelderSenden(portbaseAuftragskopf, calledFromTransportauftragFrame, storno);
+                    bool senden = checkPflichtfelderSenden(portbaseAuftragskopf, mehrfachmodus, storno);
 
                     if (!senden)
                     {
@@ -1416,35 +1416,34 @@ namespace PORTBASE_GUI.GUI.UserControls
         {
             bool[] toolbarComboboxEnabled;
 
-            bool chkShowInactiveUserIsEnabled;
-            bool ucbOBRIVIKUserIsEnabled;
-            bool ucbBenutzergruppeIsEnabled;
+            bool mandantComboEnabled;
+            bool standortComboEnabled;
+            bool abteilungComboEnabled;
 
-            // Root enables all three controls, Administrator all but the inactive-user checkbox,
-            // and everyone else only the middle one.
+            // Root enables all three combos, Administrator all but the client combo, and everyone
+            // else only the site combo.
             if (Thread.CurrentPrincipal.IsInRole("Root"))
             {
-                chkShowInactiveUserIsEnabled = true;
-                ucbOBRIVIKUserIsEnabled = true;
-                ucbBenutzergruppeIsEnabled = true;
+                mandantComboEnabled = true;
+                standortComboEnabled = true;
+                abteilungComboEnabled = true;
             }
             else
                 if (Thread.CurrentPrincipal.IsInRole("Administrator"))
                 {
-                    chkShowInactiveUserIsEnabled = false;
-                    ucbOBRIVIKUserIsEnabled = true;
-                    ucbBenutzergruppeIsEnabled = true;
+                    mandantComboEnabled = false;
+                    standortComboEnabled = true;
+                    abteilungComboEnabled = true;
                 }
                 else
                 {
-                    chkShowInactiveUserIsEnabled = false;
-                    ucbOBRIVIKUserIsEnabled = true;
-                    ucbBenutzergruppeIsEnabled = false;
+                    mandantComboEnabled = false;
+                    standortComboEnabled = true;
+                    abteilungComboEnabled = false;
                 }
 
-            // Callers read this array by position: inactive-user checkbox, user combobox, group
-            // combobox.
-            toolbarComboboxEnabled = new bool[] { chkShowInactiveUserIsEnabled, ucbOBRIVIKUserIsEnabled, ucbBenutzergruppeIsEnabled };
+            // Callers read this array by position: client, site and department combo.
+            toolbarComboboxEnabled = new bool[] { mandantComboEnabled, standortComboEnabled, abteilungComboEnabled };
 
             return toolbarComboboxEnabled;
         }
@@ -1456,11 +1455,11 @@ namespace PORTBASE_GUI.GUI.UserControls
 
         public ToolBase[] GetToolsForIconToolbar()
         {
-            ButtonTool tserttoolNew = new ButtonTool("NEU");
-            tserttoolNew.SharedProps.ToolTipText = rm().GetString("NEU");
-            tserttoolNew.SharedProps.Caption = rm().GetString("NEU");
-            tserttoolNew.SharedProps.Enabled = true;
-            tserttoolNew.SharedProps.Shortcut = Shortcut.CtrlN;
+            ButtonTool newTool = new ButtonTool("NEU");
+            newTool.SharedProps.ToolTipText = rm().GetString("NEU");
+            newTool.SharedProps.Caption = rm().GetString("NEU");
+            newTool.SharedProps.Enabled = true;
+            newTool.SharedProps.Shortcut = Shortcut.CtrlN;
 
             ButtonTool editToolDetails = new ButtonTool("DETAILS");
             editToolDetails.SharedProps.ToolTipText = rm().GetString("DETAILS");
@@ -1520,7 +1519,7 @@ namespace PORTBASE_GUI.GUI.UserControls
                 AllowDeletion = deleteTool.SharedProps.Enabled;
             }
 
-            return new ToolBase[] { tserttoolNew, editToolDetails, editToolKopieren, deleteTool, aktualisierungTool, sortResetTool, excelExportTool, speichernSendenTool, stornoTool, statusInformationTool, pdfExportTool };
+            return new ToolBase[] { newTool, editToolDetails, editToolKopieren, deleteTool, aktualisierungTool, sortResetTool, excelExportTool, speichernSendenTool, stornoTool, statusInformationTool, pdfExportTool };
         }
 
         public ToolBase[] GetToolsForPrintToolbar()

@@ -399,7 +399,7 @@ namespace SOLAS_GUI.GUI.UserControls
                 ALPO_Spring.ProxyLocator.GetInstance().GetSOLASAuftraguebersichtProxy();
             // Kept so that countSpecific can report the server's total hit count for the last
             // search, not just the 25 rows of the page.
-            listobject = (ZAPPAuftragkopfListObject) uebersichtProxy.FindFiltertforOverviewList(suchObjekt);
+            listobject = uebersichtProxy.FindFiltertforOverviewList(suchObjekt);
             IList auftraege = listobject.Auftragsliste;
 
             if (auftraege != null && auftraege.Count > 0)
@@ -489,7 +489,7 @@ namespace SOLAS_GUI.GUI.UserControls
 
             ISOLASAuftraguebersichtProxy iproxy =
             ALPO_Spring.ProxyLocator.GetInstance().GetSOLASAuftraguebersichtProxy();
-            listobject = (ZAPPAuftragkopfListObject) iproxy.FindFiltertforOverviewList(db);                  
+            listobject = iproxy.FindFiltertforOverviewList(db);                  
             IList kopflisteSortiert = listobject.Auftragsliste;
 
             if (kopflisteSortiert != null && kopflisteSortiert.Count > 0)
@@ -516,7 +516,7 @@ namespace SOLAS_GUI.GUI.UserControls
         protected override int countSpecific(string suchbegriff, string kriterium)
         {
             // Returns 0 until a first search has run.
-            return(listobject != null) ?(int) listobject.AnzahlTreffer : 0;
+            return(listobject != null) ?listobject.AnzahlTreffer : 0;
         }
 
         /// <summary>
@@ -847,7 +847,7 @@ namespace SOLAS_GUI.GUI.UserControls
                 {
                     WsUrl = ALPOProperties.getConnection_URL();
                 }
-                var copy = (SOLASAuftragkopf) iproxy.CopyById(ID, Guid.Empty, CoreData.GetInstance().AngemeldeterbenutzerID,
+                var copy = iproxy.CopyById(ID, Guid.Empty, CoreData.GetInstance().AngemeldeterbenutzerID,
                                                               CoreData.GetInstance().GetAenderungVonText(),WsUrl);
 
                 #endregion
@@ -855,15 +855,15 @@ namespace SOLAS_GUI.GUI.UserControls
                 // Reloads the new copy, sets its AuftragNrMaske to its own AuftragNummer and saves
                 // it. This happens before the user sees the copy, including when it is made as a
                 // template.
-                copy = (SOLASAuftragkopf) iproxy.FindById(copy.Id);
+                copy = iproxy.FindById(copy.Id);
                 copy.AuftragNrMaske = copy.AuftragNummer;
-                copy = (SOLASAuftragkopf) iproxy.SaveOrUpdate(copy);
+                copy = iproxy.SaveOrUpdate(copy);
 
                 // Only a normal copy opens the detail form for the new order and reloads the list.
                 // A template copy returns without either.
                 if (!vorlage)
                 {
-                    copy = (SOLASAuftragkopf) iproxy.FindById(copy.Id);
+                    copy = iproxy.FindById(copy.Id);
                     var detail_frm = new SOLASAuftragkopfForm(ObjHost);
 
                     detail_frm.CurrentAuftragskopf = copy;
@@ -992,7 +992,7 @@ namespace SOLAS_GUI.GUI.UserControls
                     // 2000.00 to 55000.00 trigger the question. 1999.99 and 55000.01 ask, while
                     // 2000.00 and 55000.00 pass silently. The bounds are decimal literals, so the
                     // comparison is exact.
-                    if (kopfSOLAS.VgmGewicht < (decimal)2000.00 || kopfSOLAS.VgmGewicht > (decimal)55000.00)
+                    if (kopfSOLAS.VgmGewicht < 2000.00m || kopfSOLAS.VgmGewicht > 55000.00m)
                     {
                         var frmPlausicheck = new CORE_MessageBoxYN();
                         frmPlausicheck.MessageText.Text = rm().GetString("quest_vgmGewicht_zahl");
@@ -1127,39 +1127,38 @@ namespace SOLAS_GUI.GUI.UserControls
         }
 
         /// <summary>
-        /// The flags are, in order, the combined client/site combo, the client combo and the site
-        /// combo. Root gets all three, Administrator all but the combined one, and everyone else
-        /// only the client combo.
+        /// The flags are, in order, the client, site and department combos. Root gets all three,
+        /// Administrator all but the client combo, and everyone else only the site combo.
         /// </summary>
         public bool[] GetToolbarComboboxEnabled()
         {
-            bool mandantStandortComboEnabled;
             bool mandantComboEnabled;
             bool standortComboEnabled;
+            bool abteilungComboEnabled;
 
             if (Thread.CurrentPrincipal.IsInRole("Root"))
             {
-                mandantStandortComboEnabled = true;
                 mandantComboEnabled = true;
                 standortComboEnabled = true;
+                abteilungComboEnabled = true;
             }
             else
                 if (Thread.CurrentPrincipal.IsInRole("Administrator"))
                 {
-                    mandantStandortComboEnabled = false;
-                    mandantComboEnabled = true;
+                    mandantComboEnabled = false;
                     standortComboEnabled = true;
+                    abteilungComboEnabled = true;
                 }
                 else
                 {
-                    mandantStandortComboEnabled = false;
-                    mandantComboEnabled = true;
-                    standortComboEnabled = false;
+                    mandantComboEnabled = false;
+                    standortComboEnabled = true;
+                    abteilungComboEnabled = false;
                 }
 
             bool[] activs = {
-                                mandantStandortComboEnabled, mandantComboEnabled,
-                                standortComboEnabled
+                                mandantComboEnabled, standortComboEnabled,
+                                abteilungComboEnabled
                             };
 
             return activs;
@@ -1299,7 +1298,7 @@ namespace SOLAS_GUI.GUI.UserControls
             // Hides every other panel in the host's content area, so only this list is visible.
             foreach (Control panel in ObjHost.GetContentPanel().Controls)
             {
-                if (!panel.Equals((Control) this))
+                if (!panel.Equals(this))
                 {
                     panel.Hide();
                 }
