@@ -60,7 +60,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
         {
           if (item is APCSBezeichnung)
           {
-            APCSBezeichnung bezeichnung = (APCSBezeichnung)item;
+            APCSBezeichnung bezeichnung = item;
             // The comparison is exact and case-sensitive. The first matching entry wins, and set
             // order is not defined. With no match, the previous value stays.
             if (sprachID.Equals(bezeichnung.SprachID))

@@ -37,8 +37,7 @@ namespace ZAPP_DAO
             {
                 // The cast throws InvalidCastException if Data was replaced with bytes of a
                 // different type.
-                T obj = (T)Serializer.Deserialize(data);
-                return obj;
+                return (T)Serializer.Deserialize(data);
             }
             else
                 return default(T);
