@@ -326,8 +326,8 @@ namespace ZAPP_Stammdaten.GUI.UserControls
         {
             // Seconds since 1970 in UTC make each export file name distinct. For example, 1000
             // seconds after the epoch gives ZAPPHafencodes1000.xls in the temp folder.
-            int unitTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string strExcelFileName = (FileUtil.GetTempFilePath() + @"\ZAPPHafencodes" + unitTimestamp + ".xls");
+            int unixTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string strExcelFileName = (FileUtil.GetTempFilePath() + @"\ZAPPHafencodes" + unixTimestamp + ".xls");
             UgridExcelExporter.Export(UGrid, strExcelFileName);
             // Opens the file with whatever program is registered for .xls files.
             CommonUtil.OpenFile(strExcelFileName);
@@ -385,7 +385,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
 
         public bool[] GetToolbarComboboxEnabled()
         {
-            // inquiryField, inquiryType, backTo
+            // Mandant, Standort, Abteilung
             return new bool[] { false, false, false };
         }
 

@@ -380,8 +380,8 @@ namespace ZAPP_Stammdaten.GUI.UserControls
         {
             // Seconds since 1970 in UTC give each export its own file name. A second export within
             // the same second overwrites the first.
-            int epoch = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string pfad = FileUtil.GetTempFilePath() + "\\BHTIMDG" + epoch + ".xls";
+            int unixTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string pfad = FileUtil.GetTempFilePath() + "\\BHTIMDG" + unixTimestamp + ".xls";
 
             UgridExcelExporter.Export(this.UGrid, pfad);
 
@@ -433,11 +433,11 @@ namespace ZAPP_Stammdaten.GUI.UserControls
         /// </summary>
         public bool[] GetToolbarComboboxEnabled()
         {
-            bool tools_cb_anzeige_erledigte = false;   // CB Anzeige erledigter Aufträge ein-/ausblenden
-            bool tools_cb_anzeige_eigene = false;   // CB Anzeige eigener Aufträge ein-/ausblenden
-            bool tools_cb_return = false;
+            bool mandantComboEnabled = false;
+            bool standortComboEnabled = false;
+            bool abteilungComboEnabled = false;
 
-            bool[] ergebnis = { tools_cb_anzeige_erledigte, tools_cb_anzeige_eigene, tools_cb_return };
+            bool[] ergebnis = { mandantComboEnabled, standortComboEnabled, abteilungComboEnabled };
             return ergebnis;
         }
 

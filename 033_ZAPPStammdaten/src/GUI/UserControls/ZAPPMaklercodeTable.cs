@@ -310,8 +310,8 @@ namespace ZAPP_Stammdaten.GUI.UserControls
         {
             // The file name carries whole seconds since 1970 in UTC, so two exports within the
             // same second write to the same file.
-            int unitTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string strExcelFileName = (FileUtil.GetTempFilePath() + @"\ZAPPMaklercodes" + unitTimestamp + ".xls");
+            int unixTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string strExcelFileName = (FileUtil.GetTempFilePath() + @"\ZAPPMaklercodes" + unixTimestamp + ".xls");
             UgridExcelExporter.Export(UGrid, strExcelFileName);
             CommonUtil.OpenFile(strExcelFileName);
         }
@@ -367,7 +367,7 @@ namespace ZAPP_Stammdaten.GUI.UserControls
 
         public bool[] GetToolbarComboboxEnabled()
         {
-            // inquiryField, inquiryType, backTo
+            // Mandant, Standort, Abteilung
             return new bool[] { false, false, false };
         }
 

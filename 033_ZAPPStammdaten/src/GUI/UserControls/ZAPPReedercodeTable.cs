@@ -470,12 +470,12 @@ namespace ZAPP_Stammdaten.GUI.UserControls
         public bool[] GetToolbarComboboxEnabled()
         {
             //wird (noch) nicht benutzt!
-            bool vorlagenAktif = false;
-            bool erledigteAktiv = false;
-            bool eigeneAktiv = false;
+            bool mandantComboEnabled = false;
+            bool standortComboEnabled = false;
+            bool abteilungComboEnabled = false;
 
-            // Order is vorlagen, erledigte, eigene; all false, so these combos stay disabled.
-            bool[] array = {vorlagenAktif, erledigteAktiv, eigeneAktiv};
+            // Order is Mandant, Standort, Abteilung; all false, so these combos stay disabled.
+            bool[] array = {mandantComboEnabled, standortComboEnabled, abteilungComboEnabled};
 
             return array;
         }

@@ -342,8 +342,8 @@ namespace ZAPP_Stammdaten.GUI.UserControls
         {
             // Seconds since 1970 in UTC make the file name differ from one second to the next. Two
             // exports within the same second write to the same path.
-            int epoch = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string pfad = FileUtil.GetTempFilePath() + "\\ZAPPFehlercodes" + epoch + ".xls";
+            int unixTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string pfad = FileUtil.GetTempFilePath() + "\\ZAPPFehlercodes" + unixTimestamp + ".xls";
 
             UgridExcelExporter.Export(this.UGrid, pfad);
 
@@ -410,11 +410,11 @@ namespace ZAPP_Stammdaten.GUI.UserControls
         /// </summary>
         public bool[] GetToolbarComboboxEnabled()
         {
-            bool tools_cb_anzeige_erledigte = false;   // CB Anzeige erledigter Aufträge ein-/ausblenden
-            bool tools_cb_anzeige_eigene = false;   // CB Anzeige eigener Aufträge ein-/ausblenden
-            bool tools_cb_return = false;
+            bool mandantComboEnabled = false;
+            bool standortComboEnabled = false;
+            bool abteilungComboEnabled = false;
 
-            bool[] ergebnis = { tools_cb_anzeige_erledigte, tools_cb_anzeige_eigene, tools_cb_return };
+            bool[] ergebnis = { mandantComboEnabled, standortComboEnabled, abteilungComboEnabled };
             return ergebnis;
         }
 

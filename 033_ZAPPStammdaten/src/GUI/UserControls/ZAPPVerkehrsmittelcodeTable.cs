@@ -328,9 +328,9 @@ namespace ZAPP_Stammdaten.GUI.UserControls
             // Whole seconds since 1970 in UTC. For example, 1000000000 gives
             // ZAPPVerkehrsmittelcodes1000000000.xls in the temp folder, so the name changes once
             // per second.
-            int ticks = (int)(System.DateTime.UtcNow - new System.DateTime(1970, 1, 1)).TotalSeconds;
+            int unixTimestamp = (int)(System.DateTime.UtcNow - new System.DateTime(1970, 1, 1)).TotalSeconds;
 
-            string filename = FileUtil.GetTempFilePath() + "\\ZAPPVerkehrsmittelcodes" + ticks + ".xls";
+            string filename = FileUtil.GetTempFilePath() + "\\ZAPPVerkehrsmittelcodes" + unixTimestamp + ".xls";
             UgridExcelExporter.Export(UGrid, filename);
             // Opens the file with the program the system associates with .xls.
             CommonUtil.OpenFile(filename);
@@ -393,10 +393,10 @@ namespace ZAPP_Stammdaten.GUI.UserControls
         {
             bool mandanten = false;
             bool standorte = false;
-            bool vorlagen = false;
+            bool abteilungen = false;
 
-            // Order is mandanten, standorte, vorlagen. All three are disabled for this screen.
-            return new bool[] { mandanten, standorte, vorlagen };
+            // Order is mandanten, standorte, abteilungen. All three are disabled for this screen.
+            return new bool[] { mandanten, standorte, abteilungen };
         }
 
         public string GetPluginName()
