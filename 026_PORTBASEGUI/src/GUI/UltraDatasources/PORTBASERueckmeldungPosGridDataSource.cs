@@ -27,11 +27,11 @@ namespace PORTBASE_GUI.GUI.UltraDatasources
         {
             // Every object passed in must be a PORTBASERueckmeldungPos; any other type throws on
             // this cast.
-            PORTBASERueckmeldungPos vRueckmeldung = (PORTBASERueckmeldungPos)obj;
+            PORTBASERueckmeldungPos rueckmeldungPos = (PORTBASERueckmeldungPos)obj;
 
-            row[PORTBASERueckmeldungPosGridDataSource.COL_id] = vRueckmeldung.Id.ToString();
-            row[PORTBASERueckmeldungPosGridDataSource.COL_statuscode] = vRueckmeldung.Statuscode;
-            row[PORTBASERueckmeldungPosGridDataSource.COL_statustext] = vRueckmeldung.Statustext;
+            row[PORTBASERueckmeldungPosGridDataSource.COL_id] = rueckmeldungPos.Id.ToString();
+            row[PORTBASERueckmeldungPosGridDataSource.COL_statuscode] = rueckmeldungPos.Statuscode;
+            row[PORTBASERueckmeldungPosGridDataSource.COL_statustext] = rueckmeldungPos.Statustext;
 
         }
 
