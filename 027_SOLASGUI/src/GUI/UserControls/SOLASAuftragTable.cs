@@ -805,8 +805,8 @@ namespace SOLAS_GUI.GUI.UserControls
             // The file name carries the seconds since 1970-01-01 UTC. 100 seconds after that
             // instant gives SOLASAuftrag100.xls, so two exports within the same second share one
             // name.
-            var start = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;            
-            String strPath = FileUtil.GetTempFilePath() + "\\SOLASAuftrag" + start + ".xls";
+            var sekunden = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;            
+            String strPath = FileUtil.GetTempFilePath() + "\\SOLASAuftrag" + sekunden + ".xls";
             UgridExcelExporter.Export(UGrid, strPath);
             // Opens the written file with the application Windows associates with .xls.
             CommonUtil.OpenFile(strPath);
@@ -814,8 +814,8 @@ namespace SOLAS_GUI.GUI.UserControls
 
         private void exportAllDataToExcel()
         {
-            var start = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string strPath = FileUtil.GetTempFilePath() + "\\SOLASAuftrag" + start + ".xls";
+            var sekunden = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string strPath = FileUtil.GetTempFilePath() + "\\SOLASAuftrag" + sekunden + ".xls";
 
             string suchbegriff = CommonUtil.BestimmeSuchbegriff(m_letzterSuchbegriff, ucmbEntsprechung.SelectedItem);
             string kriterium = ucmbKriterium.SelectedItem != null ? ucmbKriterium.SelectedItem.DataValue as string : "";
