@@ -176,7 +176,7 @@ namespace PresentationLayer.GUI
         /// <returns>ob die Pflichtfelder ausgefüllt sind</returns>
         private bool sindPflichtfelderKorrekt()
         {
-            // #614: Rufzeichen Icon von letzter Prüfung entfernen
+            // Rufzeichen Icon von letzter Prüfung entfernen
             MandatoryFieldChecker.PflichtfeldWarnungEntfernen(this.utxtName, this.uToolTipManager);
             // Marks from the previous check are removed first, so a field that is now filled loses
             // its warning.
