@@ -2123,11 +2123,11 @@ namespace PresentationLayer.GUI
 
                 if (contentClassesHT.ContainsKey(pluginID))
                 {
-                    IContentClass conTMp = (IContentClass)contentClassesHT[pluginID];
+                    IContentClass contentClass = (IContentClass)contentClassesHT[pluginID];
 
-                    if (conTMp.HasRightForModul(vorhandeneModulRechte))
+                    if (contentClass.HasRightForModul(vorhandeneModulRechte))
                     {
-                        addDynamicModul(conTMp);
+                        addDynamicModul(contentClass);
                     }
                 }
             }
@@ -2145,21 +2145,21 @@ namespace PresentationLayer.GUI
 
             for (int i = 0; i < contentClasses.Length; i++)
             {
-                IContentClass conTMp = (IContentClass)CreateInstance(contentClasses[i]);
-                if (conTMp == null)
+                IContentClass contentClass = (IContentClass)CreateInstance(contentClasses[i]);
+                if (contentClass == null)
                 {
                     continue;
                 }
 
                 //objHost holds this
                 string pluginID = contentClasses[i].AssemblyPath;
-                conTMp.InitializeContentClass(pluginID, objHost);
+                contentClass.InitializeContentClass(pluginID, objHost);
                 // Plug-ins are stored under their assembly path. Two IContentClass types in one
                 // DLL produce the same key, and Hashtable.Add then throws ArgumentException. Group
                 // selection, tool clicks and loadModulItem look entries up by the group key
                 // instead, so a plug-in is found there only when its GetModulKey returns this same
                 // path.
-                contentClassesHT.Add(pluginID, conTMp);            
+                contentClassesHT.Add(pluginID, contentClass);            
             }
         }
 
