@@ -75,7 +75,7 @@ namespace PresentationLayer
 
             // This is created after DataPath is set, because it is not known whether PathInfo
             // reads DeploymentInfo when it is built.
-            PathInfo pathInfo = PathInfo.Instance();
+            PathInfo.Instance();
 
             // Hier wird config/global_configuration.xml geladen und steht im Gusts der globalen Variablen
             //globale Konfiguration laden

@@ -160,9 +160,8 @@ namespace PresentationLayer.GUI
         private static void refreshWebServiceClientFile()
         {
             String connection_URL = ALPOProperties.getConnection_URL();
-            String myUri = connection_URL;
 
-            String[] splitted = myUri.Split('/');
+            String[] splitted = connection_URL.Split('/');
             String tmp = String.Empty;
             for (int i = 0; i < splitted.Length - 1; i++)
             {
@@ -197,8 +196,7 @@ namespace PresentationLayer.GUI
                             // Worked example: a connection URL "x/y/z" gives tmp "x/y/", and a
                             // ServiceUri value ".../s" becomes "x/y/zapp/s". Only the last segment
                             // of the old value survives.
-                            String v = tmp + "zapp/" + uri[uri.Length - 1];
-                            pValue.InnerText = v;
+                            pValue.InnerText = tmp + "zapp/" + uri[uri.Length - 1];
                         }
                     }
                 }

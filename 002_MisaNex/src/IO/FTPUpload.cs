@@ -304,9 +304,8 @@ namespace MisaNex.IO
             fs.Read(buffer, 0, buffer.Length);
             fs.Close();
 
-            Stream ftpstream = requestStream;
-            ftpstream.Write(buffer, 0, buffer.Length);
-            ftpstream.Close();
+            requestStream.Write(buffer, 0, buffer.Length);
+            requestStream.Close();
             // The response is read once the file is written; it is kept in a field and closed here.
             response = ftp.GetResponse();
             response.Close();

@@ -78,7 +78,7 @@ namespace PresentationLayer.GUI.Util
                     caption = res.GetString("tabcol_form" + fensterBez + "_" + key);
                 if (caption == null || caption.Equals(""))
                     caption = res.GetString("tabcol_" + key);
-                ((HeaderBase)column.Header).Caption = caption;
+                column.Header.Caption = caption;
             }
         }
     }
