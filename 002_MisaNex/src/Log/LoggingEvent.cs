@@ -34,8 +34,8 @@ namespace MisaNex.Log
             // removed and the target log, if present, is deleted, so it can be recreated below.
             if (EventLog.SourceExists(Appname))
             {
-                string lognamesave = EventLog.LogNameFromSourceName(Appname, ".");
-                if (lognamesave != this.eventLogFile)
+                string sourceLogName = EventLog.LogNameFromSourceName(Appname, ".");
+                if (sourceLogName != this.eventLogFile)
                 {
                     EventLog.DeleteEventSource(Appname);
                     if (EventLog.Exists(this.eventLogFile))
@@ -60,21 +60,21 @@ namespace MisaNex.Log
                 }
 
                 // Log Größe und Overwrite
-                EventLog[] eventlogsor = EventLog.GetEventLogs();
-                EventLog logor;
+                EventLog[] eventLogs = EventLog.GetEventLogs();
+                EventLog eventLog;
 
                 // Log names are matched ignoring case, because they arrive as typed by the caller.
-                for (int i = 0; i < eventlogsor.Length; i++)
+                for (int i = 0; i < eventLogs.Length; i++)
                 {
-                    logor = eventlogsor[i];
-                    if (string.Equals(this.eventLogFile, logor.Log, StringComparison.OrdinalIgnoreCase) == true)
+                    eventLog = eventLogs[i];
+                    if (string.Equals(this.eventLogFile, eventLog.Log, StringComparison.OrdinalIgnoreCase) == true)
                     {
                         try
                         {
                             // Old entries are overwritten when the log is full, capped at 1 MB;
                             // failures here are ignored so setup still completes.
-                            logor.ModifyOverflowPolicy(OverflowAction.OverwriteAsNeeded, 0);
-                            logor.MaximumKilobytes = 1024;
+                            eventLog.ModifyOverflowPolicy(OverflowAction.OverwriteAsNeeded, 0);
+                            eventLog.MaximumKilobytes = 1024;
                         }
                         catch (Exception)
                         {
