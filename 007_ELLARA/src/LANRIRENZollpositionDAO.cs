@@ -46,35 +46,12 @@ namespace ELLARA {
 
         public static DataSet GetZollpositionByKopfID(string kopfID)
         {
-            DataSet allAuftragpositions = new DataSet();
             DataSet allZollpositions = new DataSet();
             Database db = ((Database)(new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"))));
-            string sqlString = "SELECT * FROM LANRIREN_Auftragsposition WHERE Auftragkopf_ID = @Kopf_ID";
+            // The query selects the lines of the order's items, so an order without items yields
+            // no lines.
+            string sqlString = "SELECT * FROM LANRIREN_Zollposition WHERE Position_ID IN (SELECT Auftragpos_ID FROM " + AUFTRAGSPOSITION_TABELLEN_NAME + " WHERE Auftragkopf_ID = @Kopf_ID)";
             DbCommand dbCommand = db.GetSqlStringCommand(sqlString);
-            db.AddInParameter(dbCommand, "@Kopf_ID", DbType.String, kopfID);
-            db.LoadDataSet(dbCommand, allAuftragpositions, AUFTRAGSPOSITION_TABELLEN_NAME);
-            DataTable dt = allAuftragpositions.Tables[AUFTRAGSPOSITION_TABELLEN_NAME];
-
-            string[] ids = new string[dt.Rows.Count];
-            int i = 0;
-            foreach (DataRow dr in dt.Rows)
-            {
-                // A null Auftragpos_ID is passed on as a null value to the where clause.
-                string id = dr["Auftragpos_ID"] as string;
-                ids[i] = id;
-                i++;
-            }
-
-            // One condition on Position_ID per order item of the order. The query itself selects
-            // the lines of the order's items, so an order without items yields no lines.
-            WhereBuilder builder = new WhereBuilder();
-            foreach (string str in ids)
-            {
-                builder.AddANDValue("Position_ID", str);
-            }
-            string wherecls = builder.Text();
-            sqlString = "SELECT * FROM LANRIREN_Zollposition WHERE Position_ID IN (SELECT Auftragpos_ID FROM LANRIREN_Auftragsposition WHERE Auftragkopf_ID = @Kopf_ID)";
-            dbCommand = db.GetSqlStringCommand(sqlString);
             db.AddInParameter(dbCommand, "@Kopf_ID", DbType.String, kopfID);
             db.LoadDataSet(dbCommand, allZollpositions, ZOLLPOSITION_TABELLEN_NAME);
             dbCommand.Dispose();
