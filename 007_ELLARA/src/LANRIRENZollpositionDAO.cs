@@ -13,19 +13,19 @@ namespace ELLARA {
 
         public static DataSet GetZollposition(string zollpositionID)
         {
-            Database db = ((Database)(new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"))));
+            Database db = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
             return GetByKeyValue("Zollposition_ID", zollpositionID, DbType.String, ZOLLPOSITION_TABELLEN_NAME, db,null);
         }
 
         public static DataSet GetZollposition(string zollpositionID, string connection)
         {
-            Database db = ((Database)(new GenericDatabase(connection, DbProviderFactories.GetFactory("System.Data.SqlClient"))));
+            Database db = new GenericDatabase(connection, DbProviderFactories.GetFactory("System.Data.SqlClient"));
             return GetByKeyValue("Zollposition_ID", zollpositionID, DbType.String, ZOLLPOSITION_TABELLEN_NAME, db, null);
         }
 
         public static DataSet GetZollpositionByPosID(string positionID)
         {
-            Database db = ((Database)(new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"))));
+            Database db = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
             return GetZollpositionByPosID(positionID, db, null);
         }
 
@@ -40,14 +40,14 @@ namespace ELLARA {
 
         public static DataSet GetZollpositionByPosID(string positionID, string connection)
         {
-            Database db = ((Database)(new GenericDatabase(connection, DbProviderFactories.GetFactory("System.Data.SqlClient"))));
+            Database db = new GenericDatabase(connection, DbProviderFactories.GetFactory("System.Data.SqlClient"));
             return GetByKeyValueWithOrderBy("Position_ID", positionID, DbType.String, ZOLLPOSITION_TABELLEN_NAME, "Zollposition_Nr",false, db, null);
         }
 
         public static DataSet GetZollpositionByKopfID(string kopfID)
         {
             DataSet allZollpositions = new DataSet();
-            Database db = ((Database)(new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"))));
+            Database db = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
             // The query selects the lines of the order's items, so an order without items yields
             // no lines.
             string sqlString = "SELECT * FROM LANRIREN_Zollposition WHERE Position_ID IN (SELECT Auftragpos_ID FROM " + AUFTRAGSPOSITION_TABELLEN_NAME + " WHERE Auftragkopf_ID = @Kopf_ID)";
@@ -110,7 +110,7 @@ namespace ELLARA {
         public static void SpeichereZollposition(LANRIRENZollpositionDTO paramZollposition, string connection)
         {
             string id = paramZollposition.ZollpositionID;
-            Database db = ((Database)(new GenericDatabase(connection, DbProviderFactories.GetFactory("System.Data.SqlClient"))));
+            Database db = new GenericDatabase(connection, DbProviderFactories.GetFactory("System.Data.SqlClient"));
             if (paramZollposition.ZollpositionNr == 0)
             {
                 // Same append rule as above, but counted over the given connection so the number
@@ -245,7 +245,7 @@ namespace ELLARA {
             string searchcriterion = suchObjektDTO.Kriterium;
 
 
-            Database db = (Database)new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
+            Database db = new GenericDatabase(ALPOProperties.getConnection_URL(), DbProviderFactories.GetFactory("System.Data.SqlClient"));
 
             WhereBuilder builder = new WhereBuilder();
             // An empty term or "%%" skips the filter; the criterion is only checked when a filter
