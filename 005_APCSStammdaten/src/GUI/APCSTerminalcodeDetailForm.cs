@@ -264,8 +264,8 @@ namespace APCS_Stammdaten.GUI
 					}
 					break;
 				case "LOESCHEN":
-					// Close runs after deleteObject returns, so unsaved edits still go through the
-					// FormClosing prompt.
+					// Close runs after deleteObject returns. After an archiving delete it closes
+					// without a prompt; a declined delete still goes through the FormClosing prompt.
 					deleteObject();
 					this.Close();
 					break;
