@@ -200,9 +200,8 @@ namespace ELLARA {
 
             if (locTable.Rows.Count > 0) {
                 System.Data.DataRow locRow = locTable.Rows[0];
-                // Position_Nr is cast to int directly. A head without positions yields a NULL
-                // here, which is returned as 0.
-                locALPKey = locRow.IsNull(0) ? 0 : (int)locRow[0]; ;
+                // A head without positions yields a NULL here, which is returned as 0.
+                locALPKey = locRow.IsNull(0) ? 0 : (int)locRow[0];
             }
             else {
                 locALPKey = 0;
