@@ -92,7 +92,7 @@ namespace ELLARA
             // Reloaded after the renumbering so the deleted row carries the current
             // ZollASumAKopfLfdNr and the save does not write back the old value.
             dataset = GetZollASumAKopf(kopfId);
-            DataTable dataTable = (DataTable)dataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
+            DataTable dataTable = dataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
             foreach (DataRow row in dataTable.Rows)
             {
                 row.Delete();
@@ -122,7 +122,7 @@ namespace ELLARA
         public static void LoescheZollASumAKopfKomplettByAuftragPosID(string auftragPosId, Database db, DbTransaction transaction)
         {
             DataSet dataset = GetZollASumAKopfByPosID(auftragPosId, db, transaction);
-            DataTable dataTable = (DataTable)dataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
+            DataTable dataTable = dataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
             foreach (DataRow row in dataTable.Rows)
             {
                 string aSumAKopfId = row["ZollASumAKopf_ID"] as string;
@@ -167,7 +167,7 @@ namespace ELLARA
             // No reload here, unlike the public overload: the row still holds the LfdNr read
             // before the shift, which only matters for rows at or below the deleted number, and
             // that includes this one.
-            DataTable dataTable = (DataTable)dataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
+            DataTable dataTable = dataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
             foreach (DataRow row in dataTable.Rows)
             {
                 row.Delete();
@@ -362,13 +362,13 @@ namespace ELLARA
             // The order position is read outside the given db and transaction, while the headers
             // are read through db.
             DataSet dataset = LanbeViaspositionDAO.GetSingleAuftragsposition_byKopfID(statkopfId, posnr, null);
-            DataTable dataTable = (DataTable)dataset.Tables[AUFTRAGSPOSITION_TABELLEN_NAME];
+            DataTable dataTable = dataset.Tables[AUFTRAGSPOSITION_TABELLEN_NAME];
             foreach (DataRow auftraegeRow in dataTable.Rows)
             {
                 string posid = auftraegeRow["Auftragpos_ID"] as string;
 
                 DataSet innerDataset = GetSingleAsumAKopf_byAuftragposID(posid, asumaKopfNr, db);
-                DataTable innerDataTable = (DataTable)innerDataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
+                DataTable innerDataTable = innerDataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
 
                 foreach (DataRow innerRow in innerDataTable.Rows)
                 {
@@ -407,13 +407,13 @@ namespace ELLARA
             }
 
             DataSet dataset = LanbeViaspositionDAO.GetSingleAuftragsposition_byKopfID(statkopfId, posnr, null);
-            DataTable dataTable = (DataTable)dataset.Tables[AUFTRAGSPOSITION_TABELLEN_NAME];
+            DataTable dataTable = dataset.Tables[AUFTRAGSPOSITION_TABELLEN_NAME];
             foreach (DataRow auftraegeRow in dataTable.Rows)
             {
                 string posid = auftraegeRow["Auftragpos_ID"] as string;
 
                 DataSet innerDataset = GetASumAKopf_byAuftragposIDAndMRN(posid, mrn, db);
-                DataTable innerDataTable = (DataTable)innerDataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
+                DataTable innerDataTable = innerDataset.Tables[ZOLLASUMAKOPF_TABELLEN_NAME];
 
                 foreach (DataRow innerRow in innerDataTable.Rows)
                 {
