@@ -567,7 +567,7 @@ namespace APCS_GUI.GUI
 
             initializeToolbars();
 
-            FormClosing += WELRATIXAuftragpositionpositionDetailForm_FormClosing;
+            FormClosing += WELRATIXAuftragpositionDetailForm_FormClosing;
         }
 
         /// <summary>
@@ -1128,7 +1128,7 @@ namespace APCS_GUI.GUI
         /// Yes saves and keeps the form open if saving fails. No discards the changes. Cancel keeps
         /// the form open. uNavigator_BeforeMove also uses this method to guard browsing.
         /// </summary>
-        private void WELRATIXAuftragpositionpositionDetailForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void WELRATIXAuftragpositionDetailForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (hatAenderungen)
             {
@@ -1265,7 +1265,7 @@ namespace APCS_GUI.GUI
             // Runs the unsaved-changes prompt with synthetic closing arguments. A cancel there
             // also stops the move.
             FormClosingEventArgs argsForm = new FormClosingEventArgs(CloseReason.None, false);
-            WELRATIXAuftragpositionpositionDetailForm_FormClosing(o, argsForm);
+            WELRATIXAuftragpositionDetailForm_FormClosing(o, argsForm);
 
             if (argsForm.Cancel)
             {
