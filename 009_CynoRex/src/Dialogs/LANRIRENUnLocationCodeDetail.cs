@@ -994,8 +994,8 @@ namespace CynoRex.Dialogs
             }
 
             // The child dialog edits this same DataTable directly. A change in row count before
-            // and after shows that names were added or removed. Once set, the flag stays set until
-            // a save.
+            // and after, or any row change made while it is open, sets the flag. Once set, the
+            // flag stays set until a save.
             int anzahl1 = dsBezeichnungen.Tables[0].Rows.Count;
 
             dialog.DTBezeichnungen = dsBezeichnungen.Tables[0];
@@ -1115,8 +1115,8 @@ namespace CynoRex.Dialogs
             dbUnLocationCodeDetailsDTO.Aenderung_am = currentUnLocationCodeDetailDTO.Aenderung_am;
             dbUnLocationCodeDetailsDTO.Aenderung_von = currentUnLocationCodeDetailDTO.Aenderung_von;
 
-            // Any other difference from the last loaded or saved state asks whether to save. A
-            // failed save or Cancel keeps the dialog open.
+            // A pending names change or any other difference from the last loaded or saved state
+            // asks whether to save. A failed save or Cancel keeps the dialog open.
             if (m_changed || !ObjectUtil.ObjectsEqual(currentUnLocationCodeDetailDTO, dbUnLocationCodeDetailsDTO))
             {
                 CORE_MessageBoxYNC cb = new CORE_MessageBoxYNC();
