@@ -378,13 +378,13 @@ namespace CynoRex.Dialogs
         /// </summary>
         private void BHTIMDGDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Generating the DTO stamps Aenderung_am and Aenderung_von afresh, so they are copied
-            // onto the baseline first. Otherwise the comparison below would always differ and
-            // every close would prompt.
             if (currentIMDGDetailDTO == null)
             {
                 return;
             }
+            // Generating the DTO stamps Aenderung_am and Aenderung_von afresh, so they are copied
+            // onto the baseline first. Otherwise the comparison below would always differ and
+            // every close would prompt.
             generateCurrentDTO();
             dbIMDGDetailsDTO.Aenderung_am = currentIMDGDetailDTO.Aenderung_am;
             dbIMDGDetailsDTO.Aenderung_von = currentIMDGDetailDTO.Aenderung_von;
