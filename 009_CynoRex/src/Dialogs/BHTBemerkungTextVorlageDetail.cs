@@ -566,8 +566,8 @@ namespace CynoRex.Dialogs
             // generateCurrentDTO stamps Aenderung_am with DateTime.Now on every call. Copying both
             // stamps into the snapshot keeps them from counting as a difference, so only the id,
             // the dates, the other DTO fields and pending designation changes can trigger the
-            // prompt. A template that was never
-            // saved gets its new Guid here, so it always differs from the snapshot.
+            // prompt. A template that was never saved gets its new Guid here, so it always
+            // differs from the snapshot.
             generateCurrentDTO();
             dbBemerkungtextvorlageDTO.Aenderung_am = currentBemerkungtextvorlageDetailDTO.Aenderung_am;
             dbBemerkungtextvorlageDTO.Aenderung_von = currentBemerkungtextvorlageDetailDTO.Aenderung_von;
