@@ -332,8 +332,7 @@ namespace ELLARA
         /// </summary>
         public static int countNextASumAPosNr(string asumAKopfId)
         {
-            int cnt = ObjectDAO.CountByKeyValue("ZollASumAKopf_ID", asumAKopfId, DbType.String, ZOLLASUMAPOS_TABELLEN_NAME, (Database)null, (DbTransaction)null) + 1;
-            return cnt;
+            return ObjectDAO.CountByKeyValue("ZollASumAKopf_ID", asumAKopfId, DbType.String, ZOLLASUMAPOS_TABELLEN_NAME, (Database)null, (DbTransaction)null) + 1;
         }
     }
 }

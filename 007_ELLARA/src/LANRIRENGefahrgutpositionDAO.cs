@@ -584,8 +584,7 @@ namespace ELLARA
                 if (newdt.Rows.Count > 0)
                 {
                     DataRow newdr = newdt.Rows[0];
-                    LANRIRENGefahrgutpositionDTO newLANRIRENGefahrgutpositionDTO = new LANRIRENGefahrgutpositionDTO(newdr);
-                    return newLANRIRENGefahrgutpositionDTO;
+                    return new LANRIRENGefahrgutpositionDTO(newdr);
                 }
             }
 

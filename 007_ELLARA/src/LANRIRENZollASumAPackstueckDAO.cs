@@ -266,8 +266,7 @@ namespace ELLARA
                 if (newdt.Rows.Count > 0)
                 {
                     DataRow newdr = newdt.Rows[0];
-                    LANRIRENZollASumAPackstueckDTO newLANRIRENZollASumAPackstueckDTO = new LANRIRENZollASumAPackstueckDTO(newdr);
-                    return newLANRIRENZollASumAPackstueckDTO;
+                    return new LANRIRENZollASumAPackstueckDTO(newdr);
                 }
 
                 newdt.Dispose();

@@ -378,8 +378,7 @@ namespace ELLARA {
                 if (dtZollpositionenAfterCopy.Rows.Count > 0)
                 {
                     DataRow dr2 = dtZollpositionenAfterCopy.Rows[0];
-                    LANRIRENZollpositionDTO neuZollposDTO = new LANRIRENZollpositionDTO(dr2);
-                    return neuZollposDTO;
+                    return new LANRIRENZollpositionDTO(dr2);
                 }
                 else
                 {

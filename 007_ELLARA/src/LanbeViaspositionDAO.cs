@@ -702,8 +702,7 @@ namespace ELLARA
             // Both values go into the SQL text with quotes escaped, not as parameters.
             string SQL = "SELECT Rest_Anzahl,Rest_Gewicht" +
                 " FROM fn_Restmengen('" + SqlText(mandantId) + "') WHERE Auftragpos_ID = '" + SqlText(auftragposId) + "'";
-            DataSet reRes = CoreDAO.GetDataset(SQL);
-            return reRes;
+            return CoreDAO.GetDataset(SQL);
         }
 
 

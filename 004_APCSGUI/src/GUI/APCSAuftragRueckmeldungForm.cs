@@ -161,8 +161,7 @@ namespace APCS_GUI.GUI
             // Commits typed text to the combo before it is checked.
             this.ucmbStatus.UpdateData();
             MandatoryFieldChecker.PflichtfeldWarnungEntfernen(this.ucmbStatus, this.ultraToolTipManager1);
-            bool statusOk = MandatoryFieldChecker.IstPflichtfeldGefuellt(this.ucmbStatus, ultraToolTipManager1);
-            return statusOk;
+            return MandatoryFieldChecker.IstPflichtfeldGefuellt(this.ucmbStatus, ultraToolTipManager1);
         }
 
         #endregion Validierung

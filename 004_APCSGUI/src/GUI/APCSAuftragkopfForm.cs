@@ -1362,8 +1362,7 @@ namespace APCS_GUI.GUI
             if (cboTool == null) { return null; }
             ValueListItem currentItem = cboTool.SelectedItem as ValueListItem;
             if (currentItem == null) { return null; }
-            string itemKey = currentItem.DataValue as string;
-            return itemKey;
+            return currentItem.DataValue as string;
         }
 
         private ComboBoxTool getToolbarComboboxRef(string key)

@@ -594,8 +594,7 @@ namespace APCS_GUI.GUI
 			controlsToValidate.SetWarningsAndErrors(ultraToolTipManager1, validationObject);
 
 			// Any result other than OK blocks the save.
-			bool pruefungErfolgreich = validationObject.Result == ValidationEnums.ResultLevel.OK;
-			return pruefungErfolgreich;
+			return validationObject.Result == ValidationEnums.ResultLevel.OK;
 		}
 
 		private void u_ValueChanged(object sender, EventArgs e)
