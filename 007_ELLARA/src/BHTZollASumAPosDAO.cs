@@ -96,7 +96,7 @@ namespace ELLARA
             {
                 row.Delete();
             }
-            ObjectDAO.SaveDataset<BHTZollASumAPositionDTO>(asumapos, (Database)null, (DbTransaction)null);
+            ObjectDAO.SaveDataset<BHTZollASumAPositionDTO>(asumapos, null, null);
             tbl.Dispose();
             asumapos.Dispose();
         }
@@ -186,7 +186,7 @@ namespace ELLARA
             // ones: with 4 positions under the header it gets 5.
             if (paramZollASumAPosition.SumAPosLfdNr == 0)
             {
-                paramZollASumAPosition.SumAPosLfdNr = ObjectDAO.CountByKeyValue("ZollASumAKopf_ID", paramZollASumAPosition.ZollASumAKopfId, DbType.String, ZOLLASUMAPOS_TABELLEN_NAME, (Database)null, (DbTransaction)null) + 1;
+                paramZollASumAPosition.SumAPosLfdNr = ObjectDAO.CountByKeyValue("ZollASumAKopf_ID", paramZollASumAPosition.ZollASumAKopfId, DbType.String, ZOLLASUMAPOS_TABELLEN_NAME, null, null) + 1;
             }
             DataSet dataSet = BHTZollASumAPosDAO.GetZollASumAPosition(zollASumAPositionId);
             DataTable dataTable = dataSet.Tables[ZOLLASUMAPOS_TABELLEN_NAME];
@@ -210,7 +210,7 @@ namespace ELLARA
                     return;
             }
             ((VELRALIN.BHTZollASumAPositionDTO)paramZollASumAPosition).ToDataRow(row);
-            ObjectDAO.SaveDataset<BHTZollASumAPositionDTO>(dataSet, (Database)null, (DbTransaction)null);
+            ObjectDAO.SaveDataset<BHTZollASumAPositionDTO>(dataSet, null, null);
             dataTable.Dispose();
             dataSet.Dispose();
 
@@ -225,7 +225,7 @@ namespace ELLARA
             Database db = new GenericDatabase(connection, DbProviderFactories.GetFactory("System.Data.SqlClient"));
             if (paramZollASumAPosition.SumAPosLfdNr == 0)
             {
-                paramZollASumAPosition.SumAPosLfdNr = ObjectDAO.CountByKeyValue("ZollASumAKopf_ID", paramZollASumAPosition.ZollASumAKopfId, DbType.String, ZOLLASUMAPOS_TABELLEN_NAME, db, (DbTransaction)null) + 1;
+                paramZollASumAPosition.SumAPosLfdNr = ObjectDAO.CountByKeyValue("ZollASumAKopf_ID", paramZollASumAPosition.ZollASumAKopfId, DbType.String, ZOLLASUMAPOS_TABELLEN_NAME, db, null) + 1;
             }
             DataSet dataSet = BHTZollASumAPosDAO.GetZollASumAPosition(zollASumAPositionId, connection);
             DataTable dataTable = dataSet.Tables[ZOLLASUMAPOS_TABELLEN_NAME];
@@ -248,7 +248,7 @@ namespace ELLARA
             }
 
             paramZollASumAPosition.ToDataRow(row);
-            ObjectDAO.SaveDataset<BHTZollASumAPositionDTO>(dataSet, db, (DbTransaction)null);
+            ObjectDAO.SaveDataset<BHTZollASumAPositionDTO>(dataSet, db, null);
             dataTable.Dispose();
             dataSet.Dispose();
         }
@@ -332,7 +332,7 @@ namespace ELLARA
         /// </summary>
         public static int countNextASumAPosNr(string asumAKopfId)
         {
-            return ObjectDAO.CountByKeyValue("ZollASumAKopf_ID", asumAKopfId, DbType.String, ZOLLASUMAPOS_TABELLEN_NAME, (Database)null, (DbTransaction)null) + 1;
+            return ObjectDAO.CountByKeyValue("ZollASumAKopf_ID", asumAKopfId, DbType.String, ZOLLASUMAPOS_TABELLEN_NAME, null, null) + 1;
         }
     }
 }

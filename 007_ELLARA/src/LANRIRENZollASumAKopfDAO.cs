@@ -191,7 +191,7 @@ namespace ELLARA
             if (paramZollASumAKopf.ZollASumAKopfLfdNr == 0){
                 //gibt die Anzahl der Einträge mit dieser ID zurück
                 paramZollASumAKopf.ZollASumAKopfLfdNr = 1 + CountByKeyValue("Position_ID",
-                    paramZollASumAKopf.PositionId, DbType.String, ZOLLASUMAKOPF_TABELLEN_NAME, default(Database),null);
+                    paramZollASumAKopf.PositionId, DbType.String, ZOLLASUMAKOPF_TABELLEN_NAME, null, null);
             }
 
             DataSet dataset = GetZollASumAKopf(zollASumAKopfId);
