@@ -482,8 +482,8 @@ namespace CynoRex.UserControls
             // Whole seconds since 1970-01-01 UTC, with the fraction truncated. At 1000.7 seconds
             // past the epoch the file becomes LANRIRENBemerkungtextvorlage1000.xls, so two exports
             // in the same second share one path.
-            long milliseconds = (long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string XLSPath = FileUtil.GetTempFilePath() + "\\LANRIRENBemerkungtextvorlage" + milliseconds + ".xls";
+            long unixTimestamp = (long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string XLSPath = FileUtil.GetTempFilePath() + "\\LANRIRENBemerkungtextvorlage" + unixTimestamp + ".xls";
 
             base.UgridExcelExporter.Export(base.UGrid, XLSPath);
 

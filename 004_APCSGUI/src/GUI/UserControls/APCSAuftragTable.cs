@@ -1001,8 +1001,8 @@ namespace APCS_GUI.GUI.UserControls
         {
             // The file name uses whole seconds since 1970 UTC. For example, 1700000000 gives
             // APCSAuftrag1700000000.xls; two exports in the same second get the same name.
-            int msec = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string filename = FileUtil.GetTempFilePath() + "\\APCSAuftrag" + msec + ".xls";
+            int unixTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string filename = FileUtil.GetTempFilePath() + "\\APCSAuftrag" + unixTimestamp + ".xls";
             UgridExcelExporter.Export(UGrid, filename);
             CommonUtil.OpenFile(filename);
         }
@@ -1012,8 +1012,8 @@ namespace APCS_GUI.GUI.UserControls
         /// </summary>
         private void exportAllDataToExcel()
         {
-            int msec = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-            string filename = FileUtil.GetTempFilePath() + "\\APCSAuftrag" + msec + ".xls";
+            int unixTimestamp = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            string filename = FileUtil.GetTempFilePath() + "\\APCSAuftrag" + unixTimestamp + ".xls";
 
             //Komplette Wertemenge inkl. aller Spalten laden
             string m_sBegriff = CommonUtil.BestimmeSuchbegriff(m_letzterSuchbegriff, ucmbEntsprechung.SelectedItem);
