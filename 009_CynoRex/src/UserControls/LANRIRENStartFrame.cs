@@ -85,42 +85,42 @@ namespace CynoRex.UserControls
 		public bool[] GetToolbarComboboxEnabled()
 		{
 
-			bool bolRootVisibleEnabled;
-			bool bolSupAdminVisibleEnabled;
-			bool bolUserVisibleEnabled;
+			bool mandantComboEnabled;
+			bool standortComboEnabled;
+			bool abteilungComboEnabled;
 
 			// Root is checked first, so a user in both roles gets all three boxes enabled. Users
 			// in neither role get all false.
 			if (System.Threading.Thread.CurrentPrincipal.IsInRole("Root"))
 			{
 
-				bolRootVisibleEnabled = true;
-				bolSupAdminVisibleEnabled = true;
-				bolUserVisibleEnabled = true;
+				mandantComboEnabled = true;
+				standortComboEnabled = true;
+				abteilungComboEnabled = true;
 
 			}
 			else if (System.Threading.Thread.CurrentPrincipal.IsInRole("Administrator"))
 			{
 
-				bolRootVisibleEnabled = false;
-				bolSupAdminVisibleEnabled = true;
-				bolUserVisibleEnabled = true;
+				mandantComboEnabled = false;
+				standortComboEnabled = true;
+				abteilungComboEnabled = true;
 
 			}
 			else
 			{
 
-				bolRootVisibleEnabled = false;
-				bolSupAdminVisibleEnabled = false;
-				bolUserVisibleEnabled = false;
+				mandantComboEnabled = false;
+				standortComboEnabled = false;
+				abteilungComboEnabled = false;
 
 			}
 
 
-			// The order is fixed: index 0 is root, 1 is admin, 2 is user.
-			bool[] boolVisibilities = {bolRootVisibleEnabled, bolSupAdminVisibleEnabled, bolUserVisibleEnabled};
+			// The order is fixed: index 0 is Mandant, 1 is Standort, 2 is Abteilung.
+			bool[] comboEnabled = {mandantComboEnabled, standortComboEnabled, abteilungComboEnabled};
 
-			return boolVisibilities;
+			return comboEnabled;
 		}
 
 		public string GetPluginName()

@@ -275,11 +275,11 @@ namespace CynoRex.UserControls
 
         public bool[] GetToolbarComboboxEnabled()
         {
-            bool erster = false;
-            bool zweiter = false;
-            bool dritter = false;
+            bool mandantComboEnabled = false;
+            bool standortComboEnabled = false;
+            bool abteilungComboEnabled = false;
             // One flag per host toolbar combo box; all three stay disabled for this screen.
-            bool[] combos = { erster, zweiter, dritter };
+            bool[] combos = { mandantComboEnabled, standortComboEnabled, abteilungComboEnabled };
             return combos;
         }
 

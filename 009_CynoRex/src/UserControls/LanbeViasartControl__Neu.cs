@@ -437,11 +437,11 @@ namespace CynoRex.UserControls
 
         public bool[] GetToolbarComboboxEnabled()
         {
-            // All three toolbar combos (search, criterion, match) stay disabled for this screen.
+            // All three toolbar combos (Mandant, Standort, Abteilung) stay disabled for this screen.
             bool[] combos = new bool[]{
-                       false,   //Suche
-                       false,   //Kriterium
-                       false }; //Entsprechung
+                       false,   //Mandant
+                       false,   //Standort
+                       false }; //Abteilung
 
             return combos;
         }

@@ -1416,35 +1416,34 @@ namespace APCS_GUI.GUI.UserControls
         {
             bool[] toolbarComboboxEnabled;
 
-            bool chkShowInactiveUserIsEnabled;
-            bool ucbOBRIVIKUserIsEnabled;
-            bool ucbBenutzergruppeIsEnabled;
+            bool mandantComboEnabled;
+            bool standortComboEnabled;
+            bool abteilungComboEnabled;
 
-            // Root enables all three controls, Administrator all but the inactive-user checkbox,
-            // and everyone else only the middle one.
+            // Root enables all three combos, Administrator all but Mandant, and everyone else only
+            // Standort.
             if (Thread.CurrentPrincipal.IsInRole("Root"))
             {
-                chkShowInactiveUserIsEnabled = true;
-                ucbOBRIVIKUserIsEnabled = true;
-                ucbBenutzergruppeIsEnabled = true;
+                mandantComboEnabled = true;
+                standortComboEnabled = true;
+                abteilungComboEnabled = true;
             }
             else
                 if (Thread.CurrentPrincipal.IsInRole("Administrator"))
                 {
-                    chkShowInactiveUserIsEnabled = false;
-                    ucbOBRIVIKUserIsEnabled = true;
-                    ucbBenutzergruppeIsEnabled = true;
+                    mandantComboEnabled = false;
+                    standortComboEnabled = true;
+                    abteilungComboEnabled = true;
                 }
                 else
                 {
-                    chkShowInactiveUserIsEnabled = false;
-                    ucbOBRIVIKUserIsEnabled = true;
-                    ucbBenutzergruppeIsEnabled = false;
+                    mandantComboEnabled = false;
+                    standortComboEnabled = true;
+                    abteilungComboEnabled = false;
                 }
 
-            // Callers read this array by position: inactive-user checkbox, user combobox, group
-            // combobox.
-            toolbarComboboxEnabled = new bool[] { chkShowInactiveUserIsEnabled, ucbOBRIVIKUserIsEnabled, ucbBenutzergruppeIsEnabled };
+            // The host reads this array by position: Mandant, Standort, Abteilung.
+            toolbarComboboxEnabled = new bool[] { mandantComboEnabled, standortComboEnabled, abteilungComboEnabled };
 
             return toolbarComboboxEnabled;
         }

@@ -161,30 +161,30 @@ namespace APCS_Stammdaten.GUI.UserControls {
         #region GetToolbarComboboxEnabled
         public bool[] GetToolbarComboboxEnabled()
         {
-            bool root, admin, user;
+            bool mandantComboEnabled, standortComboEnabled, abteilungComboEnabled;
 
-                // Returns flags in the order root, admin, user. Root enables all three, the second
-                // role enables admin and user, and any other principal gets all false.
+                // Returns flags in the order Mandant, Standort, Abteilung. Root enables all three,
+                // Administrator Standort and Abteilung, and any other principal gets all false.
                 if (Thread.CurrentPrincipal.IsInRole("Root"))
                 {
-                    root = true;
-                    admin = true;
-                    user = true;
+                    mandantComboEnabled = true;
+                    standortComboEnabled = true;
+                    abteilungComboEnabled = true;
                 }
                 else if (Thread.CurrentPrincipal.IsInRole("Administrator"))
                 {
-                    root = false;
-                    admin = true;
-                    user = true;
+                    mandantComboEnabled = false;
+                    standortComboEnabled = true;
+                    abteilungComboEnabled = true;
                 }
                 else
                 {
-                    root = false;
-                    admin = false;
-                    user = false;
+                    mandantComboEnabled = false;
+                    standortComboEnabled = false;
+                    abteilungComboEnabled = false;
                 }
 
-            bool[] array = {root, admin, user};
+            bool[] array = {mandantComboEnabled, standortComboEnabled, abteilungComboEnabled};
             return array;
         }
         #endregion
