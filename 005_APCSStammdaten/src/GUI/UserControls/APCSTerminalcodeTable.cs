@@ -350,11 +350,8 @@ namespace APCS_Stammdaten.GUI.UserControls
 
         public bool[] GetToolbarComboboxEnabled()
         {
-            bool[] returnbool;
             // The three toolbar combo boxes are always disabled for this plugin.
-            bool[] mybool = { false, false, false };
-            returnbool = mybool;
-            return returnbool;
+            return new bool[] { false, false, false };
         }
 
         public string GetPluginName()
