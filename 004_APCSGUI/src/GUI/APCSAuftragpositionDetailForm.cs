@@ -30,7 +30,7 @@ namespace APCS_GUI.GUI
 {
     /// <summary>
     /// Detail form for one position of an order. CurrentAuftragposition must be set before the form
-    /// loads, because Load, initNaviagtor and refreshMRNPositionenGrid dereference it without a
+    /// loads, because Load, initNavigator and refreshMRNPositionenGrid dereference it without a
     /// null check. AuftragArt decides which fields are written and shown; it should be set before
     /// loading as well.
     /// </summary>
@@ -607,9 +607,9 @@ namespace APCS_GUI.GUI
 
             fuelleElemente();
 
-            initNaviagtor();
+            initNavigator();
 
-            // The navigator handlers are attached only after initNaviagtor has set the data source
+            // The navigator handlers are attached only after initNavigator has set the data source
             // and the current item.
             uctlNavigator.AfterMove += uNavigator_AfterMove;
             uctlNavigator.BeforeMove += uNavigator_BeforeMove;
@@ -1211,7 +1211,7 @@ namespace APCS_GUI.GUI
         /// Loads the Ids of all positions of the same order header, sorted by PositionNummer, as
         /// the browse list. An unsaved position is not selected because it has no Id in that list.
         /// </summary>
-        private void initNaviagtor()
+        private void initNavigator()
         {
             ArrayList alNavigator = new ArrayList();
             string sSQLStatement = "select ID from APCS_auftragposition" + " where IdAuftragkopf='" +

@@ -608,7 +608,7 @@ namespace APCS_GUI.GUI
 			ucmbZollDokumentTyp.Enabled = wert;						
 		}
 
-		private void initNaviagtor()
+		private void initNavigator()
 		{
 			ArrayList dataSource = new ArrayList();
 			string sql = "select ID from APCS_AuftragpositionZoll";
@@ -695,7 +695,7 @@ namespace APCS_GUI.GUI
 
 			fuelleZollDokumentTypCombo();
 			fuelleElemente();
-			initNaviagtor();
+			initNavigator();
 			
 			uctlNavigator.AfterMove += new EventHandler(uNavigator_AfterMove);
 			uctlNavigator.BeforeMove += new EventHandler(uNavigator_BeforeMove);
