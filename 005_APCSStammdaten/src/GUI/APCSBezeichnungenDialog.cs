@@ -224,7 +224,7 @@ namespace APCS_Stammdaten.GUI
 		}
 
 		#region Ereignisse
-		private void ZAPPBezeichnungenDialog_Load(object sender, System.EventArgs e)
+		private void APCSBezeichnungenDialog_Load(object sender, System.EventArgs e)
 		{
 			this.Icon = CommonUtil.GetMIVIREXIcon();
 			
@@ -252,7 +252,7 @@ namespace APCS_Stammdaten.GUI
 			// whether to save.
 			this.hatAenderungen = true;
 		}
-		private void ZAPPBezeichnungenDialog_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void APCSBezeichnungenDialog_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			if (this.hatAenderungen)
 			{
@@ -461,8 +461,8 @@ namespace APCS_Stammdaten.GUI
 			this.Controls.Add(this._ZAPPBezeichnungenDialog_Toolbars_Dock_Area_Top);
 			this.Controls.Add(this._ZAPPBezeichnungenDialog_Toolbars_Dock_Area_Bottom);
 			this.Name = "ZAPPBezeichnungenDialog";
-			this.Load += new System.EventHandler(this.ZAPPBezeichnungenDialog_Load);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ZAPPBezeichnungenDialog_FormClosing);
+			this.Load += new System.EventHandler(this.APCSBezeichnungenDialog_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.APCSBezeichnungenDialog_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.ugrpbBHTLandBezeichnung)).EndInit();
 			this.ugrpbBHTLandBezeichnung.ResumeLayout(false);
 			this.ugrpbBHTLandBezeichnung.PerformLayout();

@@ -150,7 +150,7 @@ namespace CynoRex.Dialogs
             uGridBezeichnungen.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
         }
 
-        private void BHTHafenCodeDetail_Load(object sender, EventArgs e)
+        private void BHTBemerkungTextVorlageDetail_Load(object sender, EventArgs e)
         {
             this.Icon = CommonUtil.GetMIVIREXIcon();
             fuelleElemente();
@@ -1075,7 +1075,7 @@ namespace CynoRex.Dialogs
             this.Controls.Add(this._BHTBemerkungTextVorlageDetail_Toolbars_Dock_Area_Top);
             this.Name = "BHTBemerkungTextVorlageDetail";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BHTBemerkungTextVorlageDetail_FormClosing);
-            this.Load += new System.EventHandler(this.BHTHafenCodeDetail_Load);
+            this.Load += new System.EventHandler(this.BHTBemerkungTextVorlageDetail_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ugrpLaenderCodeDetail)).EndInit();
             this.ugrpLaenderCodeDetail.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ugrHafenCode)).EndInit();

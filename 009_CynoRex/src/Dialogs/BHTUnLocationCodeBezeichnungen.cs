@@ -99,7 +99,7 @@ namespace CynoRex.Dialogs
         #endregion METHODEN
 
         #region EREIGNISSE
-        private void BHTHafenCodeBezeichnungen_Load(object sender, System.EventArgs e)
+        private void BHTUnLocationCodeBezeichnungen_Load(object sender, System.EventArgs e)
         {
             Icon = CommonUtil.GetMIVIREXIcon();
 
@@ -254,7 +254,7 @@ namespace CynoRex.Dialogs
 			return true;
         }
 
-        private void BHTHafenCodeBezeichnungen_FormClosing(object sender, FormClosingEventArgs e)
+        private void BHTUnLocationCodeBezeichnungen_FormClosing(object sender, FormClosingEventArgs e)
         {
             // INITSprache and INITBezeichnung must be set by the caller before the form closes;
             // they are the baseline for detecting unsaved input.
@@ -482,8 +482,8 @@ namespace CynoRex.Dialogs
             this.Controls.Add(this._BHTUnLocationCodeBezeichnungen_Toolbars_Dock_Area_Bottom);
             this.Controls.Add(this._BHTUnLocationCodeBezeichnungen_Toolbars_Dock_Area_Top);
             this.Name = "BHTUnLocationCodeBezeichnungen";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BHTHafenCodeBezeichnungen_FormClosing);
-            this.Load += new System.EventHandler(this.BHTHafenCodeBezeichnungen_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BHTUnLocationCodeBezeichnungen_FormClosing);
+            this.Load += new System.EventHandler(this.BHTUnLocationCodeBezeichnungen_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ugrbBHTwarencodeBezeichnung)).EndInit();
             this.ugrbBHTwarencodeBezeichnung.ResumeLayout(false);
             this.ugrbBHTwarencodeBezeichnung.PerformLayout();

@@ -552,7 +552,7 @@ namespace CynoRex.Dialogs
             this.Controls.Add(this._LANRIRENUnLocationCodeDetail_Toolbars_Dock_Area_Top);
             this.Name = "LANRIRENUnLocationCodeDetail";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LANRIRENUnLocationCodeDetail_FormClosing);
-            this.Load += new System.EventHandler(this.LANRIRENHafenCodeDetail_Load);
+            this.Load += new System.EventHandler(this.LANRIRENUnLocationCodeDetail_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ugrpLaenderCodeDetail)).EndInit();
             this.ugrpLaenderCodeDetail.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ugrHafenCode)).EndInit();
@@ -695,7 +695,7 @@ namespace CynoRex.Dialogs
         /// Hafen Code mit Namen anzeigen; Aktualisierungsdaten anzeigen, ausserdem die Eigenschaften des
         /// grids setzen
         /// </summary>
-        private void LANRIRENHafenCodeDetail_Load(object sender, System.EventArgs e)
+        private void LANRIRENUnLocationCodeDetail_Load(object sender, System.EventArgs e)
         {
             this.Icon = CommonUtil.GetMIVIREXIcon();
 

@@ -89,7 +89,7 @@ namespace CynoRex.Dialogs
 			}
 		}
 
-        private void LANRIRENLand_LanbeViasartBezeichnungen_Load(object sender, EventArgs e)
+        private void LanbeViasartBezeichnungen_Load(object sender, EventArgs e)
         {
             this.Icon = CommonUtil.GetMIVIREXIcon();
             CommonUtil.SetIcons(this.ultraToolbarsManager1);
@@ -254,7 +254,7 @@ namespace CynoRex.Dialogs
         }
 
 
-        private void LANRIRENLand_LanbeViasartBezeichnungen_FormClosing(object sender, FormClosingEventArgs e)
+        private void LanbeViasartBezeichnungen_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             // A null value and an empty string count as equal on both sides, e.g. INITSprache null
@@ -482,8 +482,8 @@ namespace CynoRex.Dialogs
             this.Controls.Add(this._LanbeViasartBezeichnungen_Toolbars_Dock_Area_Bottom);
             this.Controls.Add(this._LanbeViasartBezeichnungen_Toolbars_Dock_Area_Top);
             this.Name = "LanbeViasartBezeichnungen";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LANRIRENLand_LanbeViasartBezeichnungen_FormClosing);
-            this.Load += new System.EventHandler(this.LANRIRENLand_LanbeViasartBezeichnungen_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LanbeViasartBezeichnungen_FormClosing);
+            this.Load += new System.EventHandler(this.LanbeViasartBezeichnungen_Load);
             this.upnlLizenzModulzuweisungDialog.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ugrbLizenzModulzuweisungDialog)).EndInit();
             this.ugrbLizenzModulzuweisungDialog.ResumeLayout(false);
