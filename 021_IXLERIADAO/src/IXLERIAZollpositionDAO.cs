@@ -131,14 +131,11 @@ public class IXLERIAZollpositionDAO : ObjectDAO
 		{
 			// The as cast gives null for a DBNull or non-string value, and that null is stored in
 			// the array unchanged.
-			string co   = dr["Auftragpos_ID"] as string;
-			aposid[i]   = co;
+			aposid[i] = dr["Auftragpos_ID"] as string;
 			i++;
 		}
 
 		// SQL-Abfrage erstellen
-		WhereBuilder whereBuilder = new WhereBuilder();
-
 		// If the head has no order lines, the condition matches no row.
 		string sqlbefehl = " WHERE 1=0";
 		for(int k = 0; k < aposid.Length; k++)
