@@ -569,10 +569,7 @@ namespace ObdeLix
 
         public override DataSet SucheWarenCode_page(IXLERIAWarencodeSuchDTO wareSuchDto, int from, int to, String sprachId)
         {
-            // The DAO overload used here takes a SuchObjektDTO. The search object is therefore
-            // passed typed as that class.
-            SuchObjektDTO wareSuche = (SuchObjektDTO)wareSuchDto;
-            return IXLERIAWarenCodeDAO.SucheWarencode_page(wareSuche, from, to, sprachId);
+            return IXLERIAWarenCodeDAO.SucheWarencode_page(wareSuchDto, from, to, sprachId);
         }
 
         public override String GetEigenschaftWert(String mandantId, String key)

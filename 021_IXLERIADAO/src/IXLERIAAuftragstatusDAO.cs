@@ -87,7 +87,7 @@ namespace IXLERIA_DAO
         {
             DataSet dataset;
             DataRow row;
-            String AuftragstatusID = ((IXLERIAAuftragstatusDTO)paramAuftragstatus).AuftragstatusID;
+            String AuftragstatusID = paramAuftragstatus.AuftragstatusID;
             dataset = GetAuftragstatus(AuftragstatusID, db, transaction);
             
             DataTable table = dataset.Tables[AUFTRAGSTATUS_TABELLEN_NAME];

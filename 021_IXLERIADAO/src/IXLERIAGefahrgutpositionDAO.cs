@@ -353,12 +353,11 @@ namespace IXLERIA_DAO
             foreach (DataRow dr in tab.Rows)
             {
                 IXLERIAGefahrgutpositionDTO clone = GenerateGefahrgutposDTO(dr);
-                IXLERIAGefahrgutpositionDTO tmp = clone;
-                tmp.GefahrgutpositionID = System.Guid.NewGuid().ToString();
+                clone.GefahrgutpositionID = System.Guid.NewGuid().ToString();
                 gefahrgutposNr++;
-                tmp.GefahrgutpositionNr = gefahrgutposNr;
-                tmp.PositionID = neueAuftragPosID;
-                SpeichereGefahrgutposition(tmp);
+                clone.GefahrgutpositionNr = gefahrgutposNr;
+                clone.PositionID = neueAuftragPosID;
+                SpeichereGefahrgutposition(clone);
             }
 
 
