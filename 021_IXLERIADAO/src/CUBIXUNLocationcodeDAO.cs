@@ -148,7 +148,7 @@ namespace IXLERIA_DAO
             db.AddInParameter(updateCommand, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
 
-            int iRowsUpdated = db.UpdateDataSet(BezeichnungenDataSet, UNLOCATIONCODE_BEZEICHNUNGEN_TABELLEN_NAME, insertCommand, updateCommand, deleteCommand, UpdateBehavior.Standard);
+            db.UpdateDataSet(BezeichnungenDataSet, UNLOCATIONCODE_BEZEICHNUNGEN_TABELLEN_NAME, insertCommand, updateCommand, deleteCommand, UpdateBehavior.Standard);
         }
 
         public static DataSet GetUnLocationCode(String un_code)

@@ -253,7 +253,7 @@ namespace IXLERIA_DAO
             dbALPO.AddInParameter(UpdateCommand, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
             dbALPO.AddInParameter(UpdateCommand, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
             
-            int tmp = dbALPO.UpdateDataSet(BezeichnungenDataSet, USPCODE_BEZEICHNUNGEN_TABELLEN_NAME, InsertCommand, UpdateCommand, DeleteCommand, UpdateBehavior.Standard);
+            dbALPO.UpdateDataSet(BezeichnungenDataSet, USPCODE_BEZEICHNUNGEN_TABELLEN_NAME, InsertCommand, UpdateCommand, DeleteCommand, UpdateBehavior.Standard);
         }
 
         /// <summary>

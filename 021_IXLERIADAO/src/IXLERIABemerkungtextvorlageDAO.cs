@@ -176,7 +176,7 @@ namespace IXLERIA_DAO
 			myDataBase.AddInParameter(updateHafenCodeCmd, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
 			myDataBase.AddInParameter(updateHafenCodeCmd, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
 
-            int changes = myDataBase.UpdateDataSet(BezeichnungenDataSet, BEMERKUNGTEXTVORLAGE_BEZEICHNUNGEN_TABELLEN_NAME, insertHafenCodeCmd, updateHafenCodeCmd, deleteHafenCodeCmd, Microsoft.Practices.EnterpriseLibrary.Data.UpdateBehavior.Standard);
+            myDataBase.UpdateDataSet(BezeichnungenDataSet, BEMERKUNGTEXTVORLAGE_BEZEICHNUNGEN_TABELLEN_NAME, insertHafenCodeCmd, updateHafenCodeCmd, deleteHafenCodeCmd, Microsoft.Practices.EnterpriseLibrary.Data.UpdateBehavior.Standard);
         }
 
         /// <summary>

@@ -215,7 +215,7 @@ namespace IXLERIA_DAO {
             db.AddInParameter(update, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
             db.AddInParameter(update, "@bht_code", DbType.String, "code", DataRowVersion.Original);
 
-            int updateds = db.UpdateDataSet(BezeichnungenDataSet, DAMAGECODE_BEZEICHNUNG_TABELLEN_NAME, Neu_Anlegen, update, Delete, UpdateBehavior.Standard);
+            db.UpdateDataSet(BezeichnungenDataSet, DAMAGECODE_BEZEICHNUNG_TABELLEN_NAME, Neu_Anlegen, update, Delete, UpdateBehavior.Standard);
             
         }
 

@@ -227,7 +227,7 @@ namespace IXLERIA_DAO
             db.AddInParameter(updateCommand, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
 
-            int rowsAffected = db.UpdateDataSet(BezeichnungenDataSet, HAFENCODE_BEZEICHNUNGEN_TABELLEN_NAME, insertCommand, updateCommand, deleteCommand, UpdateBehavior.Standard);
+            db.UpdateDataSet(BezeichnungenDataSet, HAFENCODE_BEZEICHNUNGEN_TABELLEN_NAME, insertCommand, updateCommand, deleteCommand, UpdateBehavior.Standard);
         }
 
         /// <summary>

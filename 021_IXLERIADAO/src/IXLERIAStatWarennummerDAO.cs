@@ -237,7 +237,7 @@ namespace IXLERIA_DAO
             db.AddInParameter(updateCommand, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
             db.AddInParameter(updateCommand, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
 
-            int rowsAffected = db.UpdateDataSet(BezeichnungenDataSet, STAT_WARENUMMER_BEZEICHNUNG_TABELLEN_NAME, insertCommand, updateCommand, deleteCommand, UpdateBehavior.Standard);
+            db.UpdateDataSet(BezeichnungenDataSet, STAT_WARENUMMER_BEZEICHNUNG_TABELLEN_NAME, insertCommand, updateCommand, deleteCommand, UpdateBehavior.Standard);
         }
 
         public static void speichereZollstatWarennummer(IXLERIAZollstatWarenummerDTO paramWarennummer)

@@ -260,7 +260,7 @@ namespace IXLERIA_DAO
             db.AddInParameter(dbCommandUpdate, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
             db.AddInParameter(dbCommandUpdate, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
 
-            int test = db.UpdateDataSet(BezeichnungenDataSet, UMSCHLAGHINWEIS_BEZEICHNUNGEN_TABELLEN_NAME, dbCommandInsert, dbCommandUpdate, dbCommandDelete, UpdateBehavior.Standard);
+            db.UpdateDataSet(BezeichnungenDataSet, UMSCHLAGHINWEIS_BEZEICHNUNGEN_TABELLEN_NAME, dbCommandInsert, dbCommandUpdate, dbCommandDelete, UpdateBehavior.Standard);
 		}
 
         /// <summary>

@@ -166,7 +166,7 @@ namespace IXLERIA_DAO
             database.AddInParameter(dbUpdateCommand, "@aenderung_am", System.Data.DbType.DateTime, "aenderung_am", System.Data.DataRowVersion.Current);
             database.AddInParameter(dbUpdateCommand, "@aenderung_von", System.Data.DbType.String, "aenderung_von", System.Data.DataRowVersion.Current);
 
-            int lnUpdated = database.UpdateDataSet(waggonTypeDataSet, WAGGONTYPE_BEZEICHNUNGEN_TABELLEN_NAME, dbInsertCommand, dbUpdateCommand, dbDeleteCommand, UpdateBehavior.Standard);
+            database.UpdateDataSet(waggonTypeDataSet, WAGGONTYPE_BEZEICHNUNGEN_TABELLEN_NAME, dbInsertCommand, dbUpdateCommand, dbDeleteCommand, UpdateBehavior.Standard);
         }
 
         public static int CountWaggonType(SuchObjektDTO suchObjektDto, string sprachId)
