@@ -323,7 +323,6 @@ namespace CORE_Controls
 			Guid guid = Guid.Empty;
 			if (m_grid != null && m_grid.ActiveRow != null)
 			{
-				int index = m_grid.ActiveRow.ListIndex;
 				string guidString = m_grid.ActiveRow.Cells["id"].Value.ToString();
 				guid = new Guid(guidString);
 			}
