@@ -249,8 +249,7 @@ namespace CORE_Util
 			// Resource strings and caller texts write line breaks as the two characters backslash
 			// and n. They are turned into real newlines so the tooltip wraps. For example,
 			// "Feld\nausfüllen" becomes two lines.
-			String kompType = text.Replace("\\n", "\n");
-			return kompType;
+			return text.Replace("\\n", "\n");
 		}
 		/// <summary>
 		/// Setzt die Pflichtfeldwarnung & Toottip
