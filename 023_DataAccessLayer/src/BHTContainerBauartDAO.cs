@@ -70,8 +70,8 @@ namespace DataAccessLayer
         public static void speichereContainerBauart(BHTContainerBauartDTO paramContainerbauart)
         {
             string id = paramContainerbauart.ID;
-            DataSet abkantdrehenDataSet = GetContainerBauartByID(id);
-            DataTable dataTable = abkantdrehenDataSet.Tables[BAUART_TABELLEN_NAME];
+            DataSet bauartDataSet = GetContainerBauartByID(id);
+            DataTable dataTable = bauartDataSet.Tables[BAUART_TABELLEN_NAME];
             DataRow dataRow;
             switch (dataTable.Rows.Count)
             {       
@@ -98,7 +98,7 @@ namespace DataAccessLayer
             }
 
             paramContainerbauart.ToDataRow(dataRow);
-            speichereContainerbauartListe(abkantdrehenDataSet);
+            speichereContainerbauartListe(bauartDataSet);
         }
 
         private static void speichereContainerbauartListe(DataSet dataset)
