@@ -140,12 +140,12 @@ namespace DataAccessLayer.util
                         values.Append("(" + i.Value + "),");
                         break;
                     case DatenTyp.BOOLEAN:
-                        int true1 = 0;
+                        int bit = 0;
                         if (Convert.ToBoolean(i.Value))
                         {
-                            true1 = 1;
+                            bit = 1;
                         }
-                        values.Append(true1.ToString() + ",");
+                        values.Append(bit.ToString() + ",");
                         break;
                     default:
                         throw new Exception("datentyp noch nicht implementiert");
@@ -154,10 +154,9 @@ namespace DataAccessLayer.util
             string colString = String.Format("({0})", columns.ToString(0, columns.Length - 1));
             string valString = String.Format("({0})", values.ToString(0, values.Length - 1));
 
-            string out1 = select
+            return select
                 ? String.Format("{0}  SELECT {1}", colString, values.ToString(0, values.Length - 1))
                 : String.Format("{0}  VALUES {1}", colString, valString);
-            return out1;
         }
 
 
