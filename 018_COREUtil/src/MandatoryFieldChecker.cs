@@ -910,7 +910,6 @@ namespace CORE_Util
 			// The newline conversion is done once here for the text editor branch. The typed
 			// overloads called in the other branches convert the raw text themselves.
 			uToolTipInfo.ToolTipText = setzeZeilenumbruchImTooltip(text ?? "");
-			// The numeric editor is only handled by this dispatcher and the typed overloads.
 			Infragistics.Win.UltraWinEditors.UltraNumericEditor uNumEditor = ctrl as Infragistics.Win.UltraWinEditors.UltraNumericEditor;
 			if (uTextEditor != null)
 			{

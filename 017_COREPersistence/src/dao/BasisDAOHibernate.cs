@@ -150,8 +150,8 @@ namespace CORE_Persistence.dao
 			}
 			mySession.Save(entity);
 
-			// Unlike the other writes this commits directly, so a failed commit throws and leaves
-			// the session open.
+			// Unlike the other writes this commits directly, so a failed commit leaves the session
+			// open.
 			myTrans.Commit();
 			mySession.Close();
 
