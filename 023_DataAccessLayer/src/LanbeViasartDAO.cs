@@ -244,7 +244,6 @@ namespace DataAccessLayer
         {
             DataSet dataSet = new DataSet();
 
-            bool bLcl = lcl;
             DateTime jetzt = DateTime.Now;
 
             string sql = "SELECT auftragart_code, ";
@@ -267,7 +266,7 @@ namespace DataAccessLayer
 
             database.AddInParameter(dbCommand, "@Sprach_ID", DbType.String, Sprach_ID);
             database.AddInParameter(dbCommand, "@container", DbType.Boolean, true);
-            database.AddInParameter(dbCommand, "@lcl", DbType.Boolean, bLcl);
+            database.AddInParameter(dbCommand, "@lcl", DbType.Boolean, lcl);
 
             if (!mitAltdaten)
             {
@@ -288,8 +287,6 @@ namespace DataAccessLayer
         {
             DataSet dataSet = new DataSet();
 
-            bool bLcl = lcl;
-
             string sql = "SELECT * FROM (SELECT ROW_NUMBER() OVER (ORDER BY auftragart_code) AS Row, auftragart_code, ";
             sql += "(SELECT bezeichnung FROM BHT_Auftragsart_Bezeichnungen ";
             sql += "WHERE BHT_Auftragsart_Bezeichnungen.auftragart_code=BHT_Auftragsart.auftragart_code ";
@@ -308,7 +305,7 @@ namespace DataAccessLayer
 
             database.AddInParameter(dbCommand, "@Sprach_ID", DbType.String, Sprach_ID);
             database.AddInParameter(dbCommand, "@container", DbType.Boolean, true);
-            database.AddInParameter(dbCommand, "@lcl", DbType.Boolean, bLcl);
+            database.AddInParameter(dbCommand, "@lcl", DbType.Boolean, lcl);
             database.AddInParameter(dbCommand, "@from", DbType.Int32, from);
             database.AddInParameter(dbCommand, "@to", DbType.Int32, to);
 
