@@ -91,12 +91,12 @@ namespace CORE_Util.Validation
             {
                 // Berechne Checkziffer unter Verwendung der 
                 // ersten 10 Stellen
-                string prefix = str.Substring(0, 4);
+                string prefix = str.Substring(0, ContainerNumber.ALPHA);
                 // The check digit is a weighted sum over the first ten characters. Position i has
                 // weight 2^i: the letters use weights 1 to 8 and the serial digits use weights 16
                 // to 512.
                 int sum = computePrefixValue(prefix);
-                string serial = str.Substring(4, 6);
+                string serial = str.Substring(ContainerNumber.ALPHA, 6);
                 sum += computeNumber(serial);
 
                 // A remainder of 10 cannot be written as one digit, so it is compared as 0.
