@@ -262,8 +262,8 @@ namespace CORE_Base
                 configNode.AppendChild(language);
 
                 XmlElement style = xmldoc.CreateElement("style");
-                XmlText tmpStyleValue = xmldoc.CreateTextNode(Style.ActiveStyle);
-                style.AppendChild(tmpStyleValue);
+                XmlText styleValue = xmldoc.CreateTextNode(Style.ActiveStyle);
+                style.AppendChild(styleValue);
                 configNode.AppendChild(style);
 
                 XmlElement favourites = xmldoc.CreateElement("favourites");
@@ -279,7 +279,7 @@ namespace CORE_Base
                     if (x != null && x.DocumentElement != null)
                     {
                         XmlNode imported = xmldoc.ImportNode(x.DocumentElement, true);
-                        XmlNode fin = gridStatesNode.AppendChild(imported);
+                        gridStatesNode.AppendChild(imported);
                     }
                 }
                 configNode.AppendChild(gridStatesNode);
