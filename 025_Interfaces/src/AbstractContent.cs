@@ -95,20 +95,20 @@ namespace Interfaces {
         /// </summary>
         public static AvailablePlugin[] FindPlugins(string modulAssemblyPath, string strPath, string strInterface) {
             ArrayList arrPluginArrayList = new ArrayList();
-            string[] strDllFilesATRing = Directory.GetFileSystemEntries(strPath, "*.dll");
-            for (int i = 0; i < strDllFilesATRing.Length; i++) {
+            string[] strDllFiles = Directory.GetFileSystemEntries(strPath, "*.dll");
+            for (int i = 0; i < strDllFiles.Length; i++) {
                 try {
-                    Assembly asmbLyDLL = Assembly.LoadFrom(strDllFilesATRing[i]);
-                    ExamineAssembly(asmbLyDLL, strInterface, arrPluginArrayList);
+                    Assembly assembly = Assembly.LoadFrom(strDllFiles[i]);
+                    ExamineAssembly(assembly, strInterface, arrPluginArrayList);
                 } catch (Exception) {
                 }
             }
             // Returns null rather than an empty array when nothing matches, so callers must check
             // for null.
-            AvailablePlugin[] pluginsAvailablePluginAPString = new AvailablePlugin[arrPluginArrayList.Count];
+            AvailablePlugin[] pluginsAvailable = new AvailablePlugin[arrPluginArrayList.Count];
             if (arrPluginArrayList.Count != 0) {
-                arrPluginArrayList.CopyTo(pluginsAvailablePluginAPString);
-                return pluginsAvailablePluginAPString;
+                arrPluginArrayList.CopyTo(pluginsAvailable);
+                return pluginsAvailable;
             }
             else {
                 return null;
@@ -121,15 +121,15 @@ namespace Interfaces {
         static AvailablePlugin[] FindPluginSpecific(string modulAssemblyPath, string strPath, string strInterface) {
             ArrayList arrPluginArrayList = new ArrayList();
             try {
-                Assembly asmbLyDLL = Assembly.LoadFrom(modulAssemblyPath);
-                ExamineAssembly(asmbLyDLL, strInterface, arrPluginArrayList);
+                Assembly assembly = Assembly.LoadFrom(modulAssemblyPath);
+                ExamineAssembly(assembly, strInterface, arrPluginArrayList);
             }
             catch (Exception) {
             }
-            AvailablePlugin[] pluginsAvailablePluginAPString = new AvailablePlugin[arrPluginArrayList.Count];
+            AvailablePlugin[] pluginsAvailable = new AvailablePlugin[arrPluginArrayList.Count];
             if (arrPluginArrayList.Count != 0) {
-                arrPluginArrayList.CopyTo(pluginsAvailablePluginAPString);
-                return pluginsAvailablePluginAPString;
+                arrPluginArrayList.CopyTo(pluginsAvailable);
+                return pluginsAvailable;
             }
             else {
                 return null;
@@ -142,9 +142,9 @@ namespace Interfaces {
         static void ExamineAssembly(Assembly objDLL, string strInterface, ArrayList Plugins) {
             // GetTypes throws if any type cannot be loaded; the callers catch this and treat the
             // whole assembly as having no plugins.
-            Type[] TypesATRing = objDLL.GetTypes();
-            for (int i = 0; i < TypesATRing.Length; i++) {
-                Type objExternalType = TypesATRing[i];
+            Type[] types = objDLL.GetTypes();
+            for (int i = 0; i < types.Length; i++) {
+                Type objExternalType = types[i];
                 if (objExternalType.IsPublic == true) {
                     if ((objExternalType.Attributes & TypeAttributes.Abstract) != TypeAttributes.Abstract) {
                         // The true flag makes the interface name match case-insensitively; the
@@ -168,11 +168,11 @@ namespace Interfaces {
         public static object CreateInstance(AvailablePlugin plugin) {
             // Returns null both on a load or constructor error and when the type is not found, so
             // a null result has to be handled by the caller.
-            Assembly asmbLyDLL;
+            Assembly assembly;
             object objPlugin = null;
             try {
-                asmbLyDLL = Assembly.LoadFrom(plugin.AssemblyPath);
-                objPlugin = asmbLyDLL.CreateInstance(plugin.ClassName);
+                assembly = Assembly.LoadFrom(plugin.AssemblyPath);
+                objPlugin = assembly.CreateInstance(plugin.ClassName);
             }
             catch (Exception) {
                 return null;
@@ -206,11 +206,11 @@ namespace Interfaces {
                     // Only UserControl plugins are docked; a Form cast failure lands in the inner
                     // handler.
                     newPlugin = (UserControl)meinPlugin;
-                    ((UserControl)newPlugin).Dock = DockStyle.Fill;
+                    newPlugin.Dock = DockStyle.Fill;
 
                     // Every plugin is added to the same panel with Fill docking, so they overlap
                     // and z-order decides which one shows.
-                    this.objHost.GetContentPanel().Controls.Add((UserControl)newPlugin);
+                    this.objHost.GetContentPanel().Controls.Add(newPlugin);
                 }
                 catch (InvalidCastException) {
                     // Form plugins are only cast, not shown or added anywhere.
