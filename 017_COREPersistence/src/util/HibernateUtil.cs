@@ -76,7 +76,6 @@ namespace CORE_Persistence.util
 			bool withScriptPrinting = true;
 			bool withScriptExecution = true;
 			bool justDropTables = false;
-			bool debugInformation = true;
 			SchemaExport schemaExport = new SchemaExport(cfg);
 			schemaExport.Execute(withScriptPrinting, withScriptExecution, justDropTables);
 		}
