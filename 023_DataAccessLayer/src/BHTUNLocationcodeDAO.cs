@@ -189,9 +189,9 @@ namespace DataAccessLayer
             hierDatabase.AddInParameter(hierDbCommand, "@aenderung_am", DbType.DateTime, "aenderung_am", DataRowVersion.Current);
             hierDatabase.AddInParameter(hierDbCommand, "@aenderung_von", DbType.String, "aenderung_von", DataRowVersion.Current);
 
-            DbCommand HiertDeleteCommand = hierDatabase.GetSqlStringCommand("DELETE FROM BHT_UNLocationcode_Bezeichnung WHERE un_code=@un_code AND Sprach_ID=@Sprach_ID");
-            hierDatabase.AddInParameter(HiertDeleteCommand, "@un_code", DbType.String, "un_code", DataRowVersion.Current);
-            hierDatabase.AddInParameter(HiertDeleteCommand, "@Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Current);
+            DbCommand hierDeleteCommand = hierDatabase.GetSqlStringCommand("DELETE FROM BHT_UNLocationcode_Bezeichnung WHERE un_code=@un_code AND Sprach_ID=@Sprach_ID");
+            hierDatabase.AddInParameter(hierDeleteCommand, "@un_code", DbType.String, "un_code", DataRowVersion.Current);
+            hierDatabase.AddInParameter(hierDeleteCommand, "@Sprach_ID", DbType.String, "Sprach_ID", DataRowVersion.Current);
             
             DbCommand hierUpDateCommand = hierDatabase.GetSqlStringCommand("UPDATE BHT_UNLocationcode_Bezeichnung SET un_code=@un_code, Sprach_ID=@Sprach_ID, bezeichnung=@bezeichnung,aenderung_am=@aenderung_am,aenderung_von=@aenderung_von WHERE un_code=@un_code AND Sprach_ID=@Sprach_ID");
             hierDatabase.AddInParameter(hierUpDateCommand, "@un_code", DbType.String, "un_code", DataRowVersion.Current);
@@ -202,7 +202,7 @@ namespace DataAccessLayer
 
 
 
-            int result = hierDatabase.UpdateDataSet(BezeichnungenDataSet, BHTUNLOCATIONCODE_BEZEICHNUNGEN_TABELLEN_NAME, hierDbCommand, hierUpDateCommand, HiertDeleteCommand, UpdateBehavior.Standard);
+            int result = hierDatabase.UpdateDataSet(BezeichnungenDataSet, BHTUNLOCATIONCODE_BEZEICHNUNGEN_TABELLEN_NAME, hierDbCommand, hierUpDateCommand, hierDeleteCommand, UpdateBehavior.Standard);
         }
 
         /// <summary>
