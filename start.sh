@@ -11,7 +11,7 @@ export LANG=de_DE.UTF-8
 bash db/start-db.sh
 data="$HOME/mivirex/AdvantageLPO"
 mkdir -p "$data"
-cp -rn 001_PresentationLayer/data/. "$data/"
+cp -rn PresentationLayer/data/. "$data/"
 # placeholder images for the names the code loads (no binaries in git): a grey frame, so icon-only buttons show
 [ -d "$data/icons" ] || python3 - "$data" <<'EOF'
 import os, struct, sys, zlib

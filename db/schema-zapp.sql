@@ -1,5 +1,5 @@
 -- Schema of the NHibernate path (ZAPP_*, APCS_*, PORTBASE_*, SOLAS_*) on PostgreSQL, standing in for the SQL
--- Server database. The tables follow the mappings of the business objects in ZAPP_BusinessObjects (028), as
+-- Server database. The tables follow the mappings of the business objects in ZAPP_BusinessObjects, as
 -- HbmSerializer writes them for NHibernate 5: Guid -> uuid, string -> varchar (with the mapped length), DateTime ->
 -- timestamp, int -> integer, decimal -> numeric (no scale), bool -> boolean. Names are unquoted, like NHibernate's SQL.
 -- AuftragNummer is numbered by the database (mapped insert="false"). The *_Auftraguebersicht entities are views.

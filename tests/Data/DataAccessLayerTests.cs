@@ -11,7 +11,7 @@ namespace Tests.Data
     [CollectionDefinition("Datenbank", DisableParallelization = true)]
     public class DatenbankCollection { }
 
-    // The DataSet path (023 DAOs over the Enterprise Library stand-in) against PostgreSQL, loaded from db/.
+    // The DataSet path (DataAccessLayer DAOs over the Enterprise Library stand-in) against PostgreSQL, loaded from db/.
     [Collection("Datenbank")]
     public class DataAccessLayerTests
     {

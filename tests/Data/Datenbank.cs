@@ -42,14 +42,14 @@ namespace Tests.Data
             }
         }
 
-        // ProxyLocator builds its Spring context from 001's config files, which the build copies beside the exe, not
+        // ProxyLocator builds its Spring context from PresentationLayer's config files, which the build copies beside the exe, not
         // beside the tests.
         public static void SpringKonfiguration()
         {
             string ziel = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config");
             for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && !Directory.Exists(ziel); d = d.Parent)
             {
-                string quelle = Path.Combine(d.FullName, "001_PresentationLayer", "config");
+                string quelle = Path.Combine(d.FullName, "PresentationLayer", "config");
                 if (Directory.Exists(quelle))
                     foreach (string datei in Directory.GetFiles(quelle, "*.xml", SearchOption.AllDirectories))
                     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests.Ellara
 {
-    // The LANRIREN/BHT order jobs of 007 ELLARA and the IXLERIA orders of 021, through their DAOs against PostgreSQL.
+    // The LANRIREN/BHT order jobs of ELLARA and the IXLERIA orders of IXLERIA_DAO, through their DAOs against PostgreSQL.
     [Collection("Datenbank")]
     public class EllaraTests
     {

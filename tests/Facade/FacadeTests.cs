@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Facade
 {
-    // The administration and code-list jobs through the facades of 011, with BusinessLayerProxy set to the
+    // The administration and code-list jobs through the facades of BusinessLayer, with BusinessLayerProxy set to the
     // database (local mode, as the login sets it), against the test database from db/.
     [Collection("Datenbank")]
     public class FacadeTests

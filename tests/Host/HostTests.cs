@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Tests.Host
 {
-    // The host (001): licence key and licence file, the login rules, against the test database.
+    // The host (PresentationLayer): licence key and licence file, the login rules, against the test database.
     [Collection("Datenbank")]
     public class HostDatenbankTests
     {

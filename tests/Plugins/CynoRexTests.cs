@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests.Plugins
 {
     // The CynoRex code lists, through the plug-in's own detail dialog and table control (local mode,
-    // facade 011 over the DataSet path, test database from db/). The mandatory-field marker loads its icon from
+    // facade BusinessLayer over the DataSet path, test database from db/). The mandatory-field marker loads its icon from
     // the data folder, so the tests point it at one that has the icon, and run alone.
     [Collection("DataPath")]
     public class CynoRexTests

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests.Ports
 {
-    // The checks 019 runs before an order is saved or sent, one test per rule family, each with
+    // The checks CORE_Validation runs before an order is saved or sent, one test per rule family, each with
     // the message texts of the plug-in that runs it.
     public class ValidationTests
     {

@@ -72,8 +72,8 @@ namespace Tests.Proxy
             Assert.Equal(Datenbank.StandortID, standorte.Tables["CORE_Standort"].Rows[0]["ID"].ToString());
         }
 
-        // IXLERIA (020) in web-service mode: ObdeLix's WSLayer sends Ixleria_GetLaenderCodes, which the stand-in answers
-        // through 020's ADOLayer; a country saved on the direct path is listed.
+        // IXLERIA (ObdeLix) in web-service mode: ObdeLix's WSLayer sends Ixleria_GetLaenderCodes, which the stand-in answers
+        // through ObdeLix's ADOLayer; a country saved on the direct path is listed.
         [Fact]
         public void Ixleria_Laendercodes_ueber_den_Webservice()
         {

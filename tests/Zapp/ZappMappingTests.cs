@@ -16,7 +16,7 @@ using ZAPP_DAO;
 
 namespace Tests.Zapp
 {
-    // The ZAPP/APCS/SOLAS/PORTBASE business objects (028) mapped by HbmSerializer for NHibernate 5 on PostgreSQL.
+    // The ZAPP/APCS/SOLAS/PORTBASE business objects (ZAPP_BusinessObjects) mapped by HbmSerializer for NHibernate 5 on PostgreSQL.
     [Collection("Datenbank")]
     public class ZappMappingTests
     {
@@ -48,7 +48,7 @@ namespace Tests.Zapp
             return sessionFactory.OpenSession();
         }
 
-        // Every class of 028 that carries [Class] is an entity of the session factory, with the table it names.
+        // Every class of ZAPP_BusinessObjects that carries [Class] is an entity of the session factory, with the table it names.
         [Fact]
         public void AlleGeschaeftsobjekteWerdenGemappt()
         {

@@ -19,7 +19,7 @@ using ZAPP_Proxy.APCS;
 namespace Tests.Zapp
 {
     // The ZAPP data path in local mode: ProxyLocator builds the Spring context from the configuration files of
-    // 001 (config/Proxies.xml, lokal/Services.xml, Aspects.xml, Dao.xml), proxy -> service -> DAO -> NHibernate.
+    // PresentationLayer (config/Proxies.xml, lokal/Services.xml, Aspects.xml, Dao.xml), proxy -> service -> DAO -> NHibernate.
     [Collection("Datenbank")]
     public class ZappProxyLocatorTests
     {

@@ -20,7 +20,7 @@ using ZAPP_GUI.GUI.UserControls;
 
 namespace Tests.ZappGui
 {
-    // The ZAPP order plug-in (030): found and started by the host, the status rules of its order list,
+    // The ZAPP order plug-in (ZAPP_GUI): found and started by the host, the status rules of its order list,
     // and its position windows. Windows and database together, so these run alone, like the CynoRex tests.
     [Collection("DataPath")]
     public class ZappGuiTests
@@ -248,7 +248,7 @@ namespace Tests.ZappGui
         }
     }
 
-    // The ZAPP data path in local mode: ProxyLocator builds its Spring context from 001's config files.
+    // The ZAPP data path in local mode: ProxyLocator builds its Spring context from PresentationLayer's config files.
     internal static class ZappDatenbank
     {
         public static ZAPPAuftragkopf NeuerAuftrag()

@@ -1,5 +1,5 @@
 // Stand-in for Infragistics NetAdvantage (Infragistics.Documents.Reports.Report and its Flow, Grid, Section, Text
-// and Projection namespaces), written from the callers in this code (018 ReportUtil/ReportLayout and the
+// and Projection namespaces), written from the callers in this code (CORE_Util ReportUtil/ReportLayout and the
 // ReportLayout* printouts). A report is a tree of sections, grids (columns, header, rows of cells with column
 // spans and borders), flows (side-by-side columns) and texts; Generate lays it out on A4 pages and Publish writes
 // those pages as a PDF file.

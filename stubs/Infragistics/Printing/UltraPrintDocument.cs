@@ -1,5 +1,5 @@
 // Stand-in for Infragistics NetAdvantage (Infragistics.Win.Printing.UltraPrintDocument and its page sections),
-// written from the callers in this code (018 ReportPrinter). A PrintDocument whose pages get a header and a footer
+// written from the callers in this code (CORE_Util ReportPrinter). A PrintDocument whose pages get a header and a footer
 // (left/centre/right texts with [User Name], [Date Printed], [Time Printed] and [Page #] filled in; the footer's
 // left and right texts swap on even pages when asked); the body is drawn by the PrintPage handlers.
 using System;

@@ -1,15 +1,15 @@
 // Stand-in for the program's web services (not part of this code; web-service mode needs them): the ALPO web
-// service of 012's SOAP client ALPOWebService and the ZAPP services ".../zapp/<Service>.asmx" of
+// service of BusinessLayerProxy's SOAP client ALPOWebService and the ZAPP services ".../zapp/<Service>.asmx" of
 // config/webservices/WebServicesClient.xml. Listens on http://127.0.0.1:<port>/ (first argument, default 8028) and
 // reaches the database as the program does: the connection profile of the data folder's
 // config/connection_settings.xml named by the second argument, else its first profile without "Webservice".
 // - SOAP (any path but /zapp/): the operation is the body's element; the client's method of that name gives its
 //   parameter and result types (read and written as the client's SoapHttpClientProtocol writes and reads them,
-//   in the namespace of its [SoapDocumentMethod]); the same-named method of 012's ADOLayerExt (the direct data path)
+//   in the namespace of its [SoapDocumentMethod]); the same-named method of BusinessLayerProxy's ADOLayerExt (the direct data path)
 //   does the work, its DTOs cloned between the client's and DTO's types. A fault answers an exception, and an
 //   operation the client sends with the ServiceAuthHeader whose user or password is not the program's.
-//   IXLERIA's operations (named "...Ixleria_...", sent by 020's WSLayer) take the types of 020's client
-//   ObdeLix.ALPO.ALPOWebService; the work is done by 020's ADOLayer (the direct data path) in the member that
+//   IXLERIA's operations (named "...Ixleria_...", sent by ObdeLix's WSLayer) take the types of ObdeLix's client
+//   ObdeLix.ALPO.ALPOWebService; the work is done by ObdeLix's ADOLayer (the direct data path) in the member that
 //   WSLayer's member sending the operation overrides.
 // - /zapp/<Service>.asmx: the wire format of the Spring stand-in's WebServiceProxyFactory; the call goes to the
 //   service object of that name ("ZAPPAuftragkopfService" is "zappAuftragkopfService") as local mode builds it
@@ -167,7 +167,7 @@ namespace WebServices
             return inhalt.ToArray();
         }
 
-        // ADOLayer's member for an operation of 020's client: the one overridden by the WSLayer member whose code
+        // ADOLayer's member for an operation of ObdeLix's client: the one overridden by the WSLayer member whose code
         // calls (callvirt, 0x6F) the client's method.
         private static MethodInfo Ixleria(MethodInfo client)
         {

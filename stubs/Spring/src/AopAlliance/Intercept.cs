@@ -1,4 +1,4 @@
-// Stand-in for the AopAlliance interfaces shipped with Spring.NET (not served), as 032
+// Stand-in for the AopAlliance interfaces shipped with Spring.NET (not served), as ZAPP_Services
 // AuthenticationAdvice and the transaction interceptor use them.
 using System.Reflection;
 

@@ -1,4 +1,4 @@
-// Stand-in for Spring.NET (not served): the application context interface, as 003 ProxyLocator uses it.
+// Stand-in for Spring.NET (not served): the application context interface, as ALPO_Spring ProxyLocator uses it.
 namespace Spring.Context
 {
     /// <summary>

@@ -1,5 +1,5 @@
 // Stand-in for Spring.NET Data (not served): the database provider object the configuration
-// defines as "DbProvider"; 003 ProxyLocator.SetConnection sets its connection string at run time.
+// defines as "DbProvider"; ALPO_Spring ProxyLocator.SetConnection sets its connection string at run time.
 namespace Spring.Data.Common
 {
     public interface IDbProvider

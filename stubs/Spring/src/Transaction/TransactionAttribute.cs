@@ -1,4 +1,4 @@
-// Stand-in for Spring.NET transactions (not served): the attribute and propagation values the 032
+// Stand-in for Spring.NET transactions (not served): the attribute and propagation values the ZAPP_Services
 // services put on their methods.
 using System;
 

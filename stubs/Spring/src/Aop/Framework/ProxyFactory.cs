@@ -1,6 +1,6 @@
 // Stand-in for Spring.NET AOP (not served): proxies an object behind all of its interfaces and runs
 // each call through method interceptors (System.Runtime.Remoting RealProxy, so any interface the
-// target implements can be cast to, as the 031 proxies cast their service).
+// target implements can be cast to, as the ZAPP_Proxy proxies cast their service).
 using System;
 using System.Collections.Generic;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Stand-in for Spring.NET (not served): the XML object container 003 ProxyLocator builds from the
+// Stand-in for Spring.NET (not served): the XML object container ALPO_Spring ProxyLocator builds from the
 // configuration files next to the program (config/Proxies.xml, config/lokal/Services.xml,
 // config/Aspects.xml, config/Dao.xml). It reads <object id type singleton> definitions with
 // <property name value|ref> / <constructor-arg value|ref> and <list>, <dictionary>, <value>, <ref>,

@@ -1,4 +1,4 @@
-// Stand-in for Spring.NET Data.NHibernate (not served): the template 029 BasisDAOHibernateSpringAware
+// Stand-in for Spring.NET Data.NHibernate (not served): the template ZAPP_DAO BasisDAOHibernateSpringAware
 // calls (LoadAll, Save, SaveOrUpdate, Update, Delete).
 using System;
 using System.Collections;

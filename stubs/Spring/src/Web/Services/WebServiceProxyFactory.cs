@@ -1,5 +1,5 @@
 // Stand-in for Spring.NET (not served): the web-service client factory of
-// config/webservices/WebServicesClient.xml (web-service mode of 003 ProxyLocator). It hands out an object of
+// config/webservices/WebServicesClient.xml (web-service mode of ALPO_Spring ProxyLocator). It hands out an object of
 // ServiceInterface whose every call is sent to ServiceUri and returns what the service returned.
 // Wire format (answered by stubs/WebServices): an HTTP POST to ServiceUri with the header SOAPAction = the method's
 // name and as body the binary serialization (Formatter) of { interface's assembly-qualified name, the method's

@@ -1,4 +1,4 @@
-// Stand-in for Spring.NET Data.NHibernate (not served): base class of the 029 DAOs; the container
+// Stand-in for Spring.NET Data.NHibernate (not served): base class of the ZAPP_DAO DAOs; the container
 // sets SessionFactory.
 using NHibernate;
 
