@@ -100,25 +100,10 @@ namespace Tests.HostAdmin
         public void GeloeschteAbteilungBleibtGeloescht()
         {
             string abteilung = Guid.NewGuid().ToString();
-            AbteilungDTO dto = new AbteilungDTO(abteilung, "Abteilung " + abteilung.Substring(0, 8), Datenbank.MandantID, Datenbank.StandortID, DateTime.Now, "Test");
-            Datenbank.Verbinden();
-            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
-            BenutzerVerwaltungFassade.SpeichereAbteilung(dto);
-            IPrincipal vorher = Thread.CurrentPrincipal;
-            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("root"), new[] { "Root" });
-            Tests.ZappGui.ZappGuiTests.Bilder();
-            // every question (delete? save before closing?) is answered Yes, other messages are closed
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
+            AlsRoot<AbteilungDetailAnsicht>(delegate
             {
-                foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is AbteilungDetailAnsicht)).ToList())
-                    if (meldung is CORE_Util.CORE_MessageBoxYN || meldung is CORE_Util.CORE_MessageBoxYNC) meldung.DialogResult = DialogResult.Yes;
-                    else meldung.Close();
-            };
-            timer.Start();
-            try
-            {
+                AbteilungDTO dto = new AbteilungDTO(abteilung, "Abteilung " + abteilung.Substring(0, 8), Datenbank.MandantID, Datenbank.StandortID, DateTime.Now, "Test");
+                BenutzerVerwaltungFassade.SpeichereAbteilung(dto);
                 using (AbteilungDetailAnsicht form = new AbteilungDetailAnsicht())
                 {
                     form.CurrentAbteilungDetailsDTO = dto;
@@ -129,20 +114,15 @@ namespace Tests.HostAdmin
                     form.Controls.Find("utxtAbteilung", true)[0].Text = "Umbenannt";
                     Tests.Host.HostVerbindungenTests.Werkzeug(form, "LOESCHEN").PerformClick();
                 }
-            }
-            finally
-            {
-                timer.Stop();
-                Thread.CurrentPrincipal = vorher;
-            }
-            Assert.DoesNotContain(BenutzerVerwaltungFassade.GetAbteilungListe(Datenbank.StandortID).Tables[0].Rows.Cast<DataRow>(),
-                r => abteilung.Equals(r["ID"]));
+                Assert.DoesNotContain(BenutzerVerwaltungFassade.GetAbteilungListe(Datenbank.StandortID).Tables[0].Rows.Cast<DataRow>(),
+                    r => abteilung.Equals(r["ID"]));
+            }, true);
         }
 
         /// <summary>Connects, signs in as Root and runs the steps while every form other than a T (the messages) is
-        /// closed. Without icon files each missing image is reported in a message box; the form icon is a file of the
+        /// closed; with fragenMitJa a yes/no question is answered Yes instead. Without icon files each missing image is reported in a message box; the form icon is a file of the
         /// data folder, which the tests leave unset: blank images stand in.</summary>
-        internal static void AlsRoot<T>(Action schritte) where T : Form
+        internal static void AlsRoot<T>(Action schritte, bool fragenMitJa = false) where T : Form
         {
             Datenbank.Verbinden();
             BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
@@ -154,7 +134,8 @@ namespace Tests.HostAdmin
             timer.Tick += delegate
             {
                 foreach (Form meldung in Application.OpenForms.OfType<Form>().Where(f => !(f is T)).ToList())
-                    meldung.Close();
+                    if (fragenMitJa && (meldung is CORE_Util.CORE_MessageBoxYN || meldung is CORE_Util.CORE_MessageBoxYNC)) meldung.DialogResult = DialogResult.Yes;
+                    else meldung.Close();
             };
             timer.Start();
             try { schritte(); }
