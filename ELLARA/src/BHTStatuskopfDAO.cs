@@ -56,26 +56,6 @@ namespace ELLARA
             return GetStatuskopf(statuskopfId, db);
         }
 
-        private static DataSet GetStatuskopf(string statuskopfId, Database db, DbTransaction transaction)
-        {
-            if (transaction == null)
-            {
-                return GetStatuskopf(statuskopfId, db);
-            }
-
-            DataSet dataSet = new DataSet();
-
-            DbCommand dbCommand = db.GetSqlStringCommand("SELECT * FROM " + STATUSKOPF_TABELLEN_NAME + " WHERE Statuskopf_ID = @Statuskopf_ID");
-
-            db.AddInParameter(dbCommand, "@Statuskopf_ID", DbType.String, statuskopfId);
-
-            db.LoadDataSet(dbCommand, dataSet, STATUSKOPF_TABELLEN_NAME, transaction);
-
-            dbCommand.Dispose();
-
-            return dataSet;
-        }
-
         private static DataSet mappingToDataset(BHTStatuskopfDTO paramStatuskopf, Database db)
         {
             return mappingToDataset(paramStatuskopf, db, null);
@@ -86,7 +66,7 @@ namespace ELLARA
             string statuskopfID = paramStatuskopf.StatuskopfID;
             DataRow row;
 
-            DataSet dataSet = GetStatuskopf(statuskopfID, db, transaction);
+            DataSet dataSet = GetByKeyValue("Statuskopf_ID", statuskopfID, DbType.String, STATUSKOPF_TABELLEN_NAME, db, transaction);
 
             DataTable dataTable = dataSet.Tables[STATUSKOPF_TABELLEN_NAME];
 
