@@ -145,8 +145,8 @@ namespace CynoRex.UserControls
         {
             // Reedercodes holen
             SuchObjektDTO suchDTO = new SuchObjektDTO(suchbegriff, kriterium);
-            // Paged search without a language ID, unlike the goods code search; null leaves the
-            // grid unchanged and returns false.
+            // Paged search without a language ID, unlike the goods code search; null clears the
+            // grid and returns false.
             DTODataSet = LANRIRENVerwaltungFassade.SucheBHTReederCode_page(suchDTO, from, to);
             if (DTODataSet != null)
             {

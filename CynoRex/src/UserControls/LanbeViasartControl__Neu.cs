@@ -217,8 +217,8 @@ namespace CynoRex.UserControls
         }
 
         /// <summary>
-        /// from and to choose the page of rows the facade returns. A null DataSet leaves the grid
-        /// unchanged and reports failure.
+        /// from and to choose the page of rows the facade returns. A null DataSet clears the grid
+        /// and reports failure.
         /// </summary>
         protected override bool getDataSpecific(String suchbegriff, string kriterium, int from, int to)
         {
