@@ -198,6 +198,31 @@ namespace Tests.Plugins
             });
         }
 
+        // Shipowner codes: a code saved after Neu is no longer new, so Loeschen, answered with Ja, deletes it.
+        [Fact]
+        public void NeuerReedercodeGespeichertUndGeloescht()
+        {
+            string code = "Z" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            LANRIRENReedercodeControl__Neu tabelle = new LANRIRENReedercodeControl__Neu();
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<LANRIRENReederCodeDetail>(delegate
+            {
+                // as the shipowner list opens Neu
+                using (LANRIRENReederCodeDetail dialog = new LANRIRENReederCodeDetail())
+                {
+                    dialog.CurrentReederDetailDTO = new BHTReederCodeDTO();
+                    dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
+                    dialog.Newdata = true;
+                    dialog.Show();
+                    Feld(dialog, "utxtReederCode", code);
+                    Feld(dialog, "utxtReederBezeichnung", "Reederei Neu");
+                    Tests.Host.HostVerbindungenTests.Werkzeug(dialog, "SPEICHER").PerformClick();
+                    Assert.Equal(1, (int)Aufruf(tabelle, "countSpecific", code, "bht_reeder_code"));
+                    Tests.Host.HostVerbindungenTests.Werkzeug(dialog, "LOESCHEN").PerformClick();
+                }
+            }, true);
+            Assert.Equal(0, (int)Aufruf(tabelle, "countSpecific", code, "bht_reeder_code"));
+        }
+
         private static DateTimePicker Datum(object ziel, string feld)
         {
             return (DateTimePicker)ziel.GetType().GetField(feld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ziel);

@@ -103,6 +103,7 @@ namespace CynoRex.Dialogs {
                 }
 
                 LANRIRENVerwaltungFassade.SpeichereBHTReederCodes(this.currentReederDetailDTO);
+                newdata = false;
                 // The snapshot is refreshed after a successful save, so a later close finds no
                 // differences and does not prompt again.
                 this.dbReederDetailsDTO = (LANRIRENReederCodeDTO)ObjectUtil.GetDTOKopie(currentReederDetailDTO);
