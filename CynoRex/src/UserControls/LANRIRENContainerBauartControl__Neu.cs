@@ -172,7 +172,7 @@ namespace CynoRex.UserControls
 
         #region UserControlFunktionen
         /// <summary>
-        /// Loads rows from through to into the grid. It returns false, leaving the grid unchanged,
+        /// Loads rows from through to into the grid. It returns false, clearing the grid,
         /// when the facade returns null.
         /// </summary>
         protected override Boolean getDataSpecific(string suchbegriff, string kriterium,int from, int to)
@@ -187,6 +187,7 @@ namespace CynoRex.UserControls
                 this.UGrid.DataSource = DTODataSet.Tables[CONTAINERBAUART_TABELLEN_NAME]; //xsd Name muss mit Dataset in Client.Datenzugriff übereinstimmen
                 return true;
             }
+            this.UGrid.DataSource = null;
             return false;
         }
 
