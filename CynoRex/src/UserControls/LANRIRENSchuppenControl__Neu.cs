@@ -198,8 +198,8 @@ namespace CynoRex.UserControls
         #region UserControlFunktionen
         /// <summary>
         /// Loads a single page, rows from through to, of the matching sheds and binds it to the
-        /// grid. Returns false when the facade returns no DataSet, and the grid then keeps its
-        /// previous source.
+        /// grid. Returns false when the facade returns no DataSet, and the grid is then
+        /// cleared.
         /// </summary>
         protected override Boolean getDataSpecific(string suchbegriff, string kriterium, int from, int to)
         {
@@ -214,6 +214,7 @@ namespace CynoRex.UserControls
                 return true;
             }
 
+            this.UGrid.DataSource = null;
             return false;
 
         }
