@@ -82,5 +82,21 @@ namespace Tests.Ports
             Assert.Equal("Unbekannter Zolldokumenttyp", fehler.ValidationInfos[0].Message);
             Assert.Equal(ValidationEnums.ResultLevel.OK, ok.Result);
         }
+
+        // A document type outside the MRN types must carry no MRN: a valid MRN there is an error that says why.
+        [Fact]
+        public void PortbaseHeadOfAnotherDocumentTypeRejectsAnMrnWithAMessage()
+        {
+            ResourceManager rm = new ResourceManager("PORTBASE_GUI.PORTBASEGUIResource", typeof(PORTBASE_GUI.Content).Assembly);
+            PORTBASEAuftragkopf kopf = new PORTBASEAuftragkopf();
+            kopf.ZollDokumentTyp = "T1";
+            kopf.MrnNummer = "24DE123456789012A7";
+            PortbaseKopfValidation fehler = new PortbaseKopfValidation(kopf, ValidationEnums.CheckLevel.PFLICHTFELDER, rm);
+            fehler.Validate();
+
+            ValidationInfo mrn = Assert.Single(fehler.ValidationInfos, i => i.PropertyName == "MrnNummer");
+            Assert.Equal(ValidationEnums.ResultLevel.PFLICHTFELDERROR, mrn.ResultLevel);
+            Assert.Equal("Die Eingabe ist ungültig.", mrn.Message);
+        }
     }
 }

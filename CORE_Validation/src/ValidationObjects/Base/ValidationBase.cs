@@ -297,15 +297,15 @@ namespace CORE_Validation.ValidationObjects.Base
         {
             string message = string.Empty;
 
-            // This is the inverse of CheckMRNNummerGueltig: a message is recorded when the value
-            // does pass the MRN check, and true then means "is an MRN", so callers must read the
-            // return value the other way round.
+            // This is the inverse of CheckMRNNummerGueltig: a value that does pass the MRN check is
+            // recorded as an invalid input, and false is returned then, as by the other checks.
             bool result = CORE_Util.Validation.MRN.CheckValidity(value, ref message);
             if (result)
             {
+                message = new ResourceManager("CORE_Util.UtilResource", typeof(MandatoryFieldChecker).Assembly).GetString("tooltip_pflichtfeld_ungueltige_eingabe");
                 this.GetNewValidationInfo(propertyName, message, ValidationEnums.ResultLevel.PFLICHTFELDERROR);
             }
-            return result;
+            return !result;
         }
 
         #endregion
