@@ -83,6 +83,26 @@ namespace Tests.Ports
             Assert.Equal(ValidationEnums.ResultLevel.OK, ok.Result);
         }
 
+        // A position has no action rules of its own: with every level set, each missing field is reported once.
+        [Fact]
+        public void PositionWithAllLevelsReportsEachMissingFieldOnce()
+        {
+            ResourceManager rm = new ResourceManager("PORTBASE_GUI.PORTBASEGUIResource", typeof(PORTBASE_GUI.Content).Assembly);
+            PORTBASEAuftragposition portbase = new PORTBASEAuftragposition();
+            portbase.ContainerNummer = "CSQU3054383";
+            PortbaseAuftragpositionValidation portbaseAlle = new PortbaseAuftragpositionValidation(portbase, ValidationEnums.CheckLevel.ALL, rm);
+            portbaseAlle.Validate();
+
+            APCSAuftragposition apcs = new APCSAuftragposition();
+            apcs.Zollstelle = "BE101000";
+            APCSAuftragpositionValidation apcsAlle = new APCSAuftragpositionValidation(apcs, null, "EXCO", ValidationEnums.CheckLevel.ALL,
+                new ResourceManager("APCS_GUI.APCSGUIResource", typeof(APCS_GUI.Content).Assembly));
+            apcsAlle.Validate();
+
+            Assert.Equal("Buchungsnummer", Assert.Single(portbaseAlle.ValidationInfos).PropertyName);
+            Assert.Equal("ContainerNummer", Assert.Single(apcsAlle.ValidationInfos).PropertyName);
+        }
+
         // A document type outside the MRN types must carry no MRN: a valid MRN there is an error that says why.
         [Fact]
         public void PortbaseHeadOfAnotherDocumentTypeRejectsAnMrnWithAMessage()

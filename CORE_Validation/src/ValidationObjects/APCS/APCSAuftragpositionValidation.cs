@@ -58,15 +58,16 @@ namespace CORE_Validation.ValidationObjects.APCS
         {
 
 
-            if ((CheckLevel & CheckLevel.PFLICHTFELDER) == CheckLevel.PFLICHTFELDER)
+            // Every level runs the mandatory-field checks, once, in the last step that is set:
+            // validateAktionenSenden needs their result itself.
+            if ((CheckLevel & CheckLevel.PFLICHTFELDER) == CheckLevel.PFLICHTFELDER
+                && (CheckLevel & CheckLevel.AKTIONENSENDEN) != CheckLevel.AKTIONENSENDEN)
             {
                 validatePflichtFelder();
             }
-            if ((CheckLevel & CheckLevel.AKTIONEN) == CheckLevel.AKTIONEN)
+            if ((CheckLevel & CheckLevel.AKTIONEN) == CheckLevel.AKTIONEN
+                && (CheckLevel & (CheckLevel.PFLICHTFELDER | CheckLevel.AKTIONENSENDEN)) == 0)
             {
-                // The AKTIONEN level also runs the mandatory-field checks, so with ALL they run
-                // three times: here, above, and inside validateAktionenSenden. Repeated findings
-                // may be recorded more than once.
                 validatePflichtFelder();
             }
             if ((CheckLevel & CheckLevel.AKTIONENSENDEN) == CheckLevel.AKTIONENSENDEN)

@@ -59,15 +59,16 @@ namespace CORE_Validation.ValidationObjects.Portbase
         public override void Validate()
         {
             // The flags are tested one by one, so one call can run several steps; each step sets
-            // aktivCheckLevel for the messages it creates.
-            if ((this.CheckLevel & ValidationEnums.CheckLevel.PFLICHTFELDER) == ValidationEnums.CheckLevel.PFLICHTFELDER)
+            // aktivCheckLevel for the messages it creates. A position has no action rules: every
+            // level checks its required fields, which run once, in the last step that is set.
+            if ((this.CheckLevel & ValidationEnums.CheckLevel.PFLICHTFELDER) == ValidationEnums.CheckLevel.PFLICHTFELDER
+                && (this.CheckLevel & ValidationEnums.CheckLevel.AKTIONENSENDEN) != ValidationEnums.CheckLevel.AKTIONENSENDEN)
             {
                 validatePflichtFelder();
             }
-            if ((this.CheckLevel & ValidationEnums.CheckLevel.AKTIONEN) == ValidationEnums.CheckLevel.AKTIONEN)
+            if ((this.CheckLevel & ValidationEnums.CheckLevel.AKTIONEN) == ValidationEnums.CheckLevel.AKTIONEN
+                && (this.CheckLevel & (ValidationEnums.CheckLevel.PFLICHTFELDER | ValidationEnums.CheckLevel.AKTIONENSENDEN)) == 0)
             {
-                // With both PFLICHTFELDER and AKTIONEN set, the required-field check runs twice
-                // and every missing field is reported twice.
                 validatePflichtFelder();
             }
             if ((this.CheckLevel & ValidationEnums.CheckLevel.AKTIONENSENDEN) == ValidationEnums.CheckLevel.AKTIONENSENDEN)
