@@ -110,6 +110,13 @@ namespace CORE_Controls
                     currentPosition = datasource.Count - 1;
                 }
             }
+            else if (datasource.Contains(item))
+            {
+                // Another entry is removed as well; the current entry stays selected.
+                if (datasource.IndexOf(item) < currentPosition)
+                    currentPosition--;
+                datasource.Remove(item);
+            }
 
             refreshButtons();
         }

@@ -14,7 +14,8 @@ using Xunit;
 namespace Tests.CoreB
 {
     // CORE_Util: DTO copies and comparisons (detail forms, web-service layers), version numbers (database
-    // update at login), the SOAP password, search periods, message boxes, the validation rules and opening an export.
+    // update at login), the SOAP password, search periods, message boxes, the validation rules and opening an export;
+    // CORE_Controls: the navigator of the position forms.
     // Mono's WinForms must not run windows on two test threads at once: every test that opens one is in this collection.
     [Collection("Fenster")]
     public class CoreUtilTests
@@ -157,6 +158,22 @@ namespace Tests.CoreB
             finally
             {
                 Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        // An entry other than the shown one leaves the list too, and the shown entry stays the current one.
+        [Fact]
+        public void NavigatorDeletesAnEntryThatIsNotTheCurrentOne()
+        {
+            using (CORE_Controls.Navigator navigator = new CORE_Controls.Navigator())
+            {
+                navigator.Datasource = new System.Collections.ArrayList { "a", "b", "c" };
+                navigator.SetCurrentItem("c");
+
+                navigator.DeletItem("a");
+
+                Assert.Equal(new object[] { "b", "c" }, navigator.Datasource.ToArray());
+                Assert.Equal("c", navigator.GetCurrentItem());
             }
         }
     }
