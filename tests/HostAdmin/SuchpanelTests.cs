@@ -1,3 +1,4 @@
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using PresentationLayer.GUI.UserControls;
@@ -28,6 +29,33 @@ namespace Tests.HostAdmin
                 Assert.True(suchen.Left >= entsprechung.Right, "Suchen at " + suchen.Left + ", combo ends at " + entsprechung.Right);
                 Assert.True(reset.Left >= suchen.Right);
             }
+        }
+
+        // Modules: reset puts the search back on the name, as in the other lists, so a term searched after it
+        // narrows the list.
+        [Fact]
+        public void ModulsucheNachResetSuchtImNamen()
+        {
+            BenutzerDetailTests.AlsRoot<Halter>(delegate
+            {
+                using (Halter form = new Halter())
+                using (ModulTable__Neu tabelle = new ModulTable__Neu())
+                {
+                    form.Controls.Add(tabelle);
+                    form.Show();
+                    ((Button)tabelle.Controls.Find("ubtnReset", true)[0]).PerformClick();
+                    tabelle.Controls.Find("utxtSuchbegriff", true)[0].Text = "ZAPP";
+                    ((Button)tabelle.Controls.Find("ubtnSuchen", true)[0]).PerformClick();
+
+                    DataRow modul = Assert.Single(((DataTable)tabelle.gridModul().DataSource).Rows.Cast<DataRow>());
+                    Assert.Equal("ZAPP", modul["name"]);
+                }
+            });
+        }
+
+        // the window holding the list; the messages beside it are closed
+        private class Halter : Form
+        {
         }
     }
 }

@@ -3761,9 +3761,9 @@ namespace PresentationLayer.GUI
             this.modulTable.AktuelleSeite = 1;
             this.modulTable.AllowDeletion = true;
             this.modulTable.AngemeldeterBenutzerDTO = null;
-            this.modulTable.DefaultIndexEntsprechung = -1;
+            this.modulTable.DefaultIndexEntsprechung = 0;
             this.modulTable.DefaultIndexGenericCmb = -1;
-            this.modulTable.DefaultIndexKriterium = -1;
+            this.modulTable.DefaultIndexKriterium = 0;
             resources.ApplyResources(this.modulTable, "modulTable");
             this.modulTable.DTODataSet = null;
             this.modulTable.EintraegeProSeite = 25;

@@ -183,6 +183,9 @@ namespace PresentationLayer.GUI.UserControls
         }
         private void InitializeTabellenSuchfilter()
         {
+            // Reset selects these indexes again.
+            this.DefaultIndexKriterium = 0;
+            this.DefaultIndexEntsprechung = 0;
             this.UcmbKriterium.Items.Add("name", rm().GetString("name"));
             // Item 0 ("name") is selected here; the match modes go into the match combo.
             this.UcmbKriterium.SelectedItem = this.UcmbKriterium.Items[0];
