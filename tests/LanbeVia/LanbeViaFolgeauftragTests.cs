@@ -1,9 +1,13 @@
 using System;
+using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Resources;
 using BusinessLayer;
 using DTO;
 using Infragistics.Win.UltraWinGrid;
 using LanbeVia.GUI;
+using LanbeVia.GUI.UserControls;
 using Tests.Data;
 using VELRALIN;
 using Xunit;
@@ -108,6 +112,65 @@ namespace Tests.Auftraege
             Assert.Single(BHTVerwaltungFassade.GetAuftragsposition_byKopfID(folgekopf.Id).Tables[0].Rows);
             Assert.Single(BHTVerwaltungFassade.GetZollASumAPositionBySumAKopfId(sumAKopf.ZollASumAKopfId).Tables[0].Rows);
             Assert.Single(BHTVerwaltungFassade.GetZollASumAPackstueckBySumAPosId(sumAPosition.ZollASumAPositionId).Tables[0].Rows);
+        }
+
+        // Saving and sending head 001 from the order form copies it into head 002 with the chosen follow-up order
+        // type's stock effect, also when that type is not the first one the combo lists.
+        [Fact]
+        public void GesendeterErsterKopfGibtDemFolgeauftragDieWirkungSeinerArt()
+        {
+            LanbeViaskopfDTO kopf = null;
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<LanbeViaKopf>(delegate
+            {
+                BenutzerDTO benutzer = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                kopf = kombinierterErsterKopf();
+                using (LanbeViaKopf form = new LanbeViaKopf(new LanbeViaSchiffssucheTests.Host()))
+                {
+                    form.CurrentLanbeViaskopfDTO = kopf;
+                    form.AngemeldeterBenutzerDTO = benutzer;
+                    form.MandantID = Datenbank.MandantID;
+                    form.StandortID = Datenbank.StandortID;
+                    form.Newdata = false;
+                    form.Show();
+                    typeof(LanbeViaKopf).GetMethod("senden", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                }
+            });
+            Assert.Equal("Minus", BHTVerwaltungFassade.GetAuftragskopfByRefIDAndKopfNr(kopf.Ref_ID, "002").Tables[0].Rows[0]["warenbestandwirkung"]);
+        }
+
+        // Sending the same head from the order list gives head 002 the qualifier and stock effect of its follow-up
+        // order type, not those of head 001.
+        [Fact]
+        public void AusDerListeGesendeterErsterKopfGibtDemFolgeauftragDieWirkungSeinerArt()
+        {
+            LanbeViaskopfDTO kopf = null;
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<LanbeViaKopf>(delegate
+            {
+                BenutzerDTO benutzer = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                kopf = kombinierterErsterKopf();
+                LanbeViaKopf.AuftragSendenStatic(LanbeViaTable__Neu.GetAuftragskopfDTO(kopf.Id), benutzer,
+                    new ResourceManager("LanbeVia.LanbeViaResource", typeof(LanbeViaKopf).Assembly), "");
+            });
+            DataRow folgekopf = BHTVerwaltungFassade.GetAuftragskopfByRefIDAndKopfNr(kopf.Ref_ID, "002").Tables[0].Rows[0];
+            Assert.Equal("F/Minus", folgekopf["qualifier"] + "/" + folgekopf["warenbestandwirkung"]);
+        }
+
+        // A KONV head 001 (delivery, qualifier E, Plus) whose follow-up order type is listed after another one with a
+        // different stock effect.
+        private static LanbeViaskopfDTO kombinierterErsterKopf()
+        {
+            string erste = Guid.NewGuid().ToString("N").Substring(0, 3), gewaehlte = Guid.NewGuid().ToString("N").Substring(0, 3);
+            BHTVerwaltungFassade.SpeichereLanbeViasartCodes(new LanbeViasartDTO(Guid.NewGuid().ToString(), erste, "Null",
+                DateTime.Now, "test", true, true, false, "AAA", false, false, "F", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1)));
+            BHTVerwaltungFassade.SpeichereLanbeViasartCodes(new LanbeViasartDTO(Guid.NewGuid().ToString(), gewaehlte, "Minus",
+                DateTime.Now, "test", true, true, false, "ZZZ", false, false, "F", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1)));
+            LanbeViaskopfDTO kopf = new LanbeViaskopfDTO();
+            kopf.Id = Guid.NewGuid().ToString(); kopf.KopfNr = "001"; kopf.Auftragsart = "104";
+            kopf.MandantID = Datenbank.MandantID; kopf.StandortID = Datenbank.StandortID;
+            kopf.Auftragsvariante = "KONV"; kopf.Warenrichtung = "E"; kopf.Qualifier = "E"; kopf.Warenbestandswirkung = "Plus";
+            kopf.Folgeauftragsart = gewaehlte;
+            BHTVerwaltungFassade.SpeichereAuftragskopf(kopf);
+            return kopf;
         }
 
         // A goods position as the order form's goods button enters it: the position form, filled and saved and closed.

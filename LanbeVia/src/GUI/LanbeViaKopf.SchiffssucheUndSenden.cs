@@ -364,8 +364,8 @@ namespace LanbeVia.GUI
         /// <summary>
         /// Sends the current order from the form and closes it on success; a combined first head
         /// (KopfNr "001", no AUB yet, follow-up order type set) first replaces its follow-up order.
-        /// Same flow as AuftragSendenStatic except for where qualifier and stock effect come from
-        /// and the closing of the form.
+        /// Same flow as AuftragSendenStatic except that qualifier and stock effect of the follow-up
+        /// order type are read from its combo row, and for the closing of the form.
         /// </summary>
         private void senden()
         {
@@ -425,10 +425,9 @@ namespace LanbeVia.GUI
                     LanbeViasartDTO agFolgeauftragsartDto = new LanbeViasartDTO();
                     agFolgeauftragsartDto.Auftragsart_code = currentLanbeViaskopfDTO.Folgeauftragsart;
 
-                    // Selects the first row of the follow-up order type combo so qualifier and
-                    // stock effect can be read from it; this is the first row, not necessarily the
-                    // row matching Folgeauftragsart.
-                    ucmbFolgeauftragsart.PerformAction(UltraComboAction.FirstRowInBand);
+                    // Selects the row of the follow-up order type combo matching Folgeauftragsart
+                    // so qualifier and stock effect are read from that order type.
+                    ucmbFolgeauftragsart.Value = currentLanbeViaskopfDTO.Folgeauftragsart.Trim();
                     ucmbFolgeauftragsart.PerformAction(UltraComboAction.CloseDropDown);
                     if (ucmbFolgeauftragsart.SelectedRow !=null)
                     {
@@ -524,7 +523,7 @@ namespace LanbeVia.GUI
 
         /// <summary>
         /// Static counterpart of senden for callers without the form: qualifier and stock effect of
-        /// the follow-up order are taken from the DTO, and gesetzterStatus is passed on.
+        /// the follow-up order are read from its stored order type, and gesetzterStatus is passed on.
         /// </summary>
         public static void AuftragSendenStatic(LanbeViaskopfDTO dto, BenutzerDTO benutzer, ResourceManager rm, string gesetzterStatus)
         {
@@ -577,8 +576,11 @@ namespace LanbeVia.GUI
                 {
                     LanbeViasartDTO agFolgeauftragsartDto = new LanbeViasartDTO();
                     agFolgeauftragsartDto.Auftragsart_code = dto.Folgeauftragsart;
-                    agFolgeauftragsartDto.Qualifier = dto.Qualifier;
-                    agFolgeauftragsartDto.Warenbestandswirkung = dto.Warenbestandswirkung;
+                    foreach (DataRow folgeAuftragsartRow in BHTVerwaltungFassade.GetAuftragsart(dto.Folgeauftragsart.Trim()).Tables[0].Rows)
+                    {
+                        agFolgeauftragsartDto.Qualifier = folgeAuftragsartRow["qualifier"] as string;
+                        agFolgeauftragsartDto.Warenbestandswirkung = folgeAuftragsartRow["warenbestandwirkung"] as string;
+                    }
 
                     //neuen Auftragskopf als Folgeauftrag für die Absetzerdaten anlegen.
                     if (String.IsNullOrEmpty(dto.BHTRef))
