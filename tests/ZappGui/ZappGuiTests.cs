@@ -208,6 +208,30 @@ namespace Tests.ZappGui
             Assert.True(ZAPPAuftragkopfForm.istMRNUnique(kopf.Id));
         }
 
+        // A follow-up order opened from the list stays in the database when the question on closing its form is
+        // answered Cancel: the form stays open with it.
+        [Fact]
+        public void FolgeauftragBleibtNachAbbrechenDesSchliessens()
+        {
+            ZAPPAuftragkopf kopf = ZappDatenbank.NeuerAuftrag();
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<ZAPPAuftragkopfForm>(delegate
+            {
+                using (ZAPPAuftragkopfForm form = new ZAPPAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
+                {
+                    form.CurrentZAPPAuftragskopf = kopf;
+                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                    form.StandortID = Datenbank.StandortID;
+                    form.MandantID = Datenbank.MandantID;
+                    form.Newdata = true;
+                    form.FolgeAuftragLoeschen = true;
+                    form.Show();
+                    form.Close();
+                    Assert.True(form.Visible);
+                }
+            });
+            Assert.NotNull(ProxyLocator.GetInstance().getAuftragkopfProxy().FindById(kopf.Id));
+        }
+
         // The form icon and the warning signs come from the data folder; blank images stand in for the files.
         internal static void Bilder()
         {

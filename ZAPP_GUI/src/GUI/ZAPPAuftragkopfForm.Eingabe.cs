@@ -687,13 +687,8 @@ namespace ZAPP_GUI.GUI
                         break;
 
                     case DialogResult.Cancel:
-                        // Cancel also deletes the follow-up order, yet keeps the form open. Saving
-                        // afterwards would then refer to a header that has already been deleted.
-                        if (folgeAuftragLoeschen)
-                        {
-                            folgeauftragLoeschen();
-                        }
-
+                        // Cancel keeps the form open with the follow-up order, so it is not
+                        // deleted here.
                         e.Cancel = true;
                         break;
                 }
