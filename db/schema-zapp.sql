@@ -269,7 +269,7 @@ CREATE TABLE PORTBASE_Stammdaten_Bezeichnung (
     PRIMARY KEY (Id)
 );
 
--- Status and Nachrichtart take enum member names longer than the mapped 4 and 5 characters (e.g. Normal).
+-- Status and Nachrichtart take the enum member names (e.g. gesendet, Normal), as mapped.
 CREATE TABLE PORTBASE_Nachricht (
     Id uuid NOT NULL,
     Anlage_von varchar(100),

@@ -60,10 +60,10 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
     }
 
     /// <summary>
-    /// Only the text form of Status is mapped, in a 4-character ANSI column. Any member name longer
-    /// than 4 will not fit the column.
+    /// Only the text form of Status is mapped, in a 35-character ANSI column that holds every member
+    /// name.
     /// </summary>
-    [Property(Column = "Status", Length = 4, Type = "AnsiString")]
+    [Property(Column = "Status", Length = 35, Type = "AnsiString")]
     private string StatusHibernate
     {
       // Enum.ToString() writes the member name, so renaming an enum member changes what gets
@@ -105,9 +105,9 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.PORTBASE
     }
 
     /// <summary>
-    /// Same text mapping as Status, with a 5-character column for the member name.
+    /// Same text mapping as Status, with a 10-character column for the member name.
     /// </summary>
-    [Property(Column = "Nachrichtart", Length = 5, Type = "AnsiString")]
+    [Property(Column = "Nachrichtart", Length = 10, Type = "AnsiString")]
     private string NachrichtartHibernate
     {
       get { return this.nachrichtart.ToString(); }
