@@ -440,9 +440,9 @@ CREATE TABLE SOLAS_Nachricht (
     IdAuftragkopf uuid NOT NULL,
     PositionNummer integer,
     AuftragNummer integer,
-    Status varchar(4),
+    Status varchar(35),
     Nachrichtart varchar(6),
-    Verarbeitungscode varchar(3),
+    Verarbeitungscode varchar(6),
     AuftragNummerOsis varchar(32),
     PRIMARY KEY (Id)
 );

@@ -184,6 +184,25 @@ namespace Tests.Zapp
             Assert.Equal(new object[] { "WARTEND", "init" }, zeilen.Cast<IDictionary>().Select(z => z.Values.Cast<object>().Single()).ToArray());
         }
 
+        // A SOLAS order saved as sent writes its message with the status and processing code named in full.
+        [Fact]
+        public void VerschickterSolasAuftragSchreibtNachricht()
+        {
+            ProxyLocator locator = Locator();
+            SOLASAuftragkopf kopf = new SOLASAuftragkopf();
+            kopf.IdMandant = new Guid(Datenbank.MandantID);
+            kopf.IdStandort = new Guid(Datenbank.StandortID);
+            kopf.Statuscode = SOLASEnums.Status.verschickt.ToString();
+            kopf.AenderungVon = "test";
+            kopf = locator.GetSOLASAuftragkopfProxy().SaveOrUpdate(kopf);
+
+            IList zeilen = locator.GetSOLASAuftragkopfProxy().GetListFromSQL(
+                "select Status, Verarbeitungscode from SOLAS_Nachricht where IdAuftragkopf = '" + kopf.Id + "'");
+            IDictionary zeile = Assert.IsAssignableFrom<IDictionary>(Assert.Single(zeilen.Cast<object>()));
+            Assert.Equal("verschickt", zeile["Status"]);
+            Assert.Equal("nichts", zeile["Verarbeitungscode"]);
+        }
+
         // An AES order whose first position has an AES position with the MRN complete flag passes the check, though
         // the AES position of its last position has no flag.
         [Fact]

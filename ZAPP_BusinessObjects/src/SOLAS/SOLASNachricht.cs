@@ -56,7 +56,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS
       set { this.status = value; }
     }
 
-    [Property(Column = "Status", Length = 4, Type = "AnsiString")]
+    [Property(Column = "Status", Length = 35, Type = "AnsiString")]
     private string StatusHibernate
     {
       get { return this.status.ToString(); }
@@ -127,10 +127,9 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS
     }
 
     /// <summary>
-    /// The processing code is stored as its member name in 3 characters, the same as in the other
-    /// message tables.
+    /// The processing code is stored as its member name in up to 6 characters (nichts).
     /// </summary>
-    [Property(Column = "Verarbeitungscode", Length = 3, Type = "AnsiString")]
+    [Property(Column = "Verarbeitungscode", Length = 6, Type = "AnsiString")]
     private string VerarbeitungscodeHibernate
     {
       get { return this.verarbeitungscode.ToString(); }
