@@ -50,7 +50,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
 		}
 		/// <summary>
 		/// Status has no mapping of its own; it reaches the database only through StatusHibernate,
-		/// so a new enum member must fit that column's four characters.
+		/// so a new enum member must fit that column's 35 characters.
 		/// </summary>
 		private APCSEnums.Status status = APCSEnums.Status.INA;
 		/// <summary>
@@ -65,7 +65,7 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
 		/// <summary>
 		/// Status
 		/// </summary>
-		[Property(Column = "Status", Length = 4, Type="AnsiString")]
+		[Property(Column = "Status", Length = 35, Type="AnsiString")]
 		private string StatusHibernate
 		{
 			get { return this.status.ToString(); }
