@@ -82,11 +82,10 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.APCS
         /// Achtung: Daten werden direkt zum XML-Dokument umgewandelt.
         /// </remarks>
         /// </summary>
-        [Property( Column = "Statuscode", Type = "AnsiString", Length = 4 )]
+        [Property( Column = "Statuscode", Type = "AnsiString", Length = 35 )]
         private string StatuscodeHibernate
         {
-            // Stored as the enum member's name, not its number, in a four-character column, so
-            // member names must fit in four characters.
+            // Stored as the enum member's name, not its number, in a 35-character column.
             get
             {
                 return this.statuscode.ToString();

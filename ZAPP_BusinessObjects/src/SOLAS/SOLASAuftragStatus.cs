@@ -60,11 +60,10 @@ namespace Mivirex.Zensazo.Zapp.BusinessObject.SOLAS
         }
 
 		/// <summary>
-		/// Private property that NHibernate uses to store the enum as its name in a 4-character
-		/// varchar column. The enum is written with ToString(), so any value whose name is longer
-		/// than 4 characters does not fit the column.
+		/// Private property that NHibernate uses to store the enum as its name in a 35-character
+		/// varchar column. The enum is written with ToString().
 		/// </summary>
-		[Property(Column="Statuscode", Length=4, Type="AnsiString")]
+		[Property(Column="Statuscode", Length=35, Type="AnsiString")]
 		private string StatuscodeHibernate
 		{
 			get { return statuscode == SOLASEnums.Status.undef ? null : statuscode.ToString(); }
