@@ -104,7 +104,8 @@ namespace DTO
                     DTOPropertyInfo dtoInfo = (DTOPropertyInfo)oPropertyInfo[0];
                     if (dtoInfo.Key.Equals(propKey))
                     {
-                        // A nullable date takes DBNull as null. Other dates go through the cast.
+                        // A nullable date takes DBNull as null. Other dates go through the cast,
+                        // except a NULL, which is passed over below.
                         if (info.PropertyType == typeof(DateTime?))
                         {
                             if (propValue == DBNull.Value)
@@ -120,6 +121,11 @@ namespace DTO
                             Decimal dummyValue = new Decimal(0);
                             Decimal.TryParse(propValue.ToString(), out dummyValue);
                             info.SetValue(this, Convert.ChangeType(dummyValue, info.PropertyType, System.Globalization.NumberFormatInfo.CurrentInfo), null);
+                        }
+                        else if (propValue == DBNull.Value && info.PropertyType.IsValueType)
+                        {
+                            // The cast turns no NULL into a date or number: the property keeps its
+                            // value, and the columns after it are still read.
                         }
                         else
                         {

@@ -177,5 +177,20 @@ namespace Tests.Data
 
             Assert.Equal(new[] { "2" }, Spalte(BHTWarenCodeDAO.GetWarencodeBezeichnungen("WC1"), "Sprach_ID").ToArray());
         }
+
+        // A user row whose aenderung_am is NULL is read whole: the phone after the date still reaches the DTO, so the
+        // login, which saves the user it read, keeps it.
+        [Fact]
+        public void BenutzerOhneAenderungsdatumWirdGanzGelesen()
+        {
+            DataRow zeile = BenutzerDAO.GetBenutzer("b1f3c2d4-6666-4a6b-8c7d-000000000002").Tables[0].Rows[0];
+            zeile["aenderung_am"] = DBNull.Value;
+            zeile["Telefon_geschaeftlich"] = "4711";
+            BenutzerDTO benutzer = new BenutzerDTO();
+
+            benutzer.FromDataRow(zeile);
+
+            Assert.Equal("4711", benutzer.Telefon_geschaeftlich);
+        }
     }
 }
