@@ -18,9 +18,8 @@ namespace DataAccessLayer
         {
             registerDAOForTable(new LanbeViasartDAO(), "BHT_Auftragsart");
             registerDAOForTable(new BHTZollpositionDAO(), "BHT_Zollposition");
-            // Both customs and dangerous goods positions use their own new BHTZollpositionDAO
-            // instance.
-            registerDAOForTable(new BHTZollpositionDAO(), "BHT_Gefahrgutposition");
+            // Customs and dangerous goods positions each have their own DAO.
+            registerDAOForTable(new BHTGefahrgutpositionDAO(), "BHT_Gefahrgutposition");
         }
         public void registerDAOForTable(object dao, string tableName)
         {
