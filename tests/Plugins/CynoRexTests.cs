@@ -223,6 +223,30 @@ namespace Tests.Plugins
             Assert.Equal(0, (int)Aufruf(tabelle, "countSpecific", code, "bht_reeder_code"));
         }
 
+        // Shipowner codes: a code edited and then deleted with Ja is not stored again when the dialog closes and
+        // its save prompt is answered Ja.
+        [Fact]
+        public void GeaenderterReedercodeGeloeschtBleibtGeloescht()
+        {
+            string code = "Z" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            BHTReederCodeDTO reeder = new BHTReederCodeDTO(Guid.NewGuid().ToString(), code, "Reederei Alt", DateTime.Now, "Test");
+            BusinessLayer.BHTVerwaltungFassade.SpeichereBHTReederCodes(reeder);
+            LANRIRENReedercodeControl__Neu tabelle = new LANRIRENReedercodeControl__Neu();
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<LANRIRENReederCodeDetail>(delegate
+            {
+                // as the shipowner list opens Details
+                using (LANRIRENReederCodeDetail dialog = new LANRIRENReederCodeDetail())
+                {
+                    dialog.CurrentReederDetailDTO = reeder;
+                    dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
+                    dialog.Show();
+                    Feld(dialog, "utxtReederBezeichnung", "Reederei Neu");
+                    Tests.Host.HostVerbindungenTests.Werkzeug(dialog, "LOESCHEN").PerformClick();
+                }
+            }, true);
+            Assert.Equal(0, (int)Aufruf(tabelle, "countSpecific", code, "bht_reeder_code"));
+        }
+
         private static DateTimePicker Datum(object ziel, string feld)
         {
             return (DateTimePicker)ziel.GetType().GetField(feld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ziel);

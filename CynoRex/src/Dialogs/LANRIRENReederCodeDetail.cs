@@ -177,6 +177,8 @@ namespace CynoRex.Dialogs {
                     default:
                         ///Detail löschen
                         LANRIRENVerwaltungFassade.LoescheBHTReederCode(this.currentReederDetailDTO.Bht_reeder_code);
+                        this.generateCurrentDTO();
+                        this.dbReederDetailsDTO = (LANRIRENReederCodeDTO)ObjectUtil.GetDTOKopie(currentReederDetailDTO);
                         break;
                 }
             }
