@@ -227,6 +227,8 @@ namespace CynoRex.Dialogs
 
                 //eigentliches Löschen
                 LANRIRENVerwaltungFassade.LoescheBHTSchiff(currentSchiffDetailDTO.Sis_nr, currentSchiffDetailDTO.Import);
+                this.generateCurrentDTO();
+                this.dbSchiffDetailsDTO = (LANRIRENSchiffDTO) ObjectUtil.GetDTOKopie(currentSchiffDetailDTO);
             }
         }
 
