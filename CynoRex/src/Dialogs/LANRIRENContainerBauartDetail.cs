@@ -481,6 +481,8 @@ namespace CynoRex.Dialogs
                         return;
                 }
                 LANRIRENVerwaltungFassade.LoescheBHTContainerBartartCode(this.currentBauartDetailDTO.Bauart);
+                generateCurrentDTO();
+                dbBauartDetailsDTO = (LANRIRENContainerBauartDTO)ObjectUtil.GetDTOKopie(currentBauartDetailDTO);
             }
         }
 
