@@ -424,6 +424,9 @@ namespace CynoRex.Dialogs
                         return;
                 }
                 BHTVerwaltungFassade.LoescheBHTBemerkungtextvorlage(currentBemerkungtextvorlageDetailDTO.Id);            
+                generateCurrentDTO();
+                dbBemerkungtextvorlageDTO = (BHTBemerkungtextvorlageDTO)ObjectUtil.GetDTOKopie(currentBemerkungtextvorlageDetailDTO);
+                m_changed = false;
             }
         }
 
