@@ -215,6 +215,8 @@ namespace CynoRex.Dialogs
 
                 // The delete is keyed by IMDG code and UN number, not by ID.
                 LANRIRENVerwaltungFassade.LoescheIMDGUNCode(currentIMDGDetailDTO.Imdg_code, currentIMDGDetailDTO.Un_nummer);
+                generateCurrentDTO();
+                dbIMDGDetailsDTO = (BHTimdgDTO)ObjectUtil.GetDTOKopie(currentIMDGDetailDTO);
             }
         }
 
