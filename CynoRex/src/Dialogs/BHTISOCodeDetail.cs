@@ -527,7 +527,7 @@ namespace CynoRex.Dialogs
             fuelleElemente();
             
             // Snapshot of the DTO as loaded. It is the reference for change detection in
-            // FormClosing and is replaced after each successful save.
+            // FormClosing and is replaced after each successful save and after a delete.
             dbisoCodeDetailsDTO = (LANRIRENContainerISODTO)ObjectUtil.GetDTOKopie(currentisoCodeDetailDTO);
 
             ultraToolbarsManager1.Tools["LOESCHEN"].SharedProps.Caption = rm.GetString("caption_loeschen");
@@ -596,6 +596,8 @@ namespace CynoRex.Dialogs
                         break;
                     default:
                         LANRIRENVerwaltungFassade.LoescheIsoCode(currentisoCodeDetailDTO.Iso_code);
+                        generateCurrentDTO();
+                        dbisoCodeDetailsDTO = (LANRIRENContainerISODTO)ObjectUtil.GetDTOKopie(currentisoCodeDetailDTO);
                         break;
                 }
             }
@@ -810,9 +812,9 @@ namespace CynoRex.Dialogs
             // close would count as a change and ask to save.
             dbisoCodeDetailsDTO.Aenderung_am = currentisoCodeDetailDTO.Aenderung_am;
             dbisoCodeDetailsDTO.Aenderung_von = currentisoCodeDetailDTO.Aenderung_von;
-            // Any difference from the snapshot taken at load or after the last save triggers the
-            // Yes/No/Cancel prompt. Yes saves and keeps the form open if saving fails. No closes
-            // without saving. Cancel keeps the form open.
+            // Any difference from the snapshot taken at load, after the last save or after a
+            // delete triggers the Yes/No/Cancel prompt. Yes saves and keeps the form open if
+            // saving fails. No closes without saving. Cancel keeps the form open.
             if (!ObjectUtil.ObjectsEqual(currentisoCodeDetailDTO, dbisoCodeDetailsDTO))
             {
                 CORE_MessageBoxYNC mb = new CORE_MessageBoxYNC();
