@@ -224,6 +224,9 @@ namespace CynoRex.Dialogs
                         return;
                 }
                 BHTVerwaltungFassade.LoescheLaenderCode(currentLandDetailDTO.Un_code);
+                this.generateCurrentDTO();
+                this.dbLandDetailsDTO = (BHTLandDTO)ObjectUtil.GetDTOKopie(currentLandDetailDTO);
+                m_changed = false;
             }
         }
 
