@@ -527,6 +527,8 @@ namespace CynoRex.Dialogs
                         return;
                 }	
                 BHTVerwaltungFassade.LoescheSchuppen(currentSchuppenDetailsDTO.Schuppencode);
+                generateCurrentDTO();
+                dbSchuppenDetailsDTO = (BHTSchuppenDTO) ObjectUtil.GetDTOKopie(currentSchuppenDetailsDTO);
             }
         }
         #endregion
