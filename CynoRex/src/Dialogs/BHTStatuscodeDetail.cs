@@ -750,6 +750,9 @@ namespace CynoRex.Dialogs
 					}
 				}
 				BHTVerwaltungFassade.LoescheBHTStatusCode(this.currentBHTStatusDetailDTO.Statuscode);
+				this.generateCurrentDTO();
+				this.dbBHTStatusDetailsDTO = (BHTStatusDTO) ObjectUtil.GetDTOKopie(this.currentBHTStatusDetailDTO);
+				m_changed = false;
 			}
 		}
 
