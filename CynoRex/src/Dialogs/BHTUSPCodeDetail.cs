@@ -304,6 +304,9 @@ namespace CynoRex.Dialogs
                 if (dlgres != System.Windows.Forms.DialogResult.No && dlgres != System.Windows.Forms.DialogResult.Cancel)
                 {
                     LANRIRENVerwaltungFassade.LoescheBHTUSPCode(currentUSPCodeDetailDTO.USPCode);
+                    this.generateCurrentDTO();
+                    dbUSPCodeDetailsDTO = (LANRIRENUspCodeDTO)ObjectUtil.GetDTOKopie(currentUSPCodeDetailDTO);
+                    m_changed = false;
                 }
             }
         }
