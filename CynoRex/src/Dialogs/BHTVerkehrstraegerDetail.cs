@@ -247,6 +247,9 @@ namespace CynoRex.Dialogs
                     default:
                         // The record is deleted by its code, not by its ID.
                         BHTVerwaltungFassade.LoescheBHTVerkehrstraegerCode(currentVerkehrstraegerDetailDTO.Verkehrtraeger_code);
+                        generateCurrentDTO();
+                        dbVerkehrstraegerDetailsDTO = (BHTVerkehrstraegerDTO)ObjectUtil.GetDTOKopie(currentVerkehrstraegerDetailDTO);
+                        m_changed = false;
                         break;
                 }
                 #endregion
