@@ -141,8 +141,8 @@ namespace CynoRex.Dialogs
             fuelleElemente();
             CommonUtil.SetIcons(uToolbarsManager);
             // Baseline for the unsaved-changes check in FormClosing. It is a copy taken when the
-            // form loads and again after each save, so later edits to the current DTO do not reach
-            // it.
+            // form loads and again after each save and after a delete, so later edits to the
+            // current DTO do not reach it.
             dbVerpackungCodeDetailsDTO = (BHTVerpackungCodeDTO)ObjectUtil.GetDTOKopie(currentVerpackungCodeDetailDTO);
             CommonUtil.SetButtonImage(ubtnEntfernen, "CORE_delete_table_row.png");
             CommonUtil.SetButtonImage(ubtnHinzufuegen, "CORE_insert_table_row.png");
@@ -250,6 +250,9 @@ namespace CynoRex.Dialogs
                 }
 
                 BHTVerwaltungFassade.LoescheBHTVerpackungCode(currentVerpackungCodeDetailDTO.Bht_code);
+                this.generateCurrentDTO();
+                dbVerpackungCodeDetailsDTO = (BHTVerpackungCodeDTO)ObjectUtil.GetDTOKopie(currentVerpackungCodeDetailDTO);
+                m_changed = false;
             }
         }
 
