@@ -740,6 +740,9 @@ namespace CynoRex.Dialogs
                         return;
                 }
                 BHTVerwaltungFassade.LoescheBHTwarenCode(currentWareDetailDTO.Warencode);
+                generateCurrentDTO();
+                dbWareDetailsDTO = (BHTWarencodeDTO)ObjectUtil.GetDTOKopie(currentWareDetailDTO);
+                m_changed = false;
             }
         }
 
