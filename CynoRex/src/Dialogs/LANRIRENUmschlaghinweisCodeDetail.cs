@@ -772,7 +772,7 @@ namespace CynoRex.Dialogs
             CommonUtil.SetIcons(ultraToolbarsManager1);
 
           	// Baseline for the unsaved-changes check in FormClosing. It is taken after the fields
-          	// are filled and is renewed after each successful save.
+          	// are filled and is renewed after each successful save and after a delete.
           	dbUmschlaghinweisDetailsDTO = (LANRIRENUmschlagshinweisCodeDTO) ObjectUtil.GetDTOKopie(currentUmschlaghinweisDetailDTO);
 
 	        CommonUtil.SetButtonImage(this.ubtnEntfernen, "CORE_delete_table_row.png");
@@ -876,6 +876,9 @@ namespace CynoRex.Dialogs
 	                default:			    	
 	                    // wenn ja, dann löschen wir den Umschlaghinweiscode
 	                    LANRIRENVerwaltungFassade.LoescheBHTUmschlaghinweisCode(currentUmschlaghinweisDetailDTO.BHTCode);
+	                    this.generateCurrentDTO();
+	                    this.dbUmschlaghinweisDetailsDTO = (LANRIRENUmschlagshinweisCodeDTO) ObjectUtil.GetDTOKopie(currentUmschlaghinweisDetailDTO);
+	                    m_changed = false;
 	                    break;
 	            }
 	        }
