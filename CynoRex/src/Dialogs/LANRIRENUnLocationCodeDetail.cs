@@ -964,6 +964,9 @@ namespace CynoRex.Dialogs
 
                 // UnLocationCode und alle LANRIRENUnLocationcode_Bezeichnungen werden geloescht
                 BusinessLayer.LANRIRENVerwaltungFassade.LoescheBHTUnLocationCode(currentUnLocationCodeDetailDTO.Un_code);
+                generateCurrentDTO();
+                dbUnLocationCodeDetailsDTO = (LANRIRENUnLocationCodeDTO)ObjectUtil.GetDTOKopie(currentUnLocationCodeDetailDTO);
+                m_changed = false;
             }
         }
 
@@ -1115,8 +1118,8 @@ namespace CynoRex.Dialogs
             dbUnLocationCodeDetailsDTO.Aenderung_am = currentUnLocationCodeDetailDTO.Aenderung_am;
             dbUnLocationCodeDetailsDTO.Aenderung_von = currentUnLocationCodeDetailDTO.Aenderung_von;
 
-            // A pending names change or any other difference from the last loaded or saved state
-            // asks whether to save. A failed save or Cancel keeps the dialog open.
+            // A pending names change or any other difference from the last loaded, saved or
+            // deleted state asks whether to save. A failed save or Cancel keeps the dialog open.
             if (m_changed || !ObjectUtil.ObjectsEqual(currentUnLocationCodeDetailDTO, dbUnLocationCodeDetailsDTO))
             {
                 CORE_MessageBoxYNC cb = new CORE_MessageBoxYNC();
