@@ -948,6 +948,9 @@ namespace CynoRex.Dialogs
                         break;
                     default:
                         LANRIRENVerwaltungFassade.LoescheLanbeViasartCode(currentAuftragsartDetailDTO.Auftragsart_code);
+                        generateCurrentDTO();
+                        dbAuftragsartDetailsDTO = (LanbeViasartDTO)ObjectUtil.GetDTOKopie(currentAuftragsartDetailDTO);
+                        m_changed = false;
                         break;
                 }
             }
