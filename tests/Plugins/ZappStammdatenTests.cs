@@ -57,7 +57,8 @@ namespace Tests.Plugins
             return (bool)typeof(ZAPPHafencodeDetailForm).GetMethod("saveObject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
         }
 
-        // Ports: a stored port can be saved again under its own UN/LOCODE; another port with that UN/LOCODE is refused.
+        // Ports: a stored port can be saved again under its own UN/LOCODE, an edit of it alone counts as a change;
+        // another port with that UN/LOCODE is refused.
         [Fact]
         public void HafenAendernUndDoppelteUnlocoAblehnen()
         {
@@ -66,6 +67,9 @@ namespace Tests.Plugins
             form.Newdata = true;
             Assert.True(HafenSpeichern(form, "ZH9", "Hafen Neun", "DEZH9"));
             Assert.True(HafenSpeichern(form, "ZH9", "Hafen Neun geaendert", "DEZH9"));
+            // An edit of the UN/LOCODE alone counts as a change, so closing asks to save it.
+            ((Control)typeof(ZAPPHafencodeDetailForm).GetField("utxtUnloco", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = "DEZH7";
+            Assert.True((bool)typeof(ZAPPHafencodeDetailForm).GetField("hatAenderungen", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
 
             ZAPPHafencodeDetailForm zweiter = new ZAPPHafencodeDetailForm();
             zweiter.CurrentZAPPHafen = new ZAPPHafen();

@@ -186,6 +186,7 @@ namespace ZAPP_Stammdaten.GUI
 			this.utxtUnloco.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.utxtUnloco.MaxLength = 5;
 			this.utxtUnloco.Name = "utxtUnloco";
+			this.utxtUnloco.ValueChanged += new System.EventHandler(this.u_ValueChanged);
 			// 
 			// utxtBezeichnung
 			// 
