@@ -35,9 +35,12 @@ namespace CORE_Persistence.dao
 		/// <returns>Objekt mit der ID "id".</returns>
 		public T FindById(IdT id)
 		{
-			// Load may hand back an uninitialised proxy and report a missing row only on first
-			// access; each read opens a new session that is never closed here.
-			T t = (T)NHibernateSession.Load(persistentType, id);
+			// Load may hand back an uninitialised proxy; it is initialised before the read's own
+			// session closes, so a missing row throws here and the detached result stays readable.
+			ISession mySession = NHibernateSession;
+			T t = (T)mySession.Load(persistentType, id);
+			NHibernateUtil.Initialize(t);
+			mySession.Close();
 			return t;
 		}
 
@@ -50,7 +53,10 @@ namespace CORE_Persistence.dao
 		public T FindByIdReduced(IdT id)
 		{
 			// This does the same Load as FindById, so the result is no more reduced than there.
-			T t = (T)NHibernateSession.Load(persistentType, id);
+			ISession mySession = NHibernateSession;
+			T t = (T)mySession.Load(persistentType, id);
+			NHibernateUtil.Initialize(t);
+			mySession.Close();
 			return t;
 		}
 
@@ -73,14 +79,17 @@ namespace CORE_Persistence.dao
 		/// <returns>Liste der gefundenen Objekte.</returns>
 		public List<T> FindByCriteria(params ICriterion[] criterion)
 		{
-			ICriteria crit = NHibernateSession.CreateCriteria(persistentType);
+			ISession mySession = NHibernateSession;
+			ICriteria crit = mySession.CreateCriteria(persistentType);
 			foreach (ICriterion aCriterion in criterion)
 			{
 				crit.Add(aCriterion);
 			}
 			// The "as" cast yields null if the runtime list is not a List<T>, so callers must
 			// handle a null result.
-			return crit.List<T>() as List<T>;
+			List<T> result = crit.List<T>() as List<T>;
+			mySession.Close();
+			return result;
 		}
 
 		/// <summary>
@@ -94,14 +103,17 @@ namespace CORE_Persistence.dao
 		{
 			// Properties with null values are skipped by Example by default, so an all-null
 			// example matches every row.
-			ICriteria crit = NHibernateSession.CreateCriteria(persistentType);
+			ISession mySession = NHibernateSession;
+			ICriteria crit = mySession.CreateCriteria(persistentType);
 			Example example = Example.Create(exampleInstance);
 			foreach (string propertyToExclude in propertiesToExclude)
 			{
 				example.ExcludeProperty(propertyToExclude);
 			}
 			crit.Add(example);
-			return crit.List<T>() as List<T>;
+			List<T> result = crit.List<T>() as List<T>;
+			mySession.Close();
+			return result;
 		}
 
 		/// <summary>
@@ -261,8 +273,8 @@ namespace CORE_Persistence.dao
 		{
 			get
 			{
-				// Every access opens a fresh session from the factory; nothing here caches or
-				// closes it.
+				// Every access opens a fresh session from the factory; nothing here caches it, and
+				// each read closes the one it took.
 				return HibernateUtil.OpenSession();
 			}
 		}
@@ -279,6 +291,7 @@ namespace CORE_Persistence.dao
 			// string.
 			ICriteria resultCrit = criteria.Add(Expression.Eq(key, value));
 			data = (List<T>)resultCrit.List<T>();
+			s.Close();
 			return data;
 		}
 		#endregion Eigene Methoden
