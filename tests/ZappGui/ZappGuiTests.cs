@@ -232,6 +232,55 @@ namespace Tests.ZappGui
             Assert.NotNull(ProxyLocator.GetInstance().getAuftragkopfProxy().FindById(kopf.Id));
         }
 
+        // The ship search opened on a new order without a broker neither passes a broker to the search dialog
+        // nor leaves one chosen in the order (brokers as the program caches them for a run).
+        [Fact]
+        public void SchiffssucheOhneMaklerWaehltKeinenMakler()
+        {
+            ZAPPAuftragkopf kopf = ZappDatenbank.NeuerAuftrag();
+            BusinessLayerProxy.BusinessLayerProxy.SET(false, null, null, null);
+            Hashtable listen = (Hashtable)typeof(CORE_Base.CachingManager).GetField("hashtableIList", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            listen["ZAPP_Maklercode"] = new ArrayList { new ZAPPMakler { Code = "AAMK", Name = "Alpha" }, new ZAPPMakler { Code = "BBMK", Name = "Beta" } };
+            Bilder();
+            IPrincipal vorher = Thread.CurrentPrincipal;
+            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("root"), new[] { "Root" });
+            // the search dialog is closed as it shows (Abbrechen), after noting the broker it was given; so are messages
+            string initmakler = "nicht geöffnet";
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form offen in System.Windows.Forms.Application.OpenForms.OfType<System.Windows.Forms.Form>().Where(f => !(f is ZAPPAuftragkopfForm)).ToList())
+                {
+                    if (offen is ZAPPSchiffssuchdialog)
+                        initmakler = ((ZAPPSchiffssuchdialog)offen).Initmalker;
+                    offen.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                using (ZAPPAuftragkopfForm form = new ZAPPAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
+                {
+                    form.CurrentZAPPAuftragskopf = kopf;
+                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                    form.StandortID = Datenbank.StandortID;
+                    form.MandantID = Datenbank.MandantID;
+                    form.Newdata = true;
+                    form.Show();
+                    typeof(ZAPPAuftragkopfForm).GetMethod("ubtnSchiffssuche_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { form, EventArgs.Empty });
+                    Assert.Null(initmakler);
+                    Assert.Null(((Infragistics.Win.UltraWinGrid.UltraCombo)Feld(form, "ucmbMakler")).Value);
+                }
+            }
+            finally
+            {
+                timer.Stop();
+                Thread.CurrentPrincipal = vorher;
+                listen.Remove("ZAPP_Maklercode");
+            }
+        }
+
         // The form icon and the warning signs come from the data folder; blank images stand in for the files.
         internal static void Bilder()
         {

@@ -385,11 +385,14 @@ namespace ZAPP_GUI.GUI
 
             // Dropping the broker combo open and moving one row down gives it an active row.
             // Without this the search dialog would pick the first row itself and the search button
-            // would be covered. As a side effect, the next broker in the list becomes selected.
+            // would be covered. The broker shown before is put back afterwards, so a broker the
+            // user did not choose is neither passed to the dialog nor kept in the order.
             if (ucmbMakler.ActiveRow == null)
             {
+                object makler = ucmbMakler.Value;
                 ucmbMakler.PerformAction(UltraComboAction.Dropdown);
                 ucmbMakler.PerformAction(UltraComboAction.NextRow);
+                ucmbMakler.Value = makler;
             }
 
             //Wenn die Felder nicht Leer sind, dann den Inhalt holen und den TextBox als String übergeben
