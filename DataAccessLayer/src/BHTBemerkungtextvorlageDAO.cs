@@ -73,7 +73,7 @@ namespace DataAccessLayer
 
             String selectQuery = "Select * FROM ";
             selectQuery = selectQuery + "(SELECT ROW_NUMBER() OVER (ORDER BY id) as Row, * FROM ";
-            selectQuery = selectQuery + "(Select BHT_Bemerkungtextvorlage.id, BHT_Bemerkungtextvorlage_Bezeichnung.bezeichnung,";
+            selectQuery = selectQuery + "(Select BHT_Bemerkungtextvorlage.id, BHT_Bemerkungtextvorlage.text_key, BHT_Bemerkungtextvorlage_Bezeichnung.bezeichnung,";
             selectQuery = selectQuery + " BHT_Bemerkungtextvorlage.aenderung_am, ";
             selectQuery = selectQuery + "BHT_Bemerkungtextvorlage.aenderung_von, BHT_Bemerkungtextvorlage.gueltig_ab, ";
             selectQuery = selectQuery + "BHT_Bemerkungtextvorlage.gueltig_bis ";
@@ -81,7 +81,7 @@ namespace DataAccessLayer
             selectQuery = selectQuery + "LEFT OUTER JOIN BHT_Bemerkungtextvorlage_Bezeichnung on ";
             selectQuery = selectQuery + "BHT_Bemerkungtextvorlage.id = BHT_Bemerkungtextvorlage_Bezeichnung.id_textvorlage ";
             selectQuery = selectQuery + "WHERE Sprach_Id = @Sprach_ID OR SPRACH_ID is NULL UNION ";
-            selectQuery = selectQuery + "Select BHT_Bemerkungtextvorlage.id, null as bezeichnung,";
+            selectQuery = selectQuery + "Select BHT_Bemerkungtextvorlage.id, BHT_Bemerkungtextvorlage.text_key, null as bezeichnung,";
             selectQuery = selectQuery + " BHT_Bemerkungtextvorlage.aenderung_am, ";
             selectQuery = selectQuery + "BHT_Bemerkungtextvorlage.aenderung_von, BHT_Bemerkungtextvorlage.gueltig_ab, ";
             selectQuery = selectQuery + "BHT_Bemerkungtextvorlage.gueltig_bis ";
