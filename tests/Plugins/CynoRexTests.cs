@@ -198,6 +198,21 @@ namespace Tests.Plugins
             });
         }
 
+        // Remark templates: a template opened from the list carries its saved code into the detail dialog.
+        [Fact]
+        public void BemerkungstextvorlageCodeImDetail()
+        {
+            BHTBemerkungtextvorlageDTO vorlage = new BHTBemerkungtextvorlageDTO { Id = Guid.NewGuid(), Key_text = "ZK" + Guid.NewGuid().ToString("N").Substring(0, 3).ToUpper() };
+            BusinessLayer.BHTVerwaltungFassade.SpeichereBHTBemerkungtextvorlage(vorlage);
+            LANRIRENBemerkungstextVorlageControl tabelle = new LANRIRENBemerkungstextVorlageControl();
+            tabelle.AngemeldeterBenutzerDTO = new BenutzerDTO();
+            Assert.True((bool)Aufruf(tabelle, "getDataSpecific", vorlage.Id.ToString(), "id", 1, 25));
+            Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(CORE_Controls.ObjectTable).GetProperty("UGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tabelle);
+            BHTBemerkungtextvorlageDTO detail = (BHTBemerkungtextvorlageDTO)Aufruf(tabelle, "getBemerkungtextDTO", grid.Rows[0]);
+            Aufruf(tabelle, "deleteRowSpecific", 0);
+            Assert.Equal(vorlage.Key_text, detail.Key_text);
+        }
+
         // Shipowner codes: a code saved after Neu is no longer new, so Loeschen, answered with Ja, deletes it.
         [Fact]
         public void NeuerReedercodeGespeichertUndGeloescht()

@@ -343,6 +343,7 @@ namespace CynoRex.UserControls
                     gueltig_bis = DateTime.MinValue;
                 }
                 cfg.Id = id;
+                cfg.Key_text = Convert.ToString(zeile["text_key"]);
                 cfg.Aenderung_am = aenderung_am;
                 cfg.Aenderung_von = aenderung_von;
                 cfg.Gueltig_ab = gueltig_ab;
