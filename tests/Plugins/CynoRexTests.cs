@@ -198,6 +198,36 @@ namespace Tests.Plugins
             });
         }
 
+        // Remark templates: the code typed in a new template is saved as its key, and a second template with the
+        // same code is refused as a duplicate.
+        [Fact]
+        public void BemerkungstextvorlageCodeGespeichert()
+        {
+            string code = "Z" + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpper();
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<BHTBemerkungTextVorlageDetail>(delegate
+            {
+                foreach (bool erster in new[] { true, false })
+                    // as the template list opens Neu
+                    using (BHTBemerkungTextVorlageDetail dialog = new BHTBemerkungTextVorlageDetail())
+                    {
+                        dialog.CurrentBemerkungtextvorlageDetailDTO = new BHTBemerkungtextvorlageDTO();
+                        dialog.AngemeldeterBenutzerDTO = new BenutzerDTO { Vorname = "Test", Nachname = "Benutzer" };
+                        dialog.Newdata = true;
+                        dialog.Show();
+                        Feld(dialog, "utxtHafenCode", code);
+                        Datum(dialog, "ucalGueltig_ab").Value = new DateTime(2030, 1, 1);
+                        Datum(dialog, "ucalGueltig_bis").Value = new DateTime(2030, 12, 31);
+                        Assert.Equal(erster, (bool)Aufruf(dialog, "speichereBemerkungtextvorlage"));
+                    }
+            });
+
+            LANRIRENBemerkungstextVorlageControl tabelle = new LANRIRENBemerkungstextVorlageControl();
+            tabelle.AngemeldeterBenutzerDTO = new BenutzerDTO();
+            Assert.True((bool)Aufruf(tabelle, "getDataSpecific", code, "text_key", 1, 25));
+            Assert.Single(tabelle.DTODataSet.Tables[0].Rows);
+            Aufruf(tabelle, "deleteRowSpecific", 0);
+        }
+
         // Remark templates: a template opened from the list carries its saved code into the detail dialog.
         [Fact]
         public void BemerkungstextvorlageCodeImDetail()

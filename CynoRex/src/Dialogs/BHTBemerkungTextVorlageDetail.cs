@@ -75,7 +75,7 @@ namespace CynoRex.Dialogs
         {
             if (currentBemerkungtextvorlageDetailDTO != null)
             {
-                utxtHafenCode.Text = currentBemerkungtextvorlageDetailDTO.Id.ToString();
+                utxtHafenCode.Text = currentBemerkungtextvorlageDetailDTO.Key_text;
 
                 // DateTime.MinValue means "no date" and is shown as an empty calendar.
                 // generateCurrentDTO maps an empty calendar back to MinValue.
@@ -193,6 +193,7 @@ namespace CynoRex.Dialogs
             {
                 gueltig_bis = DateTime.MinValue;
             }
+            currentBemerkungtextvorlageDetailDTO.Key_text = utxtHafenCode.Text;
             currentBemerkungtextvorlageDetailDTO.Gueltig_ab = gueltig_ab;
             currentBemerkungtextvorlageDetailDTO.Gueltig_bis = gueltig_bis;
         }
@@ -384,7 +385,7 @@ namespace CynoRex.Dialogs
         private Boolean findeDoppeltenNamen()
         {
             String suchString = CommonUtil.BestimmeSuchbegriff(utxtHafenCode.Text, null);
-            SuchObjektDTO suchDTO = new SuchObjektDTO(suchString, "id");
+            SuchObjektDTO suchDTO = new SuchObjektDTO(suchString, "text_key");
 
             DataSet ds = BHTVerwaltungFassade.GetBHTBemerkungtextvorlage(suchDTO, angemeldeterBenutzerDTO.SprachID);
             if (ds == null)
