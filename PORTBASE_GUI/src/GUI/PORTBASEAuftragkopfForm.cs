@@ -397,8 +397,12 @@ namespace PORTBASE_GUI.GUI
                     break;
 
                 case "LOESCHEN":
-                    deleteObject();
-                    Close();
+                    // The form closes only when the delete went ahead; No or Cancel keep it open
+                    // with its edits.
+                    if (deleteObject())
+                    {
+                        Close();
+                    }
                     break;
 
                 case "SPEICHERSCHLIESSEN":
@@ -496,7 +500,7 @@ namespace PORTBASE_GUI.GUI
             refreshPositionenGrid();
         }
 
-        private void deleteObject()
+        private bool deleteObject()
         {
             // A new order that was never saved has nothing to delete, so there is neither a prompt
             // nor a server call.
@@ -513,10 +517,10 @@ namespace PORTBASE_GUI.GUI
                 switch (nachricht.ShowDialog())
                 {
                     case DialogResult.No:
-                        return;
+                        return false;
 
                     case DialogResult.Cancel:
-                        return;
+                        return false;
                 }
 
                 if (currentAuftragskopf != null && !currentAuftragskopf.Id.Equals(Guid.Empty))
@@ -526,6 +530,8 @@ namespace PORTBASE_GUI.GUI
                     hafenauftragkopfProxy.DeleteByIdWithUser(currentAuftragskopf.Id, CoreData.GetInstance().GetAenderungVonText());
                 }
             }
+
+            return true;
         }
 
         /// <summary>
@@ -734,6 +740,10 @@ namespace PORTBASE_GUI.GUI
                     // Um die neuen Werte aktualisiert zu bekommen hier die Abfrage wiederholen.
 
                     currentAuftragskopf = auftragskopfProxy.FindById(currentAuftragskopf.Id);
+
+                    // The copy starts with its own status, so the permissions cached for the
+                    // source order are cleared and rebuilt from the copy.
+                    this.validationActions = null;
 
                     hatAenderungen = false;
 
@@ -1062,7 +1072,7 @@ namespace PORTBASE_GUI.GUI
         {
 
             // The permissions are computed once and reused until validationActions is set to null,
-            // as happens after a successful save.
+            // as happens after a successful save or a copy.
             if (this.validationActions == null)
             {
 
