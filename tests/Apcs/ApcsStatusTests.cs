@@ -6,6 +6,7 @@ using APCS_Util.Enums;
 using CORE_Util.EnumHelper;
 using CORE_Validation.ValidationObjects.APCS;
 using CORE_Validation.ValidationObjects.Base;
+using APCS_GUI.GUI;
 using Mivirex.Zensazo.Zapp.BusinessObject.APCS;
 using Tests.Data;
 using Xunit;
@@ -40,6 +41,36 @@ namespace Tests.Apcs
             kopf.Statuscode = APCSEnums.Status.Gemeldet.ToString();
             proxy.SaveOrUpdate(kopf);
             Assert.Equal(APCSEnums.Status.GESENDET, GenericEnumHelper<APCSEnums.Status>.ParseMe(proxy.FindById(kopf.Id).Statuscode));
+        }
+
+        // Loeschen in the order form answered with Nein (or closed) deletes nothing and leaves the form open.
+        [Fact]
+        public void LoeschenAbgelehntLaesstDasFormularOffen()
+        {
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<APCSAuftragkopfForm>(delegate
+            {
+                Datenbank.SpringKonfiguration();
+                IAPCSAuftragkopfProxy proxy = ProxyLocator.GetInstance().GetAPCSAuftragkopfProxy();
+                APCSAuftragkopf kopf = new APCSAuftragkopf();
+                kopf.IdMandant = new Guid(Datenbank.MandantID);
+                kopf.IdStandort = new Guid(Datenbank.StandortID);
+                kopf.AenderungVon = "test";
+                kopf = proxy.FindById(proxy.SaveOrUpdate(kopf).Id);
+                // as the order list opens a stored order
+                using (APCSAuftragkopfForm form = new APCSAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
+                {
+                    form.CurrentAuftragskopf = kopf;
+                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                    form.StandortID = Datenbank.StandortID;
+                    form.MandantID = Datenbank.MandantID;
+                    form.Show();
+
+                    Tests.Host.HostVerbindungenTests.Werkzeug(form, "LOESCHEN").PerformClick();
+
+                    Assert.NotNull(proxy.FindById(kopf.Id));
+                    Assert.False(form.IsDisposed);
+                }
+            });
         }
     }
 }

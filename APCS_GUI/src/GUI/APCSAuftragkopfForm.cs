@@ -346,10 +346,12 @@ namespace APCS_GUI.GUI
                     case "LOESCHEN":
                         {
                             #region Einträge löschen
-                            // The form closes after the delete step whether or not the user
-                            // confirmed it.
-                            this.deleteObject();
-                            this.Close();
+                            // The form closes only when the delete went ahead; No or Cancel keep
+                            // it open with its edits.
+                            if (this.deleteObject())
+                            {
+                                this.Close();
+                            }
                             #endregion
                             break;
                         }
@@ -460,7 +462,7 @@ namespace APCS_GUI.GUI
             /// Works only for saved orders. Any answer except No or Cancel deletes the order, and
             /// an order without an Id is skipped.
             /// </summary>
-            private void deleteObject()
+            private bool deleteObject()
             {
                 if (this.newdata == false)
                 {
@@ -472,9 +474,9 @@ namespace APCS_GUI.GUI
                     switch (qbox.ShowDialog())
                     {
                         case DialogResult.No:
-                            break;
+                            return false;
                         case DialogResult.Cancel:
-                            break;
+                            return false;
 
                         default:
 
@@ -486,6 +488,8 @@ namespace APCS_GUI.GUI
                             break;
                     }
                 }
+
+                return true;
             }
             /// <summary>
             /// Unsaved changes are offered for saving first. A failed save or Cancel keeps the
