@@ -232,6 +232,29 @@ namespace Tests.ZappGui
             Assert.NotNull(ProxyLocator.GetInstance().getAuftragkopfProxy().FindById(kopf.Id));
         }
 
+        // An order edited and then deleted (Löschen, Ja) stays deleted: closing the form asks no more to save it.
+        [Fact]
+        public void GeaenderterAuftragGeloeschtBleibtGeloescht()
+        {
+            ZAPPAuftragkopf kopf = ZappDatenbank.NeuerAuftrag();
+            ProxyLocator.GetInstance().GetAufragstatusProxy().SaveOrUpdate(new ZAPPAuftragstatus { IdAuftragkopf = kopf.Id, Statuscode = "NEW" });
+            Tests.HostAdmin.BenutzerDetailTests.AlsRoot<ZAPPAuftragkopfForm>(delegate
+            {
+                using (ZAPPAuftragkopfForm form = new ZAPPAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
+                {
+                    form.CurrentZAPPAuftragskopf = kopf;
+                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+                    form.StandortID = Datenbank.StandortID;
+                    form.MandantID = Datenbank.MandantID;
+                    form.Show();
+                    Feld(form, "utxtBemerkung").Text = "geaendert";
+                    Tests.Host.HostVerbindungenTests.Werkzeug(form, "LOESCHEN").PerformClick();
+                    Assert.False(form.Visible);
+                }
+            }, true);
+            Assert.Null(ProxyLocator.GetInstance().getAuftragkopfProxy().FindById(kopf.Id));
+        }
+
         // The ship search opened on a new order without a broker neither passes a broker to the search dialog
         // nor leaves one chosen in the order (brokers as the program caches them for a run).
         [Fact]

@@ -833,6 +833,8 @@ namespace ZAPP_GUI.GUI
 
                                     auftragkopfProxy.DeleteByIdWithUser(currentZAPPAuftragskopf.Id,
                                         CoreData.GetInstance().GetAenderungVonText());
+                                    // The deleted order is not offered for saving when the form closes.
+                                    hatAenderungen = false;
                                 }
                             }
                             else
