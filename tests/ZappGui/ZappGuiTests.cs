@@ -216,12 +216,8 @@ namespace Tests.ZappGui
             ZAPPAuftragkopf kopf = ZappDatenbank.NeuerAuftrag();
             Tests.HostAdmin.BenutzerDetailTests.AlsRoot<ZAPPAuftragkopfForm>(delegate
             {
-                using (ZAPPAuftragkopfForm form = new ZAPPAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
+                using (ZAPPAuftragkopfForm form = Formular(kopf))
                 {
-                    form.CurrentZAPPAuftragskopf = kopf;
-                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
-                    form.StandortID = Datenbank.StandortID;
-                    form.MandantID = Datenbank.MandantID;
                     form.Newdata = true;
                     form.FolgeAuftragLoeschen = true;
                     form.Show();
@@ -240,12 +236,8 @@ namespace Tests.ZappGui
             ProxyLocator.GetInstance().GetAufragstatusProxy().SaveOrUpdate(new ZAPPAuftragstatus { IdAuftragkopf = kopf.Id, Statuscode = "NEW" });
             Tests.HostAdmin.BenutzerDetailTests.AlsRoot<ZAPPAuftragkopfForm>(delegate
             {
-                using (ZAPPAuftragkopfForm form = new ZAPPAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
+                using (ZAPPAuftragkopfForm form = Formular(kopf))
                 {
-                    form.CurrentZAPPAuftragskopf = kopf;
-                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
-                    form.StandortID = Datenbank.StandortID;
-                    form.MandantID = Datenbank.MandantID;
                     form.Show();
                     Feld(form, "utxtBemerkung").Text = "geaendert";
                     Tests.Host.HostVerbindungenTests.Werkzeug(form, "LOESCHEN").PerformClick();
@@ -282,12 +274,8 @@ namespace Tests.ZappGui
             timer.Start();
             try
             {
-                using (ZAPPAuftragkopfForm form = new ZAPPAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host()))
+                using (ZAPPAuftragkopfForm form = Formular(kopf))
                 {
-                    form.CurrentZAPPAuftragskopf = kopf;
-                    form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
-                    form.StandortID = Datenbank.StandortID;
-                    form.MandantID = Datenbank.MandantID;
                     form.Newdata = true;
                     form.Show();
                     typeof(ZAPPAuftragkopfForm).GetMethod("ubtnSchiffssuche_Click", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -302,6 +290,17 @@ namespace Tests.ZappGui
                 Thread.CurrentPrincipal = vorher;
                 listen.Remove("ZAPP_Maklercode");
             }
+        }
+
+        // as the order list opens an order
+        private static ZAPPAuftragkopfForm Formular(ZAPPAuftragkopf kopf)
+        {
+            ZAPPAuftragkopfForm form = new ZAPPAuftragkopfForm(new Tests.Auftraege.LanbeViaSchiffssucheTests.Host());
+            form.CurrentZAPPAuftragskopf = kopf;
+            form.AngemeldeterBenutzerDTO = BusinessLayerProxy.BusinessLayerProxy.GetBenutzer("root", "root");
+            form.StandortID = Datenbank.StandortID;
+            form.MandantID = Datenbank.MandantID;
+            return form;
         }
 
         // The form icon and the warning signs come from the data folder; blank images stand in for the files.
